@@ -1,0 +1,17 @@
+using System.Windows.Forms;
+using DGVPrinterHelper;
+using QuareDor.Net.Helpers;
+using QuareDor.Net.QuareDorNetHEPDataSetTableAdapters;
+
+namespace QuareDor.Net {
+    /// <summary>
+    /// The HEP forms close FormBaseT_HEP over themselves. Export below uses plain FormBaseT
+    /// instead.
+    /// </summary>
+    public class HEP_Form_mainmenu_T : FormBaseT_HEP<HEP_Form_mainmenu> { }
+    public class HEP_Form_hosp_T : FormBaseT_HEP<HEP_Form_hosp> { }
+    public class HEP_Form_pats1_T : FormBaseT_HEP<HEP_Form_pats1> { }
+    public class HEP_Form_patsAggr_T : FormBaseT_HEP<HEP_Form_patsAggr> { }
+    public class HEP_Form_sentinels_T : FormBaseT_HEP<HEP_Form_sentinels> { }
+    public class HEP_Form_export_T : FormBaseT<HEP_Form_export> { }
+} // QuareDor.Net

@@ -1,0 +1,6 @@
+using QuareDor.Net.Helpers;
+using PagedList;
+
+namespace QuareDor.Net.Reports.PPS
+{
+}
