@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Security.Cryptography;
 
 namespace QuareDor.Net.Helpers
@@ -45,7 +46,7 @@ namespace QuareDor.Net.Helpers
             uint i = GetUInt32();
             i = ScaleRandom(i, max);
             // Holds for every max above 1, because ScaleRandom ends with % max.
-            Debug.Assert(0 <= i && i < max, "Failure in GetUInt32 (ui={0}, max={1})", i, max);
+            Debug.Assert(0 <= i && i < max, string.Format("Failure in GetUInt32 (ui={0}, max={1})", i, max));
             return i;
         }
         public static int GetInt32(int max)
