@@ -57,6 +57,9 @@ namespace QuareDor.Net {
         }
 
 //-------------------------------------------------------------------------------------------------
+        protected string GetFilter_HospitalCode() {
+            return $"(h_code='{Global.SelectedHospitalCode}')";
+        }
         private string GetFilter_HospitalCode_HospitalSurveillancePeriodStartDate(
                 string h_code, DateTime h_dt_st) {
             // BindingSource filter text. The hospital code sits in single quotes as a string, and

@@ -215,7 +215,4 @@ namespace QuareDor.Net
 
    }
 
-   public class CDI_Form_hosp_T : FormBaseT_CDI<CDI_Form_hosp>
-   {
-    }
 }

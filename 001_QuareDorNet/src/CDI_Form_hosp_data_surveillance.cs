@@ -9,7 +9,6 @@ namespace QuareDor.Net
 	using System.Windows.Forms;
 	using System.ComponentModel;
 	using QuareDor.Net.Helpers;
-	using QuareDor.Net.Properties;
 
     public partial class CDI_Form_hosp_data_surveillance : CDI_Form_hosp_data_surveillance_T
     {
@@ -388,8 +387,8 @@ namespace QuareDor.Net
             // the user this.
             if (BindingNavigatorCurrentIsNew())
             {
-                Validator.EnforceWarning<Control>(true, null, null, FormBase.MessageFromLabel(lblHospitalSurveillanceProtocol, MSG.CDI_FORM_HOSP_DATA_SURVEILLANCE.Surveillance_protocol_cannot_be_changed_after_saving));
-                Validator.EnforceWarning<Control>(true, null, null, FormBase.MessageFromLabel(lblHospitalSurveillancePeriodStartDate, MSG.CDI_FORM_HOSP_DATA_SURVEILLANCE.Surveillance_start_date_cannot_be_changed_after_saving));
+                Validator.EnforceWarning<Control>(true, (Control)null, null, FormBase.MessageFromLabel(lblHospitalSurveillanceProtocol, MSG.CDI_FORM_HOSP_DATA_SURVEILLANCE.Surveillance_protocol_cannot_be_changed_after_saving));
+                Validator.EnforceWarning<Control>(true, (Control)null, null, FormBase.MessageFromLabel(lblHospitalSurveillancePeriodStartDate, MSG.CDI_FORM_HOSP_DATA_SURVEILLANCE.Surveillance_start_date_cannot_be_changed_after_saving));
             }
 
             // A specialization text is expected only when the hospital type value is "SPEC"; any

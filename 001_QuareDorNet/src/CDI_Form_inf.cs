@@ -269,7 +269,7 @@ namespace QuareDor.Net
             // date is set, and an admission on the end date itself passes because the comparison
             // is strict.
             FormBase.Validator.EnforceError<CustomDatePickerNullable>(
-                FormBase.IsValid<CustomDatePickerNullable>(dpDateOfHospitalAdmission) &&
+                FormBase.IsValid(dpDateOfHospitalAdmission) &&
                     FormBaseT_CDI<CDI_Form_inf>.Context.HasSelectedHospitalSurveillancePeriodEndDate &&
                         FormBaseT_CDI<CDI_Form_inf>.Context.SelectedHospitalSurveillancePeriodEndDate < dpDateOfHospitalAdmission.Value,
                 lblDateOfHospitalAdmission, dpDateOfHospitalAdmission,
@@ -347,8 +347,8 @@ namespace QuareDor.Net
             // A discharge before onset is only a warning, whereas a discharge before admission is
             // an error.
             FormBase.Validator.EnforceWarning<CustomDatePickerNullable>(
-                FormBase.IsValid<CustomDatePickerNullable>(dpDateOfHospitalDischarge) &&
-                    FormBase.IsValid<CustomDatePickerNullable>(dpDateOfOnset) &&
+                FormBase.IsValid(dpDateOfHospitalDischarge) &&
+                    FormBase.IsValid(dpDateOfOnset) &&
                         dpDateOfHospitalDischarge.Value < dpDateOfOnset.Value,
                 lblDateOfHospitalDischarge,
                 dpDateOfHospitalDischarge,

@@ -58,17 +58,17 @@ namespace QuareDor.Net
 			btnExit.Click += new EventHandler(btnExit_Click);
 			this.btnHospitals = new CustomButton();
 			btnHospitals.Click += new EventHandler(btnHospitalsClick);
-			this.btnSettings = new CustomButtonWithImage();
+			this.btnSettings = new global::ICSharpCode.WinFormsUI.Controls.CustomButtonWithImage();
 			this.btnSettings.Click += new System.EventHandler(this.btnSettings_Click);
-			this.lblContextSummary = new CustomLabel();
-			this.groupBoxSeparator1 = new CustomGroupBox();
-			this.groupBoxSeparator2 = new CustomGroupBox();
-			this.lblDataEntry = new CustomLabel();
-			this.lblDataAnalysis = new CustomLabel();
-			this.btnDataMerge = new CustomButtonWithImage();
+			this.lblContextSummary = new global::ICSharpCode.WinFormsUI.Controls.CustomLabel();
+			this.groupBoxSeparator1 = new global::ICSharpCode.WinFormsUI.Controls.CustomGroupBox();
+			this.groupBoxSeparator2 = new global::ICSharpCode.WinFormsUI.Controls.CustomGroupBox();
+			this.lblDataEntry = new global::ICSharpCode.WinFormsUI.Controls.CustomLabel();
+			this.lblDataAnalysis = new global::ICSharpCode.WinFormsUI.Controls.CustomLabel();
+			this.btnDataMerge = new global::ICSharpCode.WinFormsUI.Controls.CustomButtonWithImage();
 			this.btnDataMerge.Click += new System.EventHandler(this.btnDataMerge_Click);
-			this.groupBoxSeparator3 = new CustomGroupBox();
-			this.lblDataExport = new CustomLabel();
+			this.groupBoxSeparator3 = new global::ICSharpCode.WinFormsUI.Controls.CustomGroupBox();
+			this.lblDataExport = new global::ICSharpCode.WinFormsUI.Controls.CustomLabel();
 			this.btnWards = new CustomButton();
 			this.btnWards.Click += new System.EventHandler(this.btnWards_Click);
 			this.btnHospitalDataSurveillance = new CustomButton();
@@ -81,7 +81,7 @@ namespace QuareDor.Net
 			this.btnAnalysis.Click += new System.EventHandler(this.btnAnalysis_Click);
 			this.btnDataExport = new CustomButtonWithImage();
 			this.btnDataExport.Click += new System.EventHandler(this.btnDataExport_Click);
-			this.btnAboutDocumentationOpenManualPDF = new CustomButtonWithImage();
+			this.btnAboutDocumentationOpenManualPDF = new global::ICSharpCode.WinFormsUI.Controls.CustomButtonWithImage();
 			this.btnAboutDocumentationOpenManualPDF.Click += new EventHandler(btnAboutDocumentationOpenManualPDF_Click);
 			this.SuspendLayout();
 			//

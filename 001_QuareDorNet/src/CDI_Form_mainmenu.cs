@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 using ICSharpCode.WinFormsUI.Controls;
 
-using Localizations;
-
 using My;
 
 namespace QuareDor.Net

@@ -1,5 +1,4 @@
 using QuareDor.Net.App;
-using QuareDor.Net.ModulesCommon;
 
 using System;
 using System.Collections.Generic;

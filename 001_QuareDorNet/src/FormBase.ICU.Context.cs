@@ -37,6 +37,11 @@ namespace QuareDor.Net
 
 		#region BindingSource Filters
 
+		protected string GetFilter_HospitalCode()
+		{
+			return string.Format("(h_code='{0}')", Global.SelectedHospitalCode);
+		}
+
 		private string GetFilter_HospitalCode_HospitalSurveillanceYear(string h_code, int h_year)
 		{
 			// The year is written unquoted as a number, using invariant formatting so a value like

@@ -32,6 +32,11 @@ namespace QuareDor.Net
 		}
 
 		#region BindingSourceFilters
+		protected string GetFilter_HospitalCode()
+		{
+			return String.Format("(h_code='{0}')", Global.SelectedHospitalCode);
+		}
+
 		protected string GetFilterHospitalCodeHospitalSurveyDate(DateTime s_dt_st)
 		{
 			return String.Format("((h_code='{0}') and (s_dt_st=#{1}#))",

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.Helpers;
@@ -37,6 +38,11 @@ namespace QuareDor.Net
 		}
 
 		#region BindingSource Filters
+		protected string GetFilter_HospitalCode()
+		{
+			return string.Format("(h_code='{0}')", Global.SelectedHospitalCode);
+		}
+
 		/// <summary>
 		/// Values are pasted into the filter between quotes unescaped, so a code containing a
 		/// single quote yields a malformed filter expression.

@@ -5,7 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using QuareDor.Net.Helpers;
-using LocalSettings = Utils.LocalSettings;
+using LocalSettings = QuareDor.Net.Utils.LocalSettings;
 
 namespace QuareDor.Net
 {

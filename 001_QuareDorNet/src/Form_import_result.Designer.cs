@@ -31,7 +31,7 @@ namespace QuareDor.Net
         /// </summary>
         private void InitializeComponent()
         {
-            this.dgvImportResult = new QuareDor.Net.Helpers.CustomDataGridView();
+            this.dgvImportResult = new QuareDor.Net.CustomDataGridView();
             this.internalPatientCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.specimenType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.specimenDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -41,7 +41,7 @@ namespace QuareDor.Net
             this.pdr = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.message = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.quareDorNetPPSDataSet = new QuareDor.Net.QuareDorNetPPSDataSet();
-            this.lblImportSuccess = new QuareDor.Net.Helpers.CustomLabel();
+            this.lblImportSuccess = new QuareDor.Net.CustomLabel();
             ((System.ComponentModel.ISupportInitialize)(this.dgvImportResult)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.quareDorNetPPSDataSet)).BeginInit();
             this.SuspendLayout();

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using QuareDor.Net.Amr;
 using QuareDor.Net.Import;
 
 namespace QuareDor.Net

@@ -32,7 +32,7 @@ namespace QuareDor.Net
             UpdateMainWindowWatermark();
 
             // set the name (probably not visible to the user anyways, due to the window state)
-            this.Text = App.Utils.ApplicationNameVersionAndBranch;
+            this.Text = Utils.ApplicationNameVersionAndBranch;
 
             this.UpdateStatusBarVisibility();
             this.UpdateStatusBarLog();
@@ -343,7 +343,7 @@ namespace QuareDor.Net
                         gCenterLeft.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
 
                         // to free after we are done: font
-                        String text = App.Utils.ApplicationNameWithModule;
+                        String text = Utils.ApplicationNameWithModule;
                         Font parentFont = new Font("Arial", 72, FontStyle.Regular);
                         var brush = new SolidBrush(colorShadow);
                         var point = new StringFormat();
@@ -614,9 +614,9 @@ namespace QuareDor.Net
         private void UpdateNotifyIcon()
         {
             this.notifyIcon.Icon = this.Icon;
-            this.notifyIcon.Text = App.Utils.ApplicationNameVersionAndBranch;
-            this.notifyIcon.BalloonTipTitle = App.Utils.ApplicationNameVersionAndBranch;
-            this.notifyIcon.BalloonTipText = String.Format(MSG.FORM_MAIN.NotifyIcon_BalloonTipText, App.Utils.ApplicationName);
+            this.notifyIcon.Text = Utils.ApplicationNameVersionAndBranch;
+            this.notifyIcon.BalloonTipTitle = Utils.ApplicationNameVersionAndBranch;
+            this.notifyIcon.BalloonTipText = String.Format(MSG.FORM_MAIN.NotifyIcon_BalloonTipText, Utils.ApplicationName);
             this.notifyIcon.BalloonTipIcon = ToolTipIcon.Info;
 
             this.UpdateNotifyIconContextMenu();
@@ -629,7 +629,7 @@ namespace QuareDor.Net
             ToolStripItemCollection items = menu.Items;
 
             ToolStripMenuItem mnuRestoreFromTray = new ToolStripMenuItem(
-                String.Format((System.String)MSG.FORM_MAIN.NotifyIconContextMenu_Restore, App.Utils.ApplicationName),
+                String.Format((System.String)MSG.FORM_MAIN.NotifyIconContextMenu_Restore, Utils.ApplicationName),
                 Resources.main_tray_restore,
                 this.NotifyIcon_Click_Restore
             );

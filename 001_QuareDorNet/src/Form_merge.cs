@@ -1075,7 +1075,7 @@ namespace QuareDor.Net
             // icon.
             var hasWarningInformation = (lastMergeResult == MergeResult.HasWarnings);
             var confirmationMessage = hasWarningInformation ? $"{MSG.FORM_MERGE.Save_Confirm_has_warnings}\n\n{MSG.FORM_MERGE.Save_Confirm}" : MSG.FORM_MERGE.Save_Confirm;
-            var resultMessageBox = Utils.MessageBoxShowYesNo(MSG.FORM_MERGE.Save_Confirm_title, confirmationMessage, hasWarningInformation ? Notifications.NotificationIcon.WARNING : Notifications.NotificationIcon.NONE);
+            var resultMessageBox = Utils.MessageBoxShowYesNo(MSG.FORM_MERGE.Save_Confirm_title, confirmationMessage, hasWarningInformation ? Notifications.NotificationIcon.Warning : Notifications.NotificationIcon.Question);
             if (DialogResult.Yes != resultMessageBox)
             {
                 return;

@@ -16,10 +16,7 @@ using Ionic.Zip;
 using QuareDor.Net.UserControls;
 using QuareDor.Net.Reports;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Helpers.Controls;
 using QuareDor.Net.App;
-using QuareDor.Net.Database;
-using QuareDor.Net.Models;
 using QuareDor.Net.Upgrade;
 
 #endregion

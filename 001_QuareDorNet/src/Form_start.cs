@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using My.Resources;
 using QuareDor.Net;
 using QuareDor.Net.App;
-using QuareDor.Net.FormBase;
+using static QuareDor.Net.FormBase;
 using QuareDor.Net.Helpers;
 namespace QuareDor.Net
 {
@@ -215,7 +215,7 @@ namespace QuareDor.Net
   
     private void Form_start_Load(object sender, EventArgs e)
     {
-      lblTitleMain.Text = App.Utils.ApplicationNameAndVersionMajor;
+      lblTitleMain.Text = Utils.ApplicationNameAndVersionMajor;
       lnkJALBETOR.Text = "http://jalbetor.europa.eu";
 
       // Keeps the caption from before any countdown suffix is added, so each tick rebuilds the

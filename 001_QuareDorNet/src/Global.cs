@@ -65,7 +65,7 @@ namespace QuareDor.Net
             if ("NONE" != settingsLogLevel)
             {
                 // Initialize Logger
-                Helpers.Log.Logger fileLogLoggersMask = Helpers.Log.Logger.SnailMail;
+                Helpers.Log.Logger fileLogLoggersMask = Helpers.Log.Logger.MailErrors;
                 // Each text level picks one file logger mask. Any value other than these four, or
                 // NONE, stops startup with an exception.
                 switch (settingsLogLevel)
@@ -73,19 +73,19 @@ namespace QuareDor.Net
                     // "NONE" is already handled before
 
                     case "ERROR":
-                        fileLogLoggersMask = Helpers.Log.Logger.File_Error;
+                        fileLogLoggersMask = Helpers.Log.Logger.FileErrors;
                         break;
 
                     case "WARNING":
-                        fileLogLoggersMask = Helpers.Log.Logger.File_Warning;
+                        fileLogLoggersMask = Helpers.Log.Logger.FileWarnings;
                         break;
 
                     case "INFO":
-                        fileLogLoggersMask = Helpers.Log.Logger.File_Info;
+                        fileLogLoggersMask = Helpers.Log.Logger.FileInfo;
                         break;
 
                     case "TRACE":
-                        fileLogLoggersMask = Helpers.Log.Logger.File_Trace;
+                        fileLogLoggersMask = Helpers.Log.Logger.FileAll;
                         break;
 
                     default:
@@ -99,8 +99,8 @@ namespace QuareDor.Net
                 // calls below still run either way.
                 Helpers.Log.Initialize(new Helpers.Log.LoggerInit()
                 {
-                    app = App.Utils.ApplicationName,
-                    instance = string.Format("{0}-{1}", Environment.MachineName.ToUpperInvariant(), App.Utils.ApplicationVersion),
+                    app = Utils.ApplicationName,
+                    instance = string.Format("{0}-{1}", Environment.MachineName.ToUpperInvariant(), Utils.ApplicationVersion),
                     loggersMask = fileLogLoggersMask,
                     file = new Helpers.Log.LoggerInit.File()
                     {
@@ -129,7 +129,7 @@ namespace QuareDor.Net
             Helpers.Log.Info("Starting the application...");
 
             // Always log startup version
-            Helpers.Log.Warning("Starting application: FullVersion='{0}'", App.Utils.FullVersion);
+            Helpers.Log.Warning("Starting application: FullVersion='{0}'", Utils.FullVersion);
 
             #region Initialize Jobs service
 
@@ -164,7 +164,7 @@ namespace QuareDor.Net
 
                 // This must run after StartUp, because the logger must exist by then. Some
                 // properties only exist after startup, so it cannot be merged into StartUp.
-                App.Utils.OutputDetails();
+                Utils.OutputDetails();
 
                 using (Helpers.Log.PushContext("app.config"))
                 {

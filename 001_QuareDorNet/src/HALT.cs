@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.QuareDorNetHALTDataSetTableAdapters;
-using QuareDor.Net.QuareDorNetCDIDataSetTableAdapters;
 
 namespace QuareDor.Net {
     /// <summary>
@@ -38,4 +37,32 @@ namespace QuareDor.Net {
     /// Unlike the three forms above, pats settings uses the HALT base.
     /// </summary>
     public class HALT_Form_pats_settings_T : FormBaseT_HALT<HALT_Form_pats_settings> { }
+    /// <summary>
+    /// Shared base for HALT forms: saves through the HALT dataset's table adapter manager and
+    /// filters by the selected facility.
+    /// </summary>
+    public class FormBaseT_HALT<T> : FormBaseT<T> where T : FormBaseT<T>, new() {
+        private QuareDorNetHALTDataSetTableAdapters.TableAdapterManager MainTableAdapterManager;
+        private QuareDorNetHALTDataSet MainDataSet;
+
+        protected void InitBindingNavigator(CustomBindingNavigator bindingNavigator,
+                QuareDorNetHALTDataSetTableAdapters.TableAdapterManager mainTableAdapterManager,
+                QuareDorNetHALTDataSet mainDataSet) {
+            SetBindingNavigator(bindingNavigator);
+            bindingNavigator.Init(this);
+            MainTableAdapterManager = mainTableAdapterManager;
+            MainDataSet = mainDataSet;
+        }
+
+        protected override void UpdateAllMainDataSet() {
+            MainTableAdapterManager.UpdateAll(MainDataSet);
+        }
+
+        /// <summary>
+        /// The resident id is text, so it sits in quotes like the facility code.
+        /// </summary>
+        protected string GetFilterHospitalCodePatientCode(string p_id) {
+            return string.Format("((h_code='{0}') and (p_id='{1}'))", Global.SelectedHospitalCode, p_id);
+        }
+    } // FormBaseT_HALT
 } // QuareDor.Net

@@ -1,5 +1,4 @@
-using Helpers;
-using HelpersMsAccess;
+using QuareDor.Net.Helpers;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -1,4 +1,4 @@
-using QuareDor.Net.Constants;
+using static QuareDor.Net.Constants;
 using System;
 using System.Windows.Forms;
 

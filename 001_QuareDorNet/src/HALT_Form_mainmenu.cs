@@ -9,7 +9,7 @@ using QuareDor.Net.App;
 using QuareDor.Net.Check.HALT;
 using QuareDor.Net.Merge.HALT;
 using static QuareDor.Net.Helpers.Strings;
-using static QuareDor.Net.Strings.Localization;
+using static QuareDor.Net.Helpers.Localization;
 
 namespace QuareDor.Net
 {

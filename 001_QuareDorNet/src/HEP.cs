@@ -14,4 +14,25 @@ namespace QuareDor.Net {
     public class HEP_Form_patsAggr_T : FormBaseT_HEP<HEP_Form_patsAggr> { }
     public class HEP_Form_sentinels_T : FormBaseT_HEP<HEP_Form_sentinels> { }
     public class HEP_Form_export_T : FormBaseT<HEP_Form_export> { }
+    /// <summary>
+    /// Shared base for HEP forms: saves through the HEP dataset's table adapter manager.
+    /// </summary>
+    public class FormBaseT_HEP<T> : FormBaseT<T> where T : FormBaseT<T>, new() {
+        private QuareDorNetHEPDataSetTableAdapters.TableAdapterManager MainTableAdapterManager;
+        private QuareDorNetHEPDataSet MainDataSet;
+        protected void InitBindingNavigator(CustomBindingNavigator bindingNavigator,
+                QuareDorNetHEPDataSetTableAdapters.TableAdapterManager mainTableAdapterManager,
+                QuareDorNetHEPDataSet mainDataSet) {
+            SetBindingNavigator(bindingNavigator);
+            bindingNavigator.Init(this);
+            MainTableAdapterManager = mainTableAdapterManager;
+            MainDataSet = mainDataSet;
+        }
+        protected override void UpdateAllMainDataSet() {
+            MainTableAdapterManager.UpdateAll(MainDataSet);
+        }
+        protected string GetFilter_HospitalCode() {
+            return string.Format("(h_code='{0}')", Global.SelectedHospitalCode);
+        }
+    }
 } // QuareDor.Net

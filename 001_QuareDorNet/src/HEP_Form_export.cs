@@ -70,7 +70,7 @@ namespace QuareDor.Net
                         hospitals = GetHospitals(dgvAccessHospitals, ColAccessHospitalCode);
                         if (0 < hospitals.Count)
                         {
-                            var accessExport = new Access
+                            var accessExport = new Export.HEP.Access
                             {
                                 AccessPath = path,
                                 hospitals = hospitals,

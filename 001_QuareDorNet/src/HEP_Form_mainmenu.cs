@@ -1,6 +1,5 @@
 using QuareDor.Net;
 using QuareDor.Net.App;
-using QuareDor.Net.Extensions;
 using QuareDor.Net.Helpers;
 using System;
 using System.ComponentModel;

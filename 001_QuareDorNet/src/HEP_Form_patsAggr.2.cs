@@ -1,8 +1,8 @@
 #pragma warning disable 1591
 using System.Windows.Forms;
 using System.Drawing;
-using Helpers;
-using QuareDor.Net.Linq;
+using QuareDor.Net.Helpers;
+using System.Linq;
 
 namespace QuareDor.Net
 {   /// <summary>

@@ -216,9 +216,9 @@ namespace QuareDor.Net
             this.lblHCVCases1 = new QuareDor.Net.CustomLabel();
             this.lblHBVCases1 = new QuareDor.Net.CustomLabel();
             this.lblAgeGroup = new QuareDor.Net.CustomLabel();
-            this.dpSurvPeriodEndDate = new QuareDor.Net.CustomDatePickerNullable2();
+            this.dpSurvPeriodEndDate = new QuareDor.Net.CustomDateTimePickerNullable();
             this.lblSurvPeriodEndDate = new QuareDor.Net.CustomLabel();
-            this.dpSurvPeriodStartDate = new QuareDor.Net.CustomDatePickerNullable2();
+            this.dpSurvPeriodStartDate = new QuareDor.Net.CustomDateTimePickerNullable();
             this.lblSurvPeriodStartDate = new QuareDor.Net.CustomLabel();
             this.customGroupBox6 = new QuareDor.Net.CustomGroupBox();
             this.cmbSentinelSiteNameCode = new QuareDor.Net.CustomComboBox();

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.ICU.Controls;
-using QuareDor.Net.Report;
 
 namespace QuareDor.Net
 {

@@ -70,7 +70,7 @@ namespace QuareDor.Net
                         // "no hospital years" message instead of the failure message.
                         if (0 < hospitalSurveillanceYears.Count)
                         {
-                            Access access = new()
+                            Export.ICU.Access access = new()
                             {   AccessPath = accessPath,
                                 HospitalSurveillanceYears = hospitalSurveillanceYears,
                                 includeValidationVariables = ckAccessIncludeValidationVariables.Checked,

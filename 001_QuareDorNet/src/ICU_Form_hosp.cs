@@ -84,8 +84,8 @@ namespace QuareDor.Net
             // of the context is reset so nothing keeps pointing at a removed code.
             var deletedHospital = this.QuareDorNetICUDataSet.tbl_hosp.FindByh_code(Global.SelectedHospitalCode);
             if(deletedHospital is null) {
-                this.Context.ResetLevelHospital();
-                this.Context.RefreshContextSummary();
+                Context.ResetLevelHospital();
+                Context.RefreshContextSummary();
             }
 
             this.UpdateCurrentRecord();
@@ -121,7 +121,7 @@ namespace QuareDor.Net
         {
             string hospitalCode = this.txtHospitalCode.Text;
             string hospitalName = this.txtHospitalName.Text;
-            this.Context.UpdateSelectedHospital(true, hospitalCode, hospitalName);
+            Context.UpdateSelectedHospital(true, hospitalCode, hospitalName);
             // The main menu is opened only on the first selection; later selections just update
             // the context and close this form.
             if ( ! ICU_Form_mainmenu.Default.ApplicationWasStarted) {

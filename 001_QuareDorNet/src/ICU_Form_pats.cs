@@ -3,8 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using QuareDor.Net.ControlsHelpers;
-using QuareDor.Net.DataSetExtensions;
-using QuareDor.Net.DataSetHelpers;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.ICU.Controls;
 using static System.String;

@@ -88,7 +88,7 @@ namespace QuareDor.Net
         {
             if (e.RowIndex >= 0)
             {
-                string ViewKey = MakeKey_HospitalCode_WardCode(Extensions.GetValueAsString(dgvSearchListWards, "w_code", e.RowIndex));
+                var ViewKey = MakeKey_HospitalCode_WardCode(Extensions.GetValueAsString(dgvSearchListWards, "w_code", e.RowIndex));
                 if (BindingNavigatorNavigateTo(ViewKey))
                 {
                     // Set the focus on the General tab

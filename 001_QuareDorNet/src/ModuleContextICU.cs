@@ -1,4 +1,3 @@
-using QuareDor.Net.App.Helpers;
 using QuareDor.Net.Helpers;
 using System;
 using System.Text;

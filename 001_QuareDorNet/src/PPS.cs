@@ -20,9 +20,21 @@ namespace QuareDor.Net {
     public class PPS_Form_amu_T : FormBaseT_PPS<PPS_Form_amu> { }
     public class PPS_Form_amu_search_brand_T : FormBaseT_PPS<PPS_Form_amu_search_brand> { }
     public class PPS_Form_hai_T : FormBaseT_PPS<PPS_Form_hai> { }
+    public class PPS_Form_import_T : FormBaseT_PPS<PPS_Form_import> { }
+    public class PPS_Form_import_pats_T : FormBaseT_PPS<PPS_Form_import_pats> { }
+    public class PPS_Form_import_hai_T : FormBaseT_PPS<PPS_Form_import_hai> { }
+    public class PPS_Form_import_hai_res_T : FormBaseT_PPS<PPS_Form_import_hai_res> { }
+    public class PPS_Form_import_amu_T : FormBaseT_PPS<PPS_Form_import_amu> { }
     /// <summary>
     /// The export form derives from plain FormBaseT, not FormBaseT_PPS, so it has none of the PPS
     /// base members.
     /// </summary>
     public class PPS_Form_export_T : FormBaseT<PPS_Form_export> { }
+    /// <summary>
+    /// Reports, analysis and the settings forms use no PPS base member either.
+    /// </summary>
+    public class PPS_Form_reports_T : FormBaseT<PPS_Form_reports> { }
+    public class PPS_Form_analysis_T : FormBaseT<PPS_Form_analysis> { }
+    public class PPS_Form_analysis_settings_T : FormBaseT<PPS_Form_analysis_settings> { }
+    public class PPS_Form_merge_settings_T : FormBaseT<PPS_Form_merge_settings> { }
 } // QuareDor.Net

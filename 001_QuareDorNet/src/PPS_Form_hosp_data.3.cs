@@ -2,7 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Drawing;
 using System.Windows.Forms;
-using Helpers;
+using QuareDor.Net.Helpers;
 using Ionic.Zip;
 
 

@@ -1,4 +1,3 @@
-using QuareDor.Net.Properties;
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -23,7 +22,7 @@ namespace QuareDor.Net
 
             // Values of controls that affect other control values and/or validation rules for those controls
 
-            string ppsProtocol = ReferencePPSDataSet.tbl_hosp_data_h_prot_pps.MapReference(cmbPPSProtocol.SelectedValue);
+            string ppsProtocol = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_prot_pps, cmbPPSProtocol.SelectedValue);
             // IntValueOrDefault always gives an int. Rules below guard each use with IsValid, so
             // that a value the validation helper treats as invalid does not trigger comparisons on
             // its own.
@@ -35,8 +34,8 @@ namespace QuareDor.Net
             int numberOfPatientDays = ntbNumberOfPatientDays.IntValueOrDefault;
             int numberOfDischarges = ntbNumberOfDischarges.IntValueOrDefault;
             int numberOfPatientRooms = ntbNumberOfRooms.IntValueOrDefault;
-            string hospitalType = ReferencePPSDataSet.tbl_hosp_data_h_type.MapReference(cmbHospitalType.SelectedValue);
-            string exclusionOfWards = ReferencePPSDataSet.tbl_hosp_data_hc_ward_excl.MapReference(cmbExclusionOfWards.SelectedValue);
+            string hospitalType = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_type, cmbHospitalType.SelectedValue);
+            string exclusionOfWards = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_hc_ward_excl, cmbExclusionOfWards.SelectedValue);
             string exclusionOfWardsDetails = txtExclusionOfWardsDetails.Text;
             int numberOfAlcoholicHandRubConsumption = ntbNumberOfAlcoholicHandRubConsumption.IntValueOrDefault;
             int numberOfBloodCultureSets = ntbNumberOfBloodCultureSets.IntValueOrDefault;
@@ -317,15 +316,15 @@ namespace QuareDor.Net
 
             // Reference types for comparison
 
-            string ppsProtocol = ReferencePPSDataSet.tbl_hosp_data_h_prot_pps.MapReference(cmbPPSProtocol.SelectedValue);
+            string ppsProtocol = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_prot_pps, cmbPPSProtocol.SelectedValue);
             // These are read unconditionally, but every rule below also requires the VAL protocol.
             // For other protocols this method therefore raises nothing.
-            string primaryProtocol = ReferencePPSDataSet.tbl_hosp_data_h_v_prim_h_prot_pps.MapReference(cmbHospitalValidationPrimaryPPSProtocol.SelectedValue);
-            string sampling = ReferencePPSDataSet.tbl_hosp_data_h_v_sampling.MapReference(cmbHospitalValidationSampling.SelectedValue);
+            string primaryProtocol = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_v_prim_h_prot_pps, cmbHospitalValidationPrimaryPPSProtocol.SelectedValue);
+            string sampling = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_v_sampling, cmbHospitalValidationSampling.SelectedValue);
             string samplingSpec = txtHospitalValidationSamplingSpec.Text;
-            string populationCorrect = ReferencePPSDataSet.tbl_hosp_data_h_v_popul_correct.MapReference(cmbHospitalValidationPopulationCorrect.SelectedValue);
+            string populationCorrect = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_v_popul_correct, cmbHospitalValidationPopulationCorrect.SelectedValue);
             string populationSpec = txtHospitalValidationPopulationSpec.Text;
-            string ahrReprsents = ReferencePPSDataSet.tbl_hosp_data_h_v_ahr_represent.MapReference(cmbHospitalValidationAHRRepresents.SelectedValue);
+            string ahrReprsents = Utils.MapReference(ReferencePPSDataSet.tbl_hosp_data_h_v_ahr_represent, cmbHospitalValidationAHRRepresents.SelectedValue);
             string ahrSpec = txtHospitalValidationAHRSpec.Text;
 
             // Validation rules

@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using Newtonsoft.Json;
 using System.Resources;
 
-using Helpers;
+using QuareDor.Net.Helpers;
 
 
 namespace QuareDor.Net

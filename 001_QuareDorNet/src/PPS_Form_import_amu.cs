@@ -1,4 +1,3 @@
-using QuareDor.Net.Extensions;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Import;
 using QuareDor.Net.Import.PPS;

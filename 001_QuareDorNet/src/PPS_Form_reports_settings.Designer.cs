@@ -28,20 +28,20 @@ namespace QuareDor.Net
         /// </summary>
         private void InitializeComponent()
         {
-            this.btnGeneralSave = new BHCommonUI.Controls.CustomButtonSave();
-            this.tbGeneralDisplayFormatPercentagePrecision = new BHCommonUI.Controls.CustomTrackBar();
-            this.txtGeneralDisplayFormatPercentagePrecision = new BHCommonUI.Controls.CustomTextBox();
-            this.lblGeneralDisplayFormatPercentagePrecision = new BHCommonUI.Controls.CustomLabel();
-            this.ckGeneralDisplayFormatPercentageMarkSubPrecisionValues = new BHCommonUI.Controls.CustomCheckBox();
-            this.lblGeneralDisplayFormatPercentageMarkSubPrecisionValues = new BHCommonUI.Controls.CustomLabel();
-            this.txtGeneralDisplayFormatPercentageMarkSubPrecisionValues = new BHCommonUI.Controls.CustomTextBox();
-            this.grpGeneralAnalysisDisplayFormatPercentage = new BHCommonUI.Controls.CustomGroupBox();
-            this.tabPages = new BHCommonUI.Controls.CustomTabControl();
-            this.tabPageGeneral = new BHCommonUI.Controls.CustomTabPage();
-            this.tabPageTemplates = new BHCommonUI.Controls.CustomTabPage();
-            this.grpTemplatesReset = new BHCommonUI.Controls.CustomGroupBox();
-            this.btnTemplatesReset = new BHCommonUI.Controls.CustomButton();
-            this.lblTemplatesReset = new BHCommonUI.Controls.CustomLabel();
+            this.btnGeneralSave = new CustomButtonSave();
+            this.tbGeneralDisplayFormatPercentagePrecision = new CustomTrackBar();
+            this.txtGeneralDisplayFormatPercentagePrecision = new CustomTextBox();
+            this.lblGeneralDisplayFormatPercentagePrecision = new CustomLabel();
+            this.ckGeneralDisplayFormatPercentageMarkSubPrecisionValues = new CustomCheckBox();
+            this.lblGeneralDisplayFormatPercentageMarkSubPrecisionValues = new CustomLabel();
+            this.txtGeneralDisplayFormatPercentageMarkSubPrecisionValues = new CustomTextBox();
+            this.grpGeneralAnalysisDisplayFormatPercentage = new CustomGroupBox();
+            this.tabPages = new CustomTabControl();
+            this.tabPageGeneral = new CustomTabPage();
+            this.tabPageTemplates = new CustomTabPage();
+            this.grpTemplatesReset = new CustomGroupBox();
+            this.btnTemplatesReset = new CustomButton();
+            this.lblTemplatesReset = new CustomLabel();
             ((System.ComponentModel.ISupportInitialize)(this.tbGeneralDisplayFormatPercentagePrecision)).BeginInit();
             this.grpGeneralAnalysisDisplayFormatPercentage.SuspendLayout();
             this.tabPages.SuspendLayout();
@@ -246,19 +246,19 @@ namespace QuareDor.Net
 
         #endregion
 
-        BHCommonUI.Controls.CustomButtonSave btnGeneralSave;
-        BHCommonUI.Controls.CustomTrackBar tbGeneralDisplayFormatPercentagePrecision;
-        BHCommonUI.Controls.CustomTextBox txtGeneralDisplayFormatPercentagePrecision;
-        BHCommonUI.Controls.CustomLabel lblGeneralDisplayFormatPercentagePrecision;
-        BHCommonUI.Controls.CustomCheckBox ckGeneralDisplayFormatPercentageMarkSubPrecisionValues;
-        BHCommonUI.Controls.CustomLabel lblGeneralDisplayFormatPercentageMarkSubPrecisionValues;
-        BHCommonUI.Controls.CustomTextBox txtGeneralDisplayFormatPercentageMarkSubPrecisionValues;
-        BHCommonUI.Controls.CustomGroupBox grpGeneralAnalysisDisplayFormatPercentage;
-        BHCommonUI.Controls.CustomTabControl tabPages;
-        BHCommonUI.Controls.CustomTabPage tabPageGeneral;
-        BHCommonUI.Controls.CustomTabPage tabPageTemplates;
-        BHCommonUI.Controls.CustomGroupBox grpTemplatesReset;
-        BHCommonUI.Controls.CustomButton btnTemplatesReset;
-        BHCommonUI.Controls.CustomLabel lblTemplatesReset;
+        CustomButtonSave btnGeneralSave;
+        CustomTrackBar tbGeneralDisplayFormatPercentagePrecision;
+        CustomTextBox txtGeneralDisplayFormatPercentagePrecision;
+        CustomLabel lblGeneralDisplayFormatPercentagePrecision;
+        CustomCheckBox ckGeneralDisplayFormatPercentageMarkSubPrecisionValues;
+        CustomLabel lblGeneralDisplayFormatPercentageMarkSubPrecisionValues;
+        CustomTextBox txtGeneralDisplayFormatPercentageMarkSubPrecisionValues;
+        CustomGroupBox grpGeneralAnalysisDisplayFormatPercentage;
+        CustomTabControl tabPages;
+        CustomTabPage tabPageGeneral;
+        CustomTabPage tabPageTemplates;
+        CustomGroupBox grpTemplatesReset;
+        CustomButton btnTemplatesReset;
+        CustomLabel lblTemplatesReset;
     }
 }

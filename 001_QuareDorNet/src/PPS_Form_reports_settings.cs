@@ -26,7 +26,7 @@ namespace QuareDor.Net
             HControls.SetFocusOn(tbGeneralDisplayFormatPercentagePrecision, false);
         }
 
-        protected override void ValidationRules()
+        internal override void ValidationRules()
         {
         }
 

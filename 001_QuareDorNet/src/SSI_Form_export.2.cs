@@ -240,7 +240,7 @@ namespace QuareDor.Net
             this.Coli_typeHAISSIOPINF = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.dataGridViewTextBoxColumn17 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsHAISSIOPINF = new System.Windows.Forms.BindingSource(this.components);
-            this.TableAdapterManager = new QuareDor.Net.QuareDorNetPPSDataSetTableAdapters.TableAdapterManager();
+            this.TableAdapterManager = new QuareDor.Net.QuareDorNetSSIDataSetTableAdapters.TableAdapterManager();
             this.dgvHAISSIOPINFRES = new CustomDataGridView();
             this.DataGridViewTextBoxColumn117 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.DataGridViewTextBoxColumn118 = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -2404,7 +2404,7 @@ namespace QuareDor.Net
             this.TableAdapterManager.tbl_ward_den2TableAdapter = null;
             this.TableAdapterManager.tbl_ward_hospital_survey_dateTableAdapter = null;
             this.TableAdapterManager.tbl_wardTableAdapter = null;
-            this.TableAdapterManager.UpdateOrder = QuareDor.Net.QuareDorNetPPSDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
+            this.TableAdapterManager.UpdateOrder = QuareDor.Net.QuareDorNetSSIDataSetTableAdapters.TableAdapterManager.UpdateOrderOption.InsertUpdateDelete;
             // 
             // dgvHAISSIOPINFRES
             // 

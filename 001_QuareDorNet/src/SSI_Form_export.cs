@@ -9,7 +9,7 @@ namespace QuareDor.Net
         /// Designer-generated controls and data components. Each of these is null until
         /// InitializeComponent runs in the constructor, so nothing may touch them before that call.
         /// </summary>
-        internal QuareDorNetPPSDataSetTableAdapters.TableAdapterManager TableAdapterManager;
+        internal QuareDorNetSSIDataSetTableAdapters.TableAdapterManager TableAdapterManager;
         internal CustomDataGridView dgvHAISSILIGHT;
         internal FolderBrowserDialog FolderBrowserDialog;
         internal CustomDataGridView dgvHAISSILIGHTIND;

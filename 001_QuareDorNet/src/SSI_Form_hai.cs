@@ -216,7 +216,7 @@ namespace QuareDor.Net
                 }
             }
 
-            FormBase.Validator.EnforceWarningRequired<CustomDatePicker>(dpDateOfOnset, lblDateOfOnset);
+            FormBase.Validator.EnforceWarningRequired(dpDateOfOnset, lblDateOfOnset);
             FormBase.Validator.EnforceWarningRequired(cmbInfectionOutcome, lblInfectionOutcome);
 
             // The onset date is compared with the operation date passed in by the caller, not with
@@ -701,11 +701,11 @@ namespace QuareDor.Net
 
             // Jump non-open cells.
             var cell = dgvResistance.Rows[e.RowIndex].Cells[e.ColumnIndex];
-            // Read-only cells are skipped by sending TAB. This happens only when the grid records
-            // no last cell event and no key.
+            // Read-only cells are skipped by sending TAB. This happens only when the grid was
+            // last moved by the Tab key.
             if (cell != null && cell.Visible && cell.ReadOnly
-                && dgvResistance.LastCellEvent == DatagridviewExt.EventEnum.None
-                && dgvResistance.LastCellEventKey == Keys.None)
+                && dgvResistance.LastCellEvent == CustomDataGridView.LastCellEventType.Keyboard
+                && dgvResistance.LastCellEventKey == CustomDataGridView.LastCellEventKeyType.Tab)
             {
                 // SendKeys queues the keystroke, so the move happens after this handler returns.
                 SendKeys.Send("{TAB}");

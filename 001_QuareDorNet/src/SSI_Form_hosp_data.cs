@@ -3,8 +3,6 @@ using My.Resources;
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using static QuareDor.Net.Helpers.Sql;
-using static QuareDor.Net.Helpers.Sql.Extensions;
 
 namespace QuareDor.Net
 {
@@ -81,7 +79,7 @@ namespace QuareDor.Net
         protected override bool OnBindingNavigatorBeforeDelete()
         {
             bool result = false;
-            if (Windows.Forms.Utils.MessageBoxConfirmation(MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning_title, MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning))
+            if (Utils.MessageBoxConfirmation(MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning_title, MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning))
             {
                 // A row that was never saved has no child rows in the database, so one
                 // confirmation is enough for it. A saved period needs the extra secure
@@ -93,7 +91,7 @@ namespace QuareDor.Net
                 else
                 {
                     // request confirmation to continue through login
-                    result = Windows.Forms.Utils.MessageBoxConfirmSecure();
+                    result = Utils.MessageBoxConfirmSecure();
                 }
             }
 
@@ -241,7 +239,7 @@ namespace QuareDor.Net
         {
             if (!BindingNavigatorHasData())
             {
-                Windows.Forms.Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.There_are_no_hospital_surveillance_periods_defined);
+                Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.There_are_no_hospital_surveillance_periods_defined);
                 return;
             }
 
@@ -249,7 +247,7 @@ namespace QuareDor.Net
             // saved first.
             if (IsDirty)
             {
-                Windows.Forms.Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.Save_required);
+                Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.Save_required);
                 return;
             }
 
@@ -391,7 +389,7 @@ namespace QuareDor.Net
         {
             if (IsDirty)
             {
-                Windows.Forms.Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.Save_required);
+                Utils.MessageBoxInfo(MSG.SSI_FORM_HOSP_DATA.Save_required);
                 return;
             }
 

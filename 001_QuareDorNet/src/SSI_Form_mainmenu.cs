@@ -83,7 +83,7 @@ namespace QuareDor.Net
 
         public void btnHospitalDataSurveillance_Click(object sender, EventArgs e)
         {
-            if (Context.CanOpenHospitalDataSurveillance(withMessageBoxIfNot: true))
+            if (Context.CanOpenHospitalDataSurveillance(showNotification: true))
             {
                 FormBaseT<SSI_Form_hosp_data>.DefaultShowDialog();
             }
@@ -91,7 +91,7 @@ namespace QuareDor.Net
 
         public void btnWards_Click(object sender, EventArgs e)
         {
-            if (Context.CanOpenWards(withMessageBoxIfNot: true))
+            if (Context.CanOpenWards(showNotification: true))
             {
                 FormBaseT<SSI_Form_wards>.DefaultShowDialog();
             }
@@ -105,7 +105,7 @@ namespace QuareDor.Net
 
         public void btnDenominatorData_Click(object sender, EventArgs e)
         {
-            if (Context.CanOpenDenominatorData(withMessageBoxIfNot: true))
+            if (Context.CanOpenDenominatorData(showNotification: true))
             {
                 FormBaseT<SSI_Form_ward_deno>.DefaultShowDialog();
             }
@@ -113,7 +113,7 @@ namespace QuareDor.Net
 
         public void btnPatients_Click(object sender, EventArgs e)
         {
-            if (Context.CanOpenPatients(withMessageBoxIfNot: true))
+            if (Context.CanOpenPatients(showNotification: true))
             {
                 FormBaseT<SSI_Form_pats>.DefaultShowDialog();
             }

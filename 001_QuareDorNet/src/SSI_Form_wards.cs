@@ -215,7 +215,7 @@ namespace QuareDor.Net
             // The statement runs directly against the database, outside the dataset. Both tables
             // are therefore refilled afterwards and the hidden-ward filter is reapplied so the
             // checkbox state reflects the new row set.
-            DBUtilsCore.ExecuteNonQuery(QuareDor.Net.My.Settings.Default.QuareDorNetSSIConnectionString, appendSQL);
+            DBUtilsCore.ExecuteNonQuery(My.Settings.Default.QuareDorNetSSIConnectionString, appendSQL);
             taSearchListWards.Fill(this.QuareDorNetSSIDataSet.SearchListWards);
             taTbl_ward.Fill(this.QuareDorNetSSIDataSet.tbl_ward);
             bsTbl_ward_all.Filter = GetFilter_HospitalCode_HiddenWards(" ");

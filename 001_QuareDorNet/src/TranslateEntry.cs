@@ -208,7 +208,7 @@ namespace QuareDor.Net
                 // Form captions get the application-name prefix, for example prefix + "Settings".
                 if (ctrl is Form)
                 {
-                    (Obj as Form).Text = string.Format("{0}{1}", QuareDor.Net.App.Utils.ApplicationNameAsPrefix, text);
+                    (Obj as Form).Text = string.Format("{0}{1}", Utils.ApplicationNameAsPrefix, text);
                     if (Log.CanLogTrace && Utils.Debug.Log.Translations)
                     {
                         Log.Trace("TranslateEntry.Translate/Form['{0}', '{1}']='{2}'",

@@ -4,7 +4,7 @@ namespace QuareDor.Net
     /// Holds the English message texts as instance fields grouped into nested classes, one class
     /// per form or area, with each field name serving as the message key.
     /// </summary>
-    public class TranslateMessages
+    public partial class TranslateMessages
     {
         /// <summary>
         /// Messages used across modules: database checks, export, message box options, quick

@@ -11,13 +11,6 @@ namespace QuareDor.Net
     {
         #region Exposures
 
-            #region Codes
-
-            private static readonly string TEXT_btnExposureAdd = "btnExposure";
-
-            private static readonly string TEXT_btnExposureAddPeriod = "AddPeriod";
-
-            #endregion
 
         /// <summary>
         /// Shared handler behind the three exposure combo boxes (CVC, INT, UC). The guard flag is

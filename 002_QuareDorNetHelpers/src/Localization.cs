@@ -920,4 +920,16 @@ namespace QuareDor.Net.Helpers
 
         #endregion Localized File Names
     }
+
+    /// <summary>
+    /// The invariant conversions of Localization as extension methods.
+    /// </summary>
+    public static class LocalizationExtensions
+    {
+        public static string ToInvariantString(this int value) => Localization.ToInvariantString(value);
+
+        public static string ToInvariantString(this double value) => Localization.ToInvariantString(value);
+
+        public static int ToInvariantInt32(this string value) => Localization.ToInvariantInt32(value);
+    }
 }

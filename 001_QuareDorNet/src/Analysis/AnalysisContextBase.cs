@@ -19,7 +19,7 @@ namespace QuareDor.Net.Analysis
         protected static void OutputTableSummary(StringBuilder sb, DataTable dt)
         {
             var columnNames = dt.Columns.Cast<DataColumn>().Select(x => x.ColumnName).ToArray();
-            sb.AppendLineFormatIndent("{0}: rows count = {1}, columns count = {2}, columns: {3}", dt.TableName, dt.Rows.Count, dt.Columns.Count, columnNames.ArrayToString());
+            sb.AppendLineFormatIndent("{0}: rows count = {1}, columns count = {2}, columns: {3}", dt.TableName, dt.Rows.Count, dt.Columns.Count, Strings.ArrayToString(columnNames));
         }
     }
 }

@@ -1,5 +1,4 @@
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Reports.HALT;
 
 namespace QuareDor.Net.App
 {
@@ -9,6 +8,7 @@ namespace QuareDor.Net.App
     /// </summary>
     public enum ModulesTypes
     {
+        NULL = int.MinValue,
         Common = -1,
         PPS = 1,
         ICU = 2,

@@ -1,4 +1,3 @@
-using QuareDor.Net.Check.HALT;
 using System.ComponentModel;
 using System.Windows.Forms;
 

@@ -238,6 +238,11 @@ namespace QuareDor.Net
         public bool BackupDataSetBeforeUpdate { get; set; }
 
         /// <summary>
+        /// A connection for all the adapters; when null, each adapter uses its own.
+        /// </summary>
+        public OleDbConnection Connection { get; set; }
+
+        /// <summary>
         /// The adapters that are set, in the order the tables are saved.
         /// </summary>
         protected abstract IEnumerable<object> Adapters { get; }
@@ -249,6 +254,7 @@ namespace QuareDor.Net
             int count = 0;
             foreach (dynamic adapter in Adapters.Where(a => a != null))
             {
+                if (Connection != null) adapter.Connection = Connection;
                 count += adapter.Update(dataSet);
             }
             return count;

@@ -3,13 +3,9 @@ using System.Windows.Forms;
 using System.Globalization;
 using QuareDor.Net.Helpers;
 using System.Linq;
-using static QuareDor.Net.Export.ExportTypes;
 using static QuareDor.Net.Global;
-using static Ionic.CustomExtensions;
-using User = QuareDor.Net.Helpers.UserDTO;
 using System.Data;
 using System.IO;
-using Shared;
 
 namespace QuareDor.Net.Export
 {

@@ -94,7 +94,7 @@ namespace QuareDor.Net.GoogleAnalytics {
                         // rather than recording it.
                         string url = Manager.IsDebugGA ? "https://ssl.google-analytics.com/debug/collect" : "https://ssl.google-analytics.com/collect";
 
-                        if (Log.CanLogInfo) { Log.Info("Sending the following data:{0}{1}{2}{3}",Environment.NewLine, url.Indent(8), Environment.NewLine, string.Join(Environment.NewLine, data.Cast<string>().Select(p => string.Format("{0}='{1}' ", p.PaddingEnd(6), data[p]).Indent(8)))); }
+                        if (Log.CanLogInfo) { Log.Info("Sending the following data:{0}{1}{2}{3}",Environment.NewLine, url.Indent(8), Environment.NewLine, string.Join(Environment.NewLine, data.Cast<string>().Select(p => string.Format("{0}='{1}' ", Strings.PaddingEnd(p, 6), data[p]).Indent(8)))); }
 
                         byte[] downloadData = client.UploadValues(url, data);
                         if (Log.CanLogTrace) { Log.Trace("Data was sent"); }

@@ -51,4 +51,15 @@ namespace QuareDor.Net.Import
         public string InternalPatientCode { get; set; }
 
     }
+
+    /// <summary>
+    /// One message of an import validation: the patient code of the row it concerns and the text.
+    /// </summary>
+    public class ImportValidationMessage
+    {
+        public string InternalPatientCode { get; set; }
+
+        public string ValidationMessage { get; set; }
+
+    }
 }

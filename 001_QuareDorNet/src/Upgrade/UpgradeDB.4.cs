@@ -1,6 +1,4 @@
-using DBUtilsCore;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Properties;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,7 +1,6 @@
 using QuareDor.Net.App;
-using QuareDor.Net.App.Utils;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.My;
+using My;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -197,7 +196,7 @@ namespace QuareDor.Net.Upgrade
 			References = new Dictionary<ModulesTypes, DatabaseInfo>();
 			Translation = new DatabaseInfo();
 
-			foreach (DataModule dataModule in QuareDor.Net.App.Utils.DatabaseBuildVersion.Datas)
+			foreach (Utils.DataModule dataModule in Utils.DatabaseBuildVersion.Datas)
 			{
 				Datas.Add(
 					dataModule.Module,
@@ -208,7 +207,7 @@ namespace QuareDor.Net.Upgrade
 					});
 			}
 
-			foreach (DataModule referenceModule in QuareDor.Net.App.Utils.DatabaseBuildVersion.References)
+			foreach (Utils.DataModule referenceModule in Utils.DatabaseBuildVersion.References)
 			{
 				References.Add(
 					referenceModule.Module,
@@ -219,7 +218,7 @@ namespace QuareDor.Net.Upgrade
 					});
 			}
 
-			Translation.BuildVersion = QuareDor.Net.App.Utils.DatabaseBuildVersion.Translation;
+			Translation.BuildVersion = Utils.DatabaseBuildVersion.Translation;
 			#endregion
 		}
 

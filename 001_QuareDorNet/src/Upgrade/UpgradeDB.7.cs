@@ -6,7 +6,7 @@ using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.App;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.My;
+using My;
 
 namespace QuareDor.Net.Upgrade
 {

@@ -1,6 +1,5 @@
 using System.Linq;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Properties;
 
 namespace QuareDor.Net.Upgrade
 {

@@ -1,6 +1,4 @@
-using QuareDor.Net.Controls;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Js;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
 using System.Data;

@@ -1,4 +1,3 @@
-using QuareDor.Net.Interfaces;
 using QuareDor.Net.Check;
 using QuareDor.Net.Check.CDI;
 using System;
@@ -32,7 +31,7 @@ namespace QuareDor.Net.Check.CDI
         private System.Windows.Forms.BindingSource bsTbl_inf;
         private System.Windows.Forms.BindingSource bsTbl_mic;
 
-        void QuareDor.Net.Interfaces.ICheck.Init(IContainer components, CustomButtonWithImage btnCheck, CustomLabel lblResultErrors, CustomLabel lblResultWarnings, CustomLabel lblResultSuccess, CustomTextBox txtErrors, CustomTextBox txtWarnings, CustomTextBox txtSuccesses, CustomRichTextBox txtLog)
+        void ICheck.Init(IContainer components, CustomButtonWithImage btnCheck, CustomLabel lblResultErrors, CustomLabel lblResultWarnings, CustomLabel lblResultSuccess, CustomTextBox txtErrors, CustomTextBox txtWarnings, CustomTextBox txtSuccesses, CustomRichTextBox txtLog)
         {
             // Reference data is created empty here and is never filled in this class, so any
             // lookups CheckProcessor needs must come from the reference dataset itself.
@@ -121,7 +120,7 @@ namespace QuareDor.Net.Check.CDI
             );
         }
 
-        void QuareDor.Net.Interfaces.ICheck.Run()
+        void ICheck.Run()
         {
             // Requires Init to have run first; otherwise CheckProcessor is null and this call
             // throws.

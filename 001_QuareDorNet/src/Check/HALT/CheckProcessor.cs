@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using QuareDor.Net.Check.Constants;
 using QuareDor.Net.Helpers;
 
 namespace QuareDor.Net.Check.HALT

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.App;
-using QuareDor.Net.Forms;
 using QuareDor.Net.Helpers;
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using QuareDor.Net;
 using QuareDor.Net.QuareDorNetSSIDataSetTableAdapters;
-using Utils.SSI;
 
 namespace QuareDor.Net.Check.SSI
 {
@@ -130,22 +129,22 @@ namespace QuareDor.Net.Check.SSI
     /// </summary>
     string ICheck.GetCheckMessagesLevel()
     {
-      return global::Utils.SSI.LocalSettings.CheckMessagesLevel;
+      return QuareDor.Net.Utils.SSI.LocalSettings.CheckMessagesLevel;
     }
 
     void ICheck.SetCheckMessagesLevel(string checkMessagesLevel)
     {
-      global::Utils.SSI.LocalSettings.CheckMessagesLevel = checkMessagesLevel;
+      QuareDor.Net.Utils.SSI.LocalSettings.CheckMessagesLevel = checkMessagesLevel;
     }
 
     bool ICheck.GetCheckUpdateUI()
     {
-      return global::Utils.SSI.LocalSettings.CheckUpdateUI;
+      return QuareDor.Net.Utils.SSI.LocalSettings.CheckUpdateUI;
     }
 
     void ICheck.SetCheckUpdateUI(bool checkUpdateUI)
     {
-      global::Utils.SSI.LocalSettings.CheckUpdateUI = checkUpdateUI;
+      QuareDor.Net.Utils.SSI.LocalSettings.CheckUpdateUI = checkUpdateUI;
     }
 
     /// <summary>

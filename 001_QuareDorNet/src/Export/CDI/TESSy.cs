@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using QuareDor.Net.Analysis.CDI;
 using QuareDor.Net.Helpers;
-using TranslateSystem;
 
 namespace QuareDor.Net.Export.CDI
 {

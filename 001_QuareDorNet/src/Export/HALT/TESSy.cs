@@ -18,7 +18,7 @@ namespace QuareDor.Net.Export.HALT
     ///                                     NOTE: the INF$RES rows are transformed into the INF$RESEXPORT table before the export of 4.HAIHALT$RSD$INF$RES.csv.
     ///
     /// </summary>
-    public class TESSy : QuareDor.Net.Export.HALT.TESSyBase
+    public class TESSy : TESSyBase
     {
 
         //===================================================== MANDATORY MEMBERS FOLLOW ==================================================

@@ -1,4 +1,3 @@
-using QuareDor.Net.Contexts;
 using QuareDor.Net.Helpers;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ namespace QuareDor.Net.Export.ICU
 {
 	using static Helpers.Localization;
 	using static Helpers.Strings;
-	using static TranslateMessageVariables;
 
 	public class Access
 	{

@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using QuareDor.Net.Forms;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Properties;
-using ClassTranslateMessages;
 
 namespace QuareDor.Net.Export.SSI {
     /// <summary>
@@ -131,7 +128,7 @@ namespace QuareDor.Net.Export.SSI {
                     hospitals.Add(survey.HospitalCode);
             }
             if (Log.CanLogTrace)
-                Log.Trace("hospitals = {0}", hospitals.ListToString());
+                Log.Trace("hospitals = {0}", Strings.ListToString(hospitals));
 
             // Deletes hospitals by code alone, so any hospital that owns at least one selected
             // survey is kept whole.

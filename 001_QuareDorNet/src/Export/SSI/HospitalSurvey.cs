@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using ClassTranslateMessages;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Properties;
 
 namespace QuareDor.Net.Export.SSI {
     /// <summary>
@@ -24,7 +22,7 @@ namespace QuareDor.Net.Export.SSI {
         }
 
         public static string ListToString(List<HospitalSurvey> surveys) {
-            return surveys.ListToString();
+            return Strings.ListToString(surveys);
         }
     }
 

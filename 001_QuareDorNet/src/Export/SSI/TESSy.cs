@@ -7,7 +7,6 @@ using System.Diagnostics;
 using QuareDor.Net;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Export.SSI;
-using QuareDor.Net.Export.Enums;
 using QuareDor.Net.Analysis.SSI;
 
 

@@ -4,7 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net;
-using QuareDor.Net.App.Utils;
+using static QuareDor.Net.Utils;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Upgrade;
 using Log = QuareDor.Net.Helpers.Log;

@@ -2,7 +2,7 @@ using QuareDor.Net.Helpers;
 using System;
 using System.Collections;
 using System.Linq;
-using Utils.HALT;
+using static QuareDor.Net.Utils.HALT;
 
 namespace QuareDor.Net.Merge.HALT
 {
@@ -35,7 +35,7 @@ namespace QuareDor.Net.Merge.HALT
         /// </summary>
         public string GetWardSurveyPK(QuareDorNetHALTDataSet.tbl_patsRow row)
         {
-            return GetPK(row, dummyTable.h_codeColumn, dummyTable.w_codeColumn, dummyTable.w_s_dtColumn);
+            return GetPK(row, new[] { dummyTable.h_codeColumn, dummyTable.w_codeColumn, dummyTable.w_s_dtColumn });
         }
 
         public void SetWillIncrement()
@@ -154,7 +154,7 @@ namespace QuareDor.Net.Merge.HALT
         /// </summary>
         public string GetPatientPK(QuareDorNetHALTDataSet.tbl_amuRow row)
         {
-            return GetPK(row, dummyTable.h_codeColumn, dummyTable.p_idColumn);
+            return GetPK(row, new[] { dummyTable.h_codeColumn, dummyTable.p_idColumn });
         }
     }
     public class MergeListPatientsHAI : MergeListT<
@@ -173,7 +173,7 @@ namespace QuareDor.Net.Merge.HALT
 
         public string GetPatientPK(QuareDorNetHALTDataSet.tbl_haiRow row)
         {
-            return GetPK(row, dummyTable.h_codeColumn, dummyTable.p_idColumn);
+            return GetPK(row, new[] { dummyTable.h_codeColumn, dummyTable.p_idColumn });
         }
     }
     public class MergeListPatientsHAIRES : MergeListT<
@@ -205,6 +205,11 @@ namespace QuareDor.Net.Merge.HALT
             // note. res_id column is removed from the mergetable in memory, so the comparison is done with the remaining columns
             // note. no need to check if res_id is the PK, trust the column is removed by the time we reach this line
             return columns.Where(col => "res_id" != col.ColumnName).ToArray();
+        }
+
+        public string GetPatientPK(QuareDorNetHALTDataSet.tbl_hai_resRow row)
+        {
+            return GetPK(row, new[] { dummyTable.h_codeColumn, dummyTable.p_idColumn });
         }
 
         public int GetResistanceId()

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using static QuareDor.Net.Form_merge;
 using static QuareDor.Net.Helpers.Strings;
-using static QuareDor.Net.Helpers.ValidationHelpers;
-using QuareDor.Net.App.Utils;
+using static QuareDor.Net.Utils;
 using QuareDor.Net.Upgrade;
 
 namespace QuareDor.Net.Merge.ICU

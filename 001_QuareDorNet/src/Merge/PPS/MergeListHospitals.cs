@@ -44,7 +44,7 @@ namespace QuareDor.Net.Merge.PPS {
 		/// two hospitals yields two distinct keys. dummyTable supplies the column objects only, not
 		/// row data.
 		/// </summary>
-		public string GetPatientPK( QuareDorNetPPSDataSet.tbl_amuRow row ) { return GetPK( row, dummyTable.h_codeColumn, dummyTable.p_idColumn ); }
+		public string GetPatientPK( QuareDorNetPPSDataSet.tbl_amuRow row ) { return GetPK( row, new[] { dummyTable.h_codeColumn, dummyTable.p_idColumn } ); }
 	}
 	public class MergeListPatientsHAI : MergeListT<
 		QuareDorNetPPSDataSetTableAdapters.tbl_haiTableAdapter,
@@ -59,7 +59,7 @@ namespace QuareDor.Net.Merge.PPS {
 		/// Uses the same h_code plus p_id key as the AMU list, so HAI and AMU rows for one patient
 		/// produce matching keys.
 		/// </summary>
-		public string GetPatientPK( QuareDorNetPPSDataSet.tbl_haiRow row ) { return GetPK( row, dummyTable.h_codeColumn, dummyTable.p_idColumn ); }
+		public string GetPatientPK( QuareDorNetPPSDataSet.tbl_haiRow row ) { return GetPK( row, new[] { dummyTable.h_codeColumn, dummyTable.p_idColumn } ); }
 	}
 	public class MergeListWards : MergeListT<
 		QuareDorNetPPSDataSetTableAdapters.tbl_wardTableAdapter,

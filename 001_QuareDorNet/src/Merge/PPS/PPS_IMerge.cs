@@ -6,16 +6,16 @@ using System.Windows.Forms;
 
 namespace QuareDor.Net.Merge.PPS
 {
-    using DatabaseBuildVersion = App.Utils.DatabaseBuildVersion;
-    using DataModule = App.Utils.DataModule;
+    using DatabaseBuildVersion = global::QuareDor.Net.Utils.DatabaseBuildVersion;
+    using DataModule = global::QuareDor.Net.Utils.DataModule;
     using DBUtilsCore = Helpers.DBUtils;
     using global::Ionic.Zip;
-    using Global = Utils.PPS.Global;
+    using Global = global::QuareDor.Net.Global;
     using Log = QuareDor.Net.Helpers.Log;
     using Strings = Helpers.Strings;
     using Statuses = Form_merge.StatusesList;
     using DatabasesListStatus = Form_merge.DatabasesListStatus;
-    using Utils = Utils.PPS.Utils;
+    using Utils = global::QuareDor.Net.Utils;
     using UpgradeDB = Upgrade.UpgradeDB;
 
     /// <summary>
@@ -51,7 +51,7 @@ namespace QuareDor.Net.Merge.PPS
 
         DialogResult IMerge.OpenSettingsDialog()
         {
-            return Forms.PPS.PPS_Form_merge_settings.DefaultShowDialog();
+            return FormBaseT<PPS_Form_merge_settings>.DefaultShowDialog();
         }
 
         /// <summary>

@@ -12,8 +12,6 @@ namespace QuareDor.Net.Merge.SSI
     using DatabaseBuildVersion = App.Utils.DatabaseBuildVersion;
     using DataModule = App.Utils.DataModule;
     using System.Data;
-    using Utils.SSI;
-    using QuareDor.Net.Utils;
 
     /// <summary>
     /// Per-table merge steps for the surgical site infection database. Each step copies one table

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using QuareDor.Net.Forms.Reports.HALT.Report01;
 using QuareDor.Net.Helpers;
 
 namespace QuareDor.Net.Reports.HALT

@@ -1,5 +1,4 @@
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Reports.HALT.Architect;
 using System;
 
 namespace QuareDor.Net.Reports.HALT

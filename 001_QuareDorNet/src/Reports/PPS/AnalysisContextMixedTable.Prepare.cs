@@ -1,6 +1,8 @@
 using System.Data;
 using QuareDor.Net.Helpers;
 
+using QuareDor.Net.Analysis.PPS;
+
 namespace QuareDor.Net.Reports.PPS
 {
     public partial class AnalysisContextMixedTable

@@ -1,4 +1,6 @@
 using System.Data;
+using QuareDor.Net.Analysis;
+using QuareDor.Net.Analysis.PPS;
 
 namespace QuareDor.Net.Reports.PPS
 {

@@ -1,4 +1,4 @@
-using QuareDor.Net.Reports.Core;
+using QuareDor.Net.Analysis.PPS;
 
 namespace QuareDor.Net.Reports.PPS
 {

@@ -7,6 +7,8 @@ using System.Data;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Export.PPS;
 
+using QuareDor.Net.Analysis.PPS;
+
 namespace QuareDor.Net.Reports.PPS
 {
     public class AnalyzeTable

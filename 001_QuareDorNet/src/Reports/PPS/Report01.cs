@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Resources;
 
 namespace QuareDor.Net.Reports.PPS
 {

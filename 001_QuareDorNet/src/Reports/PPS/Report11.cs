@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using QuareDor.Net.PPSDataSetTableAdapters;
 using QuareDor.Net.ReferencePPSDataSetTableAdapters;
 using QuareDor.Net.Reports.PPS;
 

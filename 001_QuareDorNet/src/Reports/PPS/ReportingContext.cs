@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 
 using QuareDor.Net.Analysis.PPS;
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Resources;
 
 namespace QuareDor.Net.Reports.PPS
 {

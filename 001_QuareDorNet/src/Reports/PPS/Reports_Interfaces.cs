@@ -1,5 +1,4 @@
 using QuareDor.Net.Helpers;
-using QuareDor.Net.Reports.PPS.Architect;
 using System;
 
 namespace QuareDor.Net.Reports.PPS

@@ -5,6 +5,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 
+using QuareDor.Net.Analysis.PPS;
+
 namespace QuareDor.Net.Reports.PPS
 {
     public abstract class SourceTables

@@ -4,6 +4,8 @@ using System.Linq;
 using System.Data;
 using QuareDor.Net.Helpers;
 
+using QuareDor.Net.Analysis.PPS;
+
 namespace QuareDor.Net.Reports.PPS
 {
     public abstract class Templates

@@ -1,0 +1,6 @@
+namespace QuareDor.Net
+{
+    public class Form_main_T : FormBaseT<Form_main> { }
+    public class Form_start_T : FormBaseT<Form_start> { }
+    public class Form_login_T : FormBaseT<Form_login> { }
+}

@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace QuareDor.Net
+{
+    /// <summary>
+    /// Decision screen for respiratory tract infections: one check box per infection code, as in the sibling
+    /// decision screens. The first code whose criteria are checked is returned as confirmed.
+    /// </summary>
+    public partial class HALT_Form_hai_decision_resp : HALT_Form_hai_decision_resp_T
+    {
+        public HALT_Form_hai_decision_main mainForm;
+        private static readonly string[] returnCodes = { "COLD", "FLU" };
+        private static readonly string[] criteria = {
+                "Common cold or pharyngitis: at least two of runny nose or sneezing, stuffy nose, sore throat or hoarseness\r\nor difficulty swallowing, dry cough, swollen or tender glands in the neck",
+                "Influenza-like illness: fever and at least three of chills, new headache or eye pain, muscle aches,\r\nmalaise or loss of appetite, sore throat, new or increased dry cough" };
+        private CustomCheckBox[] checkBoxes;
+        private CustomButton btnCalculate;
+        private CustomButtonClose btnClose;
+
+        public HALT_Form_hai_decision_resp()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            var lblTitle = new CustomLabel { AutoSize = true, FontBold = true, Location = new System.Drawing.Point(33, 9), Text = "Respiratory tract infections" };
+            checkBoxes = criteria.Select((text, i) => new CustomCheckBox { AutoSize = true, Location = new System.Drawing.Point(36, 54 + 60 * i), Text = text }).ToArray();
+            btnCalculate = new CustomButton { Location = new System.Drawing.Point(719, 406), Size = new System.Drawing.Size(185, 33), Text = "Calculate infection code" };
+            btnCalculate.Click += btnCalculate_Click;
+            btnClose = new CustomButtonClose { DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(929, 404), Size = new System.Drawing.Size(89, 37), Text = "&Close" };
+            Controls.Add(lblTitle);
+            Controls.AddRange(checkBoxes);
+            Controls.Add(btnCalculate);
+            Controls.Add(btnClose);
+            AutoScaleDimensions = new System.Drawing.SizeF(120F, 120F);
+            CancelButton = btnClose;
+            ClientSize = new System.Drawing.Size(1030, 453);
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "HALT_Form_hai_decision_resp";
+            ShowInTaskbar = false;
+            StartPosition = FormStartPosition.CenterParent;
+            Text = "QuareDor.Net - Respiratory tract infections";
+            TranslateForm = true;
+        }
+
+        private void btnCalculate_Click(object sender, EventArgs e)
+        {
+            var checkedIndex = Array.FindIndex(checkBoxes, ck => ck.Checked);
+            if (0 <= checkedIndex)
+            {
+                mainForm.selectedClassification = Constants.HALT.Classification.CONF;
+                mainForm.DecisionResult = true;
+            }
+            mainForm.selectedCode = returnCodes[Math.Max(0, checkedIndex)];
+            mainForm.codeCalculated = true;
+            mainForm.Close();
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,8 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("QuareDor.Net")]
+[assembly: AssemblyProduct("QuareDor.Net")]
+[assembly: AssemblyVersion("1.0.0.1")]
+[assembly: AssemblyFileVersion("1.0.0.1")]
+[assembly: InternalsVisibleTo("QuareDorNet.Tests")]

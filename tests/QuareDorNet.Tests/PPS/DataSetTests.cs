@@ -1,0 +1,89 @@
+using System;
+using System.Data;
+using System.Linq;
+using QuareDor.Net;
+using QuareDor.Net.QuareDorNetPPSDataSetTableAdapters;
+using QuareDor.Net.ReferencePPSDataSetTableAdapters;
+using Xunit;
+
+namespace QuareDorNet.Tests.PPS
+{
+    /// <summary>
+    /// The PPS data and reference databases built from their scripts, read and written through the
+    /// module's table adapters.
+    /// </summary>
+    public class DataSetTests
+    {
+        readonly string data = PPSDatabase.NewFile("QuareDorNetPPS");
+
+        [Fact]
+        public void HospitalSavedAndReadBack()
+        {
+            var ds = new QuareDorNetPPSDataSet();
+            var row = ds.tbl_hosp.Newtbl_hospRow();
+            row.h_code = "H01";
+            row["h_name"] = "North hospital";
+            ds.tbl_hosp.Addtbl_hospRow(row);
+            new TableAdapterManager { tbl_hospTableAdapter = PPSDatabase.Connect(new tbl_hospTableAdapter(), data) }.UpdateAll(ds);
+
+            var read = new QuareDorNetPPSDataSet();
+            PPSDatabase.Connect(new tbl_hospTableAdapter(), data).Fill(read.tbl_hosp);
+
+            Assert.Equal("North hospital", read.tbl_hosp.FindByh_code("H01")["h_name"]);
+        }
+
+        [Fact]
+        public void SurveyWithoutEndDateIsOngoing()
+        {
+            var ds = new QuareDorNetPPSDataSet();
+            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
+            survey.h_code = "H01";
+            survey.s_dt_st = new DateTime(2026, 5, 4);
+            ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
+            PPSDatabase.Connect(new tbl_hosp_dataTableAdapter(), data).Update(ds.tbl_hosp_data);
+
+            PPSDatabase.Connect(new tbl_ward_hospital_survey_dateTableAdapter(), data).Fill(ds.tbl_ward_hospital_survey_date);
+
+            Assert.EndsWith("ongoing", ds.tbl_ward_hospital_survey_date.Single().Period);
+        }
+
+        [Fact]
+        public void PatientListCountsInfectionsAndPrescriptions()
+        {
+            DBUtilsCore.ExecuteNonQuery(data, "INSERT INTO tbl_pats (h_code, p_id, w_code, s_dt) VALUES (?, ?, ?, ?)", "H01", "1", "W1", new DateTime(2026, 5, 4));
+            var ds = new QuareDorNetPPSDataSet();
+            var hai = ds.tbl_hai.Newtbl_haiRow();
+            hai.h_code = "H01"; hai.p_id = "1"; hai.i_site = "BSI";
+            ds.tbl_hai.Addtbl_haiRow(hai);
+            PPSDatabase.Connect(new tbl_haiTableAdapter(), data).Update(ds.tbl_hai);
+
+            PPSDatabase.Connect(new SearchListPatientsTableAdapter(), data).Fill(ds.SearchListPatients);
+
+            var patient = ds.SearchListPatients.Single();
+            Assert.Equal(1, Convert.ToInt32(patient["CountHai"]));
+            Assert.Equal(0, Convert.ToInt32(patient["CountAmu"]));
+        }
+
+        [Fact]
+        public void YesNoListsPutNoFirstAndUnknownLast()
+        {
+            var ds = new ReferencePPSDataSet();
+            PPSDatabase.Connect(new tbl_hai_i_admTableAdapter(), PPSDatabase.NewFile("ReferencePPS")).FillYNUNK(ds.tbl_hai_i_adm);
+
+            Assert.Equal(new[] { "N", "Y", "UNK" }, ds.tbl_hai_i_adm.Select(r => r.Code).ToArray());
+        }
+
+        [Fact]
+        public void SameHospitalCodeTwiceIsRefused()
+        {
+            var ds = new QuareDorNetPPSDataSet();
+            var row = ds.tbl_hosp.Newtbl_hospRow();
+            row.h_code = "H01";
+            ds.tbl_hosp.Addtbl_hospRow(row);
+            var twin = ds.tbl_hosp.Newtbl_hospRow();
+            twin.h_code = "H01";
+
+            Assert.Throws<ConstraintException>(() => ds.tbl_hosp.Addtbl_hospRow(twin));
+        }
+    }
+}

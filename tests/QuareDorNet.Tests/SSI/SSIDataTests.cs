@@ -1,0 +1,90 @@
+using System;
+using System.Linq;
+using QuareDor.Net;
+using QuareDor.Net.QuareDorNetSSIDataSetTableAdapters;
+using Xunit;
+
+namespace QuareDorNet.Tests.SSI
+{
+    /// <summary>
+    /// SSI data through the module's own data sets and table adapters, over data files built from
+    /// the shipped scripts in a folder of their own.
+    /// </summary>
+    [Collection("Database")]
+    public class SSIDataTests
+    {
+        static readonly string Dir = ScriptDatabases.Create("ssi", "QuareDorNetSSI", "ReferenceSSI");
+        static readonly DateTime Start = new DateTime(2024, 1, 1);
+
+        public SSIDataTests()
+        {
+            ApplicationContext.DataDirectory = Dir;
+        }
+
+        static void SaveSurvey(string h_code, string protocol)
+        {
+            var ds = new QuareDorNetSSIDataSet();
+            var hosp = ds.tbl_hosp.NewTypedRow();
+            hosp.h_code = h_code;
+            hosp.h_name = "Hospital " + h_code;
+            ds.tbl_hosp.AddRow(hosp);
+            var data = ds.tbl_hosp_data.NewTypedRow();
+            data.h_code = h_code;
+            data.h_dt_st = Start;
+            data.h_protocol = protocol;
+            ds.tbl_hosp_data.AddRow(data);
+            var ward = ds.tbl_ward.NewTypedRow();
+            ward.h_code = h_code;
+            ward.w_code = "W1";
+            ward.w_name = "Surgery";
+            ds.tbl_ward.AddRow(ward);
+            new TableAdapterManager { tbl_hospTableAdapter = new tbl_hospTableAdapter(), tbl_hosp_dataTableAdapter = new tbl_hosp_dataTableAdapter(), tbl_wardTableAdapter = new tbl_wardTableAdapter() }.UpdateAll(ds);
+        }
+
+        [Fact]
+        public void HospitalSurveyIsSavedAndReadBack()
+        {
+            SaveSurvey("SSI01", "STD");
+
+            var ds = new QuareDorNetSSIDataSet();
+            new tbl_hospTableAdapter().Fill(ds.tbl_hosp);
+            new tbl_hosp_dataTableAdapter().Fill(ds.tbl_hosp_data);
+            Assert.Equal("Hospital SSI01", ds.tbl_hosp.FindByh_code("SSI01").h_name);
+            Assert.Equal("STD", ds.tbl_hosp_data.FindByh_codeh_dt_st("SSI01", Start).h_protocol);
+            new LookUpWardsTableAdapter().Fill(ds.LookUpWards);
+            Assert.Contains(ds.LookUpWards, w => w.h_code == "SSI01" && w.Code == "W1");
+        }
+
+        [Fact]
+        public void ResistanceRowsAreNumberedAndReadBackForTheirInfection()
+        {
+            SaveSurvey("SSI02", "STD");
+            var ds = new QuareDorNetSSIDataSet();
+            foreach (var mo in new[] { "STAAUR", "ESCCOL" })
+            {
+                var r = ds.tbl_hai_res.NewTypedRow();
+                r.h_code = "SSI02"; r.h_dt_st = Start; r.w_code = "W1"; r.p_id = "1"; r.op_id = "1"; r.i_type = "D"; r.i_ons_dt = Start.AddDays(5); r.i_mo = mo;
+                ds.tbl_hai_res.AddRow(r);
+            }
+            new TableAdapterManager { tbl_hai_resTableAdapter = new tbl_hai_resTableAdapter() }.UpdateAll(ds);
+
+            Assert.All(ds.tbl_hai_res, r => Assert.True(r.res_id > 0));
+            var read = new QuareDorNetSSIDataSet.tbl_hai_resDataTable();
+            new tbl_hai_resTableAdapter().FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "D", Start.AddDays(5));
+            Assert.Equal(new[] { "STAAUR", "ESCCOL" }, read.Select(r => r.i_mo).ToArray());
+            new tbl_hai_resTableAdapter().FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "S", Start.AddDays(5));
+            Assert.Empty(read);
+        }
+
+        [Fact]
+        public void ExportQueriesFollowTheSurveyProtocol()
+        {
+            SaveSurvey("SSI03", "LIGHT");
+            var ds = new QuareDorNetSSIDataSet();
+            new HAISSITableAdapter().Fill(ds.HAISSI);
+            new HAISSILIGHTTableAdapter().Fill(ds.HAISSILIGHT);
+            Assert.DoesNotContain(ds.HAISSI, r => r.h_code == "SSI03");
+            Assert.Contains(ds.HAISSILIGHT, r => r.h_code == "SSI03");
+        }
+    }
+}
