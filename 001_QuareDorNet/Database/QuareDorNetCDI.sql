@@ -111,13 +111,13 @@ CREATE TABLE tbl_mic (
   m_id TEXT,
   m_network_id TEXT,
   m_lab_code TEXT,
-  m_dt_sampling DATETIME,
+  m_dt_sample DATETIME,
   m_geo_tag TEXT,
   m_geo_tag_type TEXT,
   m_ref_typed TEXT,
   m_ribotype TEXT,
   m_rib_method TEXT,
-  m_rib_method_comment TEXT,
+  m_rib_method_comm TEXT,
   m_toxins_ab TEXT,
   m_toxin_detection_method TEXT,
   m_toxin_genes TEXT,
@@ -180,12 +180,20 @@ CREATE TABLE tbl_ward (
   h_code TEXT,
   PRIMARY KEY (h_code, w_code)
 );
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '4');
 CREATE VIEW SearchListHospitals AS SELECT h_code, h_name FROM tbl_hosp;
 CREATE VIEW SearchListHospDataSurveillance AS SELECT d.h_code, h.h_name, d.h_size, d.h_dt_st, d.h_dt_end, d.h_patient_days, d.h_cdi_ha, d.h_cdi_caunk, d.h_cdi_recurrent, d.h_cdi_total, d.h_stool_cdi, d.h_stool_cdi_pos FROM tbl_hosp_data_surveillance d LEFT JOIN tbl_hosp h ON h.h_code = d.h_code;
 CREATE VIEW SearchListWards AS SELECT w.h_code, h.h_name, w.w_code, w.w_name FROM tbl_ward w LEFT JOIN tbl_hosp h ON h.h_code = w.h_code;
 CREATE VIEW LookUpWards AS SELECT h_code, w_code AS ID, w_code || ' - ' || IFNULL(w_name, '') AS Entry FROM tbl_ward;
 CREATE VIEW SearchListPatients AS SELECT p.h_code, d.h_cdi_protocol, p.h_dt_st, p.p_int_patcode, p.p_id, p.p_age_p1, p.p_age_m1, p.p_sex FROM tbl_pats p LEFT JOIN tbl_hosp_data_surveillance d ON d.h_code = p.h_code AND d.h_dt_st = p.h_dt_st;
 CREATE VIEW SearchListInfections AS SELECT i.h_code, d.h_cdi_protocol, i.h_dt_st, d.h_dt_end, p.p_int_patcode, i.p_id, i.i_ep_id, i.i_cdi_origin, i.i_ppe_used, i.i_hosp_adm, i.i_dt_ons, i.i_dt_first_sample, i.i_treatment_start AS i_treatment_Start, i.i_outcome_whocat, i.i_outcome, i.i_dt_dis, i.w_code, i.i_wspec, i.i_conspec, i.i_has_mic FROM tbl_inf i LEFT JOIN tbl_pats p ON p.h_code = i.h_code AND p.h_dt_st = i.h_dt_st AND p.p_id = i.p_id LEFT JOIN tbl_hosp_data_surveillance d ON d.h_code = i.h_code AND d.h_dt_st = i.h_dt_st;
-CREATE VIEW SearchListMicSamples AS SELECT m.h_code, m.h_dt_st, d.h_dt_end, p.p_int_patcode, p.p_age_p1, p.p_sex, m.p_id, m.i_ep_id, m.m_id, m.m_lab_code, m.m_dt_sampling, m.m_geo_tag, m.m_geo_tag_type, m.m_ribotype, m.m_rib_method, m.m_rib_method_comment, m.m_toxins_ab, m.m_toxin_detection_method, m.m_toxin_genes, m.m_mtr_mic, m.m_mtr_sir, m.m_van_mic, m.m_van_sir FROM (tbl_mic m LEFT JOIN tbl_pats p ON p.h_code = m.h_code AND p.h_dt_st = m.h_dt_st AND p.p_id = m.p_id) LEFT JOIN tbl_hosp_data_surveillance d ON d.h_code = m.h_code AND d.h_dt_st = m.h_dt_st;
+CREATE VIEW SearchListMicSamples AS SELECT m.h_code, m.h_dt_st, d.h_dt_end, p.p_int_patcode, p.p_age_p1, p.p_sex, m.p_id, m.i_ep_id, m.m_id, m.m_lab_code, m.m_dt_sample, m.m_geo_tag, m.m_geo_tag_type, m.m_ribotype, m.m_rib_method, m.m_rib_method_comm, m.m_toxins_ab, m.m_toxin_detection_method, m.m_toxin_genes, m.m_mtr_mic, m.m_mtr_sir, m.m_van_mic, m.m_van_sir FROM (tbl_mic m LEFT JOIN tbl_pats p ON p.h_code = m.h_code AND p.h_dt_st = m.h_dt_st AND p.p_id = m.p_id) LEFT JOIN tbl_hosp_data_surveillance d ON d.h_code = m.h_code AND d.h_dt_st = m.h_dt_st;
 CREATE VIEW HAICDI AS SELECT '' AS country_code, '' AS RecordId, '' AS RecordType, '' AS RecordTypeVersion, '' AS Subject, '' AS DataSource, '' AS ReportingCountry, '' AS Status, '' AS NetworkId, d.h_code, d.h_dt_st, d.h_dt_end, d.h_cdi_protocol, d.h_type, d.h_size, d.h_dis, d.h_patient_days, d.h_cdi_ha, d.h_cdi_caunk, d.h_cdi_recurrent, d.h_cdi_total, d.h_stool_cdi, d.h_stool_cdi_pos, d.h_algorithm AS Algorithm, CASE WHEN d.h_cdi_trained_clinicians THEN 'True' ELSE 'False' END AS CDITrainedCLI, CASE WHEN d.h_cdi_trained_nursing_staff THEN 'True' ELSE 'False' END AS CDITrainedNS, CASE WHEN d.h_cdi_trained_environmental_cleaning_staff THEN 'True' ELSE 'False' END AS CDITrainedECS, CASE WHEN d.h_cdi_trained_support_staff THEN 'True' ELSE 'False' END AS CDITrainedOSS, CASE WHEN d.h_cdi_trained_patients THEN 'True' ELSE 'False' END AS CDITrainedPAT, CASE WHEN d.h_cdi_trained_visitors THEN 'True' ELSE 'False' END AS CDITrainedVIS, CASE WHEN d.h_cdi_trained_other THEN 'True' ELSE 'False' END AS CDITrainedOth FROM tbl_hosp_data_surveillance d;
 CREATE VIEW HAICDIINF AS SELECT '' AS country_code, '' AS RecordId, '' AS RecordType, '' AS ParentId, i.h_code, i.h_dt_st, d.h_cdi_protocol, i.p_id, i.i_ep_id, m.m_id, p.p_sex, p.p_age_p1, p.p_age_m1, i.w_code, i.i_wspec AS UnitSpecialtyShort, i.i_conspec AS PatientSpecialty, i.i_dt_ons, '' AS DateOfOnset, i.i_cdi_origin, i.i_outcome, i.i_has_mic AS MicrobiologyCollected, m.m_ribotype, m.m_rib_method AS RibotypeMethod, m.m_toxins_ab AS ToxinProduction, m.m_toxin_genes AS BinaryToxinGenes FROM ((tbl_inf i INNER JOIN tbl_hosp_data_surveillance d ON d.h_code = i.h_code AND d.h_dt_st = i.h_dt_st) LEFT JOIN tbl_pats p ON p.h_code = i.h_code AND p.h_dt_st = i.h_dt_st AND p.p_id = i.p_id) LEFT JOIN tbl_mic m ON m.h_code = i.h_code AND m.h_dt_st = i.h_dt_st AND m.p_id = i.p_id AND m.i_ep_id = i.i_ep_id;
+
+-- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
+INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');

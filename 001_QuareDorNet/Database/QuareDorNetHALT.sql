@@ -131,7 +131,7 @@ CREATE TABLE [tbl_amu] (
   [h_code] TEXT,
   [p_id] TEXT,
   [amu_antimic_code] INTEGER,
-  [amu_admin_route] INTEGER,
+  [amu_admin_route] TEXT,
   [amu_brand_name] TEXT,
   [amu_treatment_type] TEXT,
   [amu_antimic_reason] TEXT,
@@ -166,3 +166,6 @@ CREATE TABLE [settings] (
   [val] TEXT
 );
 INSERT INTO [settings] ([property], [val]) VALUES ('version', '3');
+
+-- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
+INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');

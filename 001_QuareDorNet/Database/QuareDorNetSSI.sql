@@ -170,6 +170,11 @@ CREATE TABLE tbl_ward_deno (
   w_deno_dt_st DATETIME,
   PRIMARY KEY (h_code, h_dt_st, w_code, w_deno_operation_code, w_deno_dt_st)
 );
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '1');
 CREATE VIEW SearchListHospitals AS SELECT h_code, h_name FROM tbl_hosp;
 CREATE VIEW SearchListHospDataSurveillance AS SELECT h_code, h_protocol, h_dt_st, h_dt_end, h_num_surwards_alcohol_handrub, h_num_surwards_patientdays, h_rcanalysis_ssi FROM tbl_hosp_data;
 CREATE VIEW SearchListWards AS SELECT w.h_code, h.h_name, w.w_code, w.w_name FROM tbl_ward w LEFT JOIN tbl_hosp h ON h.h_code = w.h_code;
@@ -187,3 +192,6 @@ CREATE VIEW HAISSIOPINF AS SELECT i.h_code, i.h_dt_st, i.w_code, i.p_id, i.op_id
 CREATE VIEW HAISSILIGHTOPCATINF AS SELECT i.h_code, i.h_dt_st, i.w_code, i.p_id, i.op_id, i.i_type, i.i_ons_dt, i.i_infection_outcome, i.i_SSI_Diagnosis, i.i_SSI_PDSMethod, p.p_age, p.p_sex, p.p_hosp_dis_date, p.p_outcome_hosp, o.op_date, o.op_endoscopic, o.op_ICD9, o.op_implant, o.op_non_ICD9_code, o.op_non_ICD9_code_spec, o.op_code AS ward_deno_ref FROM tbl_hai i INNER JOIN tbl_op o ON o.h_code = i.h_code AND o.h_dt_st = i.h_dt_st AND o.p_id = i.p_id AND o.op_id = i.op_id INNER JOIN tbl_pats p ON p.h_code = o.h_code AND p.h_dt_st = o.h_dt_st AND p.p_id = o.p_id INNER JOIN tbl_hosp_data hd ON hd.h_code = i.h_code AND hd.h_dt_st = i.h_dt_st WHERE hd.h_protocol = 'LIGHT';
 CREATE VIEW HAISSIOPINFRES AS SELECT r.h_code, r.h_dt_st, r.w_code, r.p_id, r.op_id, r.i_type, r.i_ons_dt, r.i_mo, r.ir_ab1, r.ir_sir1, r.ir_ab2, r.ir_sir2, r.ir_pdr FROM tbl_hai_res r INNER JOIN tbl_hosp_data hd ON hd.h_code = r.h_code AND hd.h_dt_st = r.h_dt_st WHERE hd.h_protocol = 'STD' AND r.i_mo <> '';
 CREATE VIEW HAISSILIGHTOPCATINFRES AS SELECT r.h_code, r.h_dt_st, r.w_code, r.p_id, r.op_id, r.i_type, r.i_ons_dt, r.i_mo, r.ir_ab1, r.ir_sir1, r.ir_ab2, r.ir_sir2, r.ir_pdr FROM tbl_hai_res r INNER JOIN tbl_hosp_data hd ON hd.h_code = r.h_code AND hd.h_dt_st = r.h_dt_st WHERE hd.h_protocol = 'LIGHT' AND r.i_mo <> '';
+
+-- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
+INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');

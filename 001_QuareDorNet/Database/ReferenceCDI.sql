@@ -240,3 +240,8 @@ CREATE TABLE tbl_pats_useryesno9 (Code TEXT, Entry TEXT);
 INSERT INTO tbl_pats_useryesno9 (Code, Entry) VALUES ('Y', 'Yes');
 INSERT INTO tbl_pats_useryesno9 (Code, Entry) VALUES ('N', 'No');
 INSERT INTO tbl_pats_useryesno9 (Code, Entry) VALUES ('UNK', 'Unknown');
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '1');

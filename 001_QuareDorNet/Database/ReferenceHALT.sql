@@ -1,13 +1,13 @@
 CREATE TABLE [tbl_amu_admin_route] (
-  [ID] INTEGER,
+  [ID] TEXT,
   [Code] TEXT,
   [Entry] TEXT,
   PRIMARY KEY ([ID])
 );
-INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES (1, 'P', 'Parenteral');
-INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES (2, 'O', 'Oral');
-INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES (3, 'R', 'Rectal');
-INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES (4, 'I', 'Inhalation');
+INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES ('1', 'P', 'Parenteral');
+INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES ('2', 'O', 'Oral');
+INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES ('3', 'R', 'Rectal');
+INSERT INTO [tbl_amu_admin_route] ([ID], [Code], [Entry]) VALUES ('4', 'I', 'Inhalation');
 CREATE TABLE [tbl_amu_antimic_code] (
   [ID] INTEGER,
   [Code] TEXT,

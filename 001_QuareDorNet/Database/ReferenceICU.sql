@@ -9,13 +9,14 @@ INSERT INTO [export_tessy_icu_protocol] ([Code], [Entry]) VALUES ('VAL', 'Valida
 CREATE TABLE [tbl_amu_atc] (
   [Code] TEXT,
   [Entry] TEXT,
+  [Description] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_amu_atc] ([Code], [Entry]) VALUES ('J01CA04', 'Amoxicillin');
-INSERT INTO [tbl_amu_atc] ([Code], [Entry]) VALUES ('J01CR05', 'Piperacillin and beta-lactamase inhibitor');
-INSERT INTO [tbl_amu_atc] ([Code], [Entry]) VALUES ('J01DD04', 'Ceftriaxone');
-INSERT INTO [tbl_amu_atc] ([Code], [Entry]) VALUES ('J01DH02', 'Meropenem');
-INSERT INTO [tbl_amu_atc] ([Code], [Entry]) VALUES ('J01XA01', 'Vancomycin');
+INSERT INTO [tbl_amu_atc] ([Code], [Entry], [Description]) VALUES ('J01CA04', 'J01CA04 - Amoxicillin', 'Amoxicillin');
+INSERT INTO [tbl_amu_atc] ([Code], [Entry], [Description]) VALUES ('J01CR05', 'J01CR05 - Piperacillin and beta-lactamase inhibitor', 'Piperacillin and beta-lactamase inhibitor');
+INSERT INTO [tbl_amu_atc] ([Code], [Entry], [Description]) VALUES ('J01DD04', 'J01DD04 - Ceftriaxone', 'Ceftriaxone');
+INSERT INTO [tbl_amu_atc] ([Code], [Entry], [Description]) VALUES ('J01DH02', 'J01DH02 - Meropenem', 'Meropenem');
+INSERT INTO [tbl_amu_atc] ([Code], [Entry], [Description]) VALUES ('J01XA01', 'J01XA01 - Vancomycin', 'Vancomycin');
 CREATE TABLE [tbl_amu_dia_opt] (
   [Code] TEXT,
   [Entry] TEXT,
@@ -128,18 +129,18 @@ CREATE TABLE [tbl_hai_res_i_mo] (
   [ASTGroupCode] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('STAAUR', 'Staphylococcus aureus', 'STA');
+INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('STAAUR', 'Staphylococcus aureus', 'STAAUR');
 INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('ESCCOL', 'Escherichia coli', 'NE');
-INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('PSEAER', 'Pseudomonas aeruginosa', 'PSE');
+INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('PSEAER', 'Pseudomonas aeruginosa', 'PSEAER');
 INSERT INTO [tbl_hai_res_i_mo] ([Code], [Entry], [ASTGroupCode]) VALUES ('_NONID', 'Micro-organism not identified', '');
 CREATE TABLE [tbl_hai_res_ir_pdr] (
   [Code] TEXT,
   [Entry] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('PDR', 'Pan-drug resistant');
-INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('POSS', 'Possible PDR');
-INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('NOTPDR', 'Not PDR');
+INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('C', 'Confirmed PDR');
+INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('P', 'Possible PDR');
+INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('N', 'Not PDR');
 INSERT INTO [tbl_hai_res_ir_pdr] ([Code], [Entry]) VALUES ('UNK', 'Unknown');
 CREATE TABLE [tbl_hai_res_ir_sir1] (
   [Code] TEXT,

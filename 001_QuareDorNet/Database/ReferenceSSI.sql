@@ -242,3 +242,8 @@ CREATE TABLE tbl_ward_deno_w_operation_endoscopic (Code TEXT, Entry TEXT);
 INSERT INTO tbl_ward_deno_w_operation_endoscopic (Code, Entry) VALUES ('Y', 'Yes');
 INSERT INTO tbl_ward_deno_w_operation_endoscopic (Code, Entry) VALUES ('N', 'No');
 INSERT INTO tbl_ward_deno_w_operation_endoscopic (Code, Entry) VALUES ('UNK', 'Unknown');
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '1');

@@ -406,7 +406,7 @@ namespace QuareDor.Net
             // only after that check passes.
             btnMicrobiology.SetEnabled(
                 FormBaseT_CDI<CDI_Form_inf>.Context.SelectedHospitalSurveillanceProtocolIsEnhanced &&
-                FormBase.IsValid<CustomComboBox>(cmbMicrobiologyCollected) &&
+                FormBase.IsValid(cmbMicrobiologyCollected) &&
                 "Y" == cmbMicrobiologyCollected.SelectedValue.ToString()
             );
         }

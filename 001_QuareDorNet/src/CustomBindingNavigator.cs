@@ -30,8 +30,8 @@ namespace QuareDor.Net
             btnLast = NewButton(">|", () => Move(Count - 1));
             btnAdd = NewButton("+", () => form?.BindingNavigatorAdd());
             btnDelete = NewButton("X", () => form?.BindingNavigatorDelete());
-            btnSave = NewButton("Save", () => form?.BindingNavigatorSave());
-            btnSave.Width = 60;
+            btnSave = NewButton("", () => form?.BindingNavigatorSave());
+            btnSave.Image = global::My.Resources.Resources.save;
             panel.Controls.Add(lblNotSaved);
             txtPosition.KeyDown += TxtPosition_KeyDown;
             Controls.Add(panel);

@@ -16,6 +16,7 @@ namespace QuareDor.Net
         {
             ImageAlign = ContentAlignment.MiddleLeft;
             TextImageRelation = TextImageRelation.ImageBeforeText;
+            Padding = new Padding(Constants.CustomButtonWithImage_SpaceLeft, 0, Constants.CustomButtonWithImage_SpaceRight, 0);
         }
 
         [DefaultValue(false)]

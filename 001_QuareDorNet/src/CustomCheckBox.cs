@@ -83,6 +83,18 @@ namespace QuareDor.Net
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public new Font Font { get { return base.Font; } }
 
+        /// <summary>
+        /// True when every box is indeterminate (no answer given in any of them).
+        /// </summary>
+        public static bool IndeterminateAll(params CustomCheckBox[] boxes)
+        {
+            foreach (var box in boxes)
+            {
+                if (box.CheckState != CheckState.Indeterminate) return false;
+            }
+            return true;
+        }
+
         public void SetEnabled(bool enabled)
         {
             Enabled = enabled;

@@ -38,6 +38,19 @@ namespace QuareDor.Net
 
         private string baseFilter;
 
+        /// <summary>
+        /// Clears the filters of the auto-filter columns of the grid (the binding source gets back
+        /// the filter it had before).
+        /// </summary>
+        public static void RemoveFilter(DataGridView dgv)
+        {
+            var columns = dgv.Columns.OfType<CustomDataGridViewAutoFilterTextBoxColumn>().ToList();
+            var filtered = columns.FirstOrDefault(c => c.FilterValue != null);
+            if (filtered == null) return;
+            foreach (var c in columns) c.FilterValue = null;
+            if (dgv.DataSource is BindingSource bs) bs.Filter = columns[0].baseFilter;
+        }
+
         private class AutoFilterHeaderCell : DataGridViewColumnHeaderCell
         {
             private const int GlyphWidth = 14;

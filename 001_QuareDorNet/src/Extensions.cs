@@ -19,7 +19,7 @@ namespace QuareDor.Net
         /// Index of the row of the binding source whose key columns hold the key values; -1 when
         /// none does.
         /// </summary>
-        public static int Find(BindingSource bs, params Key[] keys)
+        public static int Find(this BindingSource bs, params Key[] keys)
         {
             if (bs == null || keys == null) return -1;
             for (int i = 0; i < bs.Count; i++)
@@ -109,6 +109,89 @@ namespace QuareDor.Net
                 var cell = row.Cells[source];
                 row.Cells[target].Value = cell.IsEmpty() ? "" : map(cell.GetValueString());
             }
+        }
+
+        /// <summary>
+        /// Enables the box (and makes it editable).
+        /// </summary>
+        public static void SetEnabled(this CustomTextBox txt)
+        {
+            txt.SetEnabled(true);
+        }
+
+        /// <summary>
+        /// Enables or disables a control through its own SetEnabled when it has one (a disabled
+        /// text box is also read-only, a disabled nullable date is emptied).
+        /// </summary>
+        public static void SetEnabled(this Control ctrl, bool enabled)
+        {
+            var setEnabled = ctrl.GetType().GetMethod("SetEnabled", new[] { typeof(bool) });
+            if (setEnabled != null) setEnabled.Invoke(ctrl, new object[] { enabled });
+            else ctrl.Enabled = enabled;
+        }
+
+        /// <summary>
+        /// The box holds no text.
+        /// </summary>
+        public static bool IsEmpty(this CustomTextBox txt)
+        {
+            return Strings.IsEmpty(txt.Text);
+        }
+
+        /// <summary>
+        /// The box holds a value (its text is not empty).
+        /// </summary>
+        public static bool IsValid(this CustomTextBox txt)
+        {
+            return !txt.IsEmpty();
+        }
+
+        /// <summary>
+        /// The selected value as text; "" when nothing is selected.
+        /// </summary>
+        public static string SelectedValueOrEmpty(this ComboBox cmb)
+        {
+            return cmb.SelectedValue?.ToString() ?? "";
+        }
+
+        /// <summary>
+        /// The selected value as text; null when nothing is selected.
+        /// </summary>
+        public static string SelectedValueOrNull(this ComboBox cmb)
+        {
+            return cmb.SelectedValue?.ToString();
+        }
+
+        /// <summary>
+        /// A value other than the "empty" item is selected.
+        /// </summary>
+        public static bool HasNotValueEmpty(this CustomComboBox cmb)
+        {
+            return cmb.SelectedValue != null && !cmb.IsEmpty();
+        }
+
+        /// <summary>
+        /// Shows each tab page once, so that the controls of every page are created and bound,
+        /// then goes back to the page that was selected.
+        /// </summary>
+        public static void ShowAll(this TabControl tabs)
+        {
+            var selected = tabs.SelectedIndex;
+            for (int i = 0; i < tabs.TabCount; i++) tabs.SelectedIndex = i;
+            tabs.SelectedIndex = selected;
+        }
+
+        public static void SetAllLinksColor(this DataGridViewLinkCell cell, System.Drawing.Color color)
+        {
+            cell.LinkColor = cell.ActiveLinkColor = cell.VisitedLinkColor = color;
+        }
+
+        /// <summary>
+        /// The keys in text order.
+        /// </summary>
+        public static IEnumerable<object> GetKeysSorted(this System.Collections.Hashtable table)
+        {
+            return table.Keys.Cast<object>().OrderBy(k => k.ToString(), StringComparer.Ordinal).ToList();
         }
 
         /// <summary>

@@ -27,6 +27,51 @@ namespace QuareDor.Net
         /// </summary>
         public static TranslateMessagesInst MSG = Global.MSG;
 
+        /// <summary>
+        /// Bound values take an empty field (DBNull) as .NET's Binding does: a nullable value
+        /// (CheckedNullable of a Yes/No column, Value of a number box) as null, a check box as
+        /// unchecked and a date picker as today, as a new one shows. Mono's Binding asks the type
+        /// converter for these.
+        /// </summary>
+        static FormBase()
+        {
+            TypeDescriptor.AddAttributes(typeof(bool?), new TypeConverterAttribute(typeof(DbNullableConverter<bool>)));
+            TypeDescriptor.AddAttributes(typeof(decimal?), new TypeConverterAttribute(typeof(DbNullableConverter<decimal>)));
+            TypeDescriptor.AddAttributes(typeof(bool), new TypeConverterAttribute(typeof(DbNullBooleanConverter)));
+            TypeDescriptor.AddAttributes(typeof(DateTime), new TypeConverterAttribute(typeof(DbNullDateTimeConverter)));
+        }
+
+        private class DbNullBooleanConverter : BooleanConverter
+        {
+            public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(DBNull) || base.CanConvertFrom(context, sourceType);
+
+            public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) => value is DBNull ? false : base.ConvertFrom(context, culture, value);
+        }
+
+        private class DbNullDateTimeConverter : DateTimeConverter
+        {
+            public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType) => sourceType == typeof(DBNull) || base.CanConvertFrom(context, sourceType);
+
+            public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value) => value is DBNull ? DateTime.Today : base.ConvertFrom(context, culture, value);
+        }
+
+        private class DbNullableConverter<T> : NullableConverter where T : struct
+        {
+            public DbNullableConverter() : base(typeof(T?)) { }
+
+            public override bool CanConvertFrom(ITypeDescriptorContext context, Type sourceType)
+            {
+                return sourceType == typeof(DBNull) || typeof(IConvertible).IsAssignableFrom(sourceType) || base.CanConvertFrom(context, sourceType);
+            }
+
+            public override object ConvertFrom(ITypeDescriptorContext context, CultureInfo culture, object value)
+            {
+                if (value == null || value is DBNull) return null;
+                if (value is string) return base.ConvertFrom(context, culture, value);
+                return Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
+            }
+        }
+
         public FormBase()
         {
             base.AutoScaleMode = AutoScaleMode.Dpi;
@@ -98,11 +143,11 @@ namespace QuareDor.Net
             if (!DesignMode && !Utils.IsDesignMode)
             {
                 if (TranslateForm) TranslateThisForm();
-                bindingNavigator?.ApplyTexts();
+                navigator?.ApplyTexts();
                 if (SaveWindowState) RestoreWindowState();
                 if (HasDirtyState) AttachDirtyHandlers(this);
             }
-            base.OnLoad(e);
+            WithoutDirty(() => base.OnLoad(e));
             isLoaded = true;
         }
 
@@ -121,7 +166,7 @@ namespace QuareDor.Net
         protected override void OnShown(EventArgs e)
         {
             loadedHeight = Height;
-            base.OnShown(e);
+            WithoutDirty(() => base.OnShown(e));
         }
 
         private bool isLoaded;
@@ -194,6 +239,11 @@ namespace QuareDor.Net
             }
         }
 
+        /// <summary>
+        /// The size and position came from the stored layout of the form.
+        /// </summary>
+        protected bool WindowPropertiesWereLoadedFromSettings { get; private set; }
+
         private void RestoreWindowState()
         {
             try
@@ -205,6 +255,7 @@ namespace QuareDor.Net
                     var a = bounds.Split(';').Select(s => int.Parse(s, CultureInfo.InvariantCulture)).ToArray();
                     StartPosition = FormStartPosition.Manual;
                     Location = new Point(a[0], a[1]);
+                    WindowPropertiesWereLoadedFromSettings = true;
                     if (FormBorderStyle == FormBorderStyle.Sizable || FormBorderStyle == FormBorderStyle.SizableToolWindow)
                     {
                         Size = new Size(a[2], a[3]);
@@ -272,6 +323,14 @@ namespace QuareDor.Net
             child.Location = new Point(Math.Max(0, (area.Width - child.Width) / 2), Math.Max(0, (area.Height - child.Height) / 2));
         }
 
+        /// <summary>
+        /// Centres this form inside its MDI parent.
+        /// </summary>
+        public void CenterMdiChild()
+        {
+            if (MdiParent != null) CenterMdiChild(MdiParent, this);
+        }
+
         protected void SetFormHeight(int height)
         {
             Height = height;
@@ -327,6 +386,14 @@ namespace QuareDor.Net
             ntb.Text = index < 0 ? "" : (index + 1).ToString(CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// Log context of the form: its class name.
+        /// </summary>
+        protected string FormContext()
+        {
+            return GetType().Name;
+        }
+
         protected void TraceEntering()
         {
             if (Log.CanLogTrace)
@@ -337,6 +404,36 @@ namespace QuareDor.Net
         }
 
         #endregion
+
+        /// <summary>
+        /// Enables or disables controls, through their own SetEnabled when they have one (a
+        /// disabled text box is also read-only, a disabled nullable date is emptied).
+        /// </summary>
+        protected void SetEnabled(bool enabled, params Control[] controls)
+        {
+            foreach (var ctrl in controls)
+            {
+                ctrl.SetEnabled(enabled);
+            }
+        }
+
+        /// <summary>
+        /// Empties the values of the controls.
+        /// </summary>
+        protected void Clear(params Control[] controls)
+        {
+            foreach (var ctrl in controls)
+            {
+                switch (ctrl)
+                {
+                    case CustomDatePickerNullable dp: dp.ValueNullable = DBNull.Value; break;
+                    case ComboBox cmb: cmb.SelectedIndex = -1; if (cmb.DataSource == null) cmb.Text = ""; break;
+                    case CustomCheckBox ck: ck.CheckedNullable = null; break;
+                    case CheckBox ck: ck.Checked = false; break;
+                    case TextBoxBase txt: txt.Text = ""; break;
+                }
+            }
+        }
 
         #region Contextual help
 
@@ -394,16 +491,35 @@ namespace QuareDor.Net
         }
 
         /// <summary>
-        /// Change handler of the controls with a dirty state: a change the user makes (the control
-        /// has the focus) marks the form dirty. Forms call it directly to mark themselves dirty.
+        /// Change handler of the controls with a dirty state: a change marks the form dirty, except
+        /// while the form loads or its navigator shows a record (the data fills the controls then).
+        /// Forms call it directly to mark themselves dirty.
         /// </summary>
         protected void FormBase_DirtyChanged(object sender, EventArgs e)
         {
-            var ctrl = sender as Control;
-            if (ctrl == null || ctrl == this || ctrl.ContainsFocus || ctrl.Focused || (ctrl.Parent != null && ctrl.Parent.ContainsFocus && !(ctrl.Parent is Form)))
+            if (isLoaded && dirtySuppressed == 0)
             {
                 SetDirty();
             }
+        }
+
+        private int dirtySuppressed;
+
+        /// <summary>
+        /// Runs code whose control changes are not edits of the user; the form is clean afterwards.
+        /// </summary>
+        private void WithoutDirty(Action action)
+        {
+            dirtySuppressed++;
+            try
+            {
+                action();
+            }
+            finally
+            {
+                dirtySuppressed--;
+            }
+            if (dirtySuppressed == 0) ResetDirty();
         }
 
         private void AttachDirtyHandlers(Control parent)
@@ -473,7 +589,9 @@ namespace QuareDor.Net
             return label == null ? "" : label.Text.Replace("&", "").Trim().TrimEnd(':', '*').Trim();
         }
 
-        public static bool IsEmpty(Control ctrl)
+        public static bool IsEmpty(string s) => Strings.IsEmpty(s);
+
+        public static bool IsEmpty<T>(T ctrl) where T : Control
         {
             switch (ctrl)
             {
@@ -506,257 +624,9 @@ namespace QuareDor.Net
         public static bool IsValid(object o) => !(o == null || o is DBNull || (o is string s && Strings.IsEmpty(s)));
 
         /// <summary>
-        /// Collects the errors and warnings of the rules of a form (or of one imported row, when
-        /// started for import) and marks the labels of the fields concerned.
+        /// The validator of the rules (<see cref="QuareDor.Net.Validator"/>), one for all forms.
         /// </summary>
-        public static class Validator
-        {
-            /// <summary>
-            /// Head and tail texts of the summary; a null text takes the default from MSG.VALIDATION.
-            /// </summary>
-            public class SummaryHeadTail
-            {
-                public string Head_HasErrors_NotHasWarnings { get; set; }
-                public string Tail_HasErrors_NotHasWarnings { get; set; }
-                public string Head_NotHasErrors_HasWarnings { get; set; }
-                public string Tail_NotHasErrors_HasWarnings { get; set; }
-                public string Head_HasErrors_HasWarnings { get; set; }
-                public string Tail_HasErrors_HasWarnings { get; set; }
-            }
-
-            private static readonly List<string> errors = new List<string>();
-            private static readonly List<string> warnings = new List<string>();
-            private static readonly List<Control> labels = new List<Control>();
-            private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> labelColors = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
-            private static SummaryHeadTail summary = new SummaryHeadTail();
-            private static Control firstControl;
-            private static bool isImport;
-
-            public static IEnumerable<string> Errors => errors;
-            public static IEnumerable<string> Warnings => warnings;
-            public static bool HasErrors => errors.Count > 0;
-            public static bool HasWarnings => warnings.Count > 0;
-
-            /// <summary>
-            /// Clears the messages; import mode applies the *Import rules, form mode the *FormInput ones.
-            /// </summary>
-            public static void Start(bool import)
-            {
-                isImport = import;
-                errors.Clear();
-                warnings.Clear();
-                labels.Clear();
-                firstControl = null;
-                summary = new SummaryHeadTail();
-            }
-
-            public static void Stop()
-            {
-                Start(false);
-            }
-
-            public static void SetSummaryHeadTail(SummaryHeadTail headTail)
-            {
-                summary = headTail ?? new SummaryHeadTail();
-            }
-
-            /// <summary>
-            /// The labels the rules mark: their colour is set back to normal first.
-            /// </summary>
-            public static void DeclareLabels(params Control[] controls)
-            {
-                foreach (var label in controls.Where(c => c != null))
-                {
-                    // The colour a label had before it was first marked is the one it gets back.
-                    if (!isImport) label.ForeColor = (Color)labelColors.GetValue(label, l => l.ForeColor);
-                    if (!labels.Contains(label)) labels.Add(label);
-                }
-            }
-
-            public static void DeclareError(Control ctrl, string message) => Add(true, null, ctrl, message);
-
-            public static void DeclareWarning(Control ctrl, string message) => Add(false, null, ctrl, message);
-
-            public static void EnforceError<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (condition) Add(true, label, ctrl, message);
-            }
-
-            public static void EnforceError<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
-            {
-                if (condition) AddAll(true, labels, ctrls, message);
-            }
-
-            public static void EnforceWarning<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (condition) Add(false, label, ctrl, message);
-            }
-
-            public static void EnforceWarning<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
-            {
-                if (condition) AddAll(false, labels, ctrls, message);
-            }
-
-            public static void EnforceErrorRequired(Control ctrl, Control label) => EnforceErrorRequired(true, label, ctrl);
-
-            public static void EnforceErrorRequired(bool condition, Control label, Control ctrl)
-            {
-                if (condition && IsEmpty(ctrl)) Add(true, label, ctrl, MessageFromLabel(label, MSG.VALIDATION.TextFromLabelIsRequired));
-            }
-
-            public static void EnforceWarningRequired(Control ctrl, Control label) => EnforceWarningRequired(true, label, ctrl);
-
-            public static void EnforceWarningRequired(bool condition, Control label, Control ctrl)
-            {
-                if (condition && IsEmpty(ctrl)) Add(false, label, ctrl, MessageFromLabel(label, MSG.VALIDATION.TextFromLabelIsRecommended));
-            }
-
-            public static void EnforceErrorRequiredIfEnabled(Control ctrl, Control label) => EnforceErrorRequired(ctrl.Enabled, label, ctrl);
-
-            public static void EnforceErrorFormInput<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (!isImport) EnforceError(condition, label, ctrl, message);
-            }
-
-            public static void EnforceWarningFormInput<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (!isImport) EnforceWarning(condition, label, ctrl, message);
-            }
-
-            public static void EnforceWarningFormInput<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
-            {
-                if (!isImport) EnforceWarning(condition, labels, ctrls, message);
-            }
-
-            public static void EnforceErrorRequiredFormInput(Control ctrl, Control label)
-            {
-                if (!isImport) EnforceErrorRequired(ctrl, label);
-            }
-
-            public static void EnforceWarningRequiredFormInput(Control ctrl, Control label)
-            {
-                if (!isImport) EnforceWarningRequired(ctrl, label);
-            }
-
-            public static void EnforceWarningRequiredFormInput(bool condition, Control label, Control ctrl)
-            {
-                if (!isImport) EnforceWarningRequired(condition, label, ctrl);
-            }
-
-            public static void EnforceErrorImport<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (isImport) EnforceError(condition, label, ctrl, message);
-            }
-
-            public static void EnforceWarningImport<T>(bool condition, Control label, T ctrl, string message) where T : Control
-            {
-                if (isImport) EnforceWarning(condition, label, ctrl, message);
-            }
-
-            public static void EnforceErrorRequiredImport(Control ctrl, Control label)
-            {
-                if (isImport && IsEmpty(ctrl)) Add(true, label, ctrl, string.Format(MSG.FORM_IMPORT.Mandatory_field_missing, LabelText(label)));
-            }
-
-            /// <summary>
-            /// An imported text that matches no item of the list.
-            /// </summary>
-            public static void EnforceErrorInvalidComboboxValueImport(Control label, CustomComboBox cmb)
-            {
-                if (isImport && !cmb.TextItemExists(cmb.DisplayMember)) Add(true, label, cmb, string.Format(MSG.FORM_IMPORT.Expected_values_spell_check_advice, LabelText(label)));
-            }
-
-            public static void EnforceErrorNumberOutOfBoundsImport(Control label, CustomNumericTextBox ntb)
-            {
-                if (isImport && !ntb.IsValid()) Add(true, label, ntb, string.Format(MSG.FORM_IMPORT.Field_value_out_of_boundaries, LabelText(label), ntb.Min, ntb.Max));
-            }
-
-            /// <summary>
-            /// An empty imported value is replaced (by the importer) with the given value: a warning.
-            /// </summary>
-            public static void EnforceWarningReplaceEmptyValueImport(Control label, Control ctrl, string value)
-            {
-                if (isImport && IsEmpty(ctrl)) Add(false, label, ctrl, string.Format(MSG.FORM_IMPORT.Mandatory_field_missing_value_replaced_verification, LabelText(label), value));
-            }
-
-            private static void AddAll(bool isError, Control[] labelsOf, Control[] ctrls, string message)
-            {
-                Add(isError, labelsOf?.FirstOrDefault(), ctrls?.FirstOrDefault(), message);
-                foreach (var label in (labelsOf ?? new Control[0]).Skip(1)) Mark(isError, label);
-            }
-
-            private static void Add(bool isError, Control label, Control ctrl, string message)
-            {
-                (isError ? errors : warnings).Add(message);
-                Mark(isError, label);
-                if (firstControl == null || (isError && !HasErrorsBefore)) firstControl = ctrl ?? label;
-                HasErrorsBefore |= isError;
-            }
-
-            private static bool HasErrorsBefore;
-
-            private static void Mark(bool isError, Control label)
-            {
-                if (label == null || isImport) return;
-                labelColors.GetValue(label, l => l.ForeColor);
-                if (isError) label.ForeColor = Color.Red;
-                else if (label.ForeColor != Color.Red) label.ForeColor = Color.DarkOrange;
-            }
-
-            /// <summary>
-            /// Shows the summary: true when nothing was found or the user accepts the warnings.
-            /// </summary>
-            internal static bool ShowSummary(IWin32Window owner)
-            {
-                var focus = firstControl;
-                HasErrorsBefore = false;
-                if (!HasErrors && !HasWarnings) return true;
-                var v = MSG.VALIDATION;
-                string head, tail;
-                if (HasErrors && HasWarnings)
-                {
-                    head = summary.Head_HasErrors_HasWarnings ?? v.Summary_HasErrors_HasWarnings_Head;
-                    tail = summary.Tail_HasErrors_HasWarnings ?? v.Summary_HasErrors_HasWarnings_Tail;
-                }
-                else if (HasErrors)
-                {
-                    head = summary.Head_HasErrors_NotHasWarnings ?? v.Summary_HasErrors_NotHasWarnings_Head;
-                    tail = summary.Tail_HasErrors_NotHasWarnings ?? v.Summary_HasErrors_NotHasWarnings_Tail;
-                }
-                else
-                {
-                    head = summary.Head_NotHasErrors_HasWarnings ?? v.Summary_NotHasErrors_HasWarnings_Head;
-                    tail = summary.Tail_NotHasErrors_HasWarnings ?? v.Summary_NotHasErrors_HasWarnings_Tail;
-                }
-                var text = new System.Text.StringBuilder();
-                if (!Strings.IsEmpty(head)) text.AppendLine(head).AppendLine();
-                if (HasErrors)
-                {
-                    text.AppendLine(v.Summary_ERRORS);
-                    foreach (var e in errors.Distinct()) text.AppendLine(" - " + e);
-                    text.AppendLine();
-                }
-                if (HasWarnings)
-                {
-                    text.AppendLine(v.Summary_WARNINGS);
-                    foreach (var w in warnings.Distinct()) text.AppendLine(" - " + w);
-                    text.AppendLine();
-                }
-                if (!Strings.IsEmpty(tail)) text.Append(tail);
-                bool result;
-                if (HasErrors)
-                {
-                    MessageBox.Show(owner, text.ToString(), v.Errors_were_found, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    result = false;
-                }
-                else
-                {
-                    result = DialogResult.Yes == MessageBox.Show(owner, text.ToString(), v.Warnings_were_found, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
-                }
-                if (!result && focus != null) HControls.SetFocusOn(focus, toParentForm: false);
-                return result;
-            }
-        }
+        public static Validator Validator { get; } = new Validator();
 
         #endregion
 
@@ -794,23 +664,24 @@ namespace QuareDor.Net
             Close
         }
 
-        private CustomBindingNavigator bindingNavigator;
+        private CustomBindingNavigator navigator;
 
-        private BindingSource NavigatorBindingSource => bindingNavigator?.BindingSource;
+        private BindingSource NavigatorBindingSource => navigator?.BindingSource;
 
-        protected void SetBindingNavigator(CustomBindingNavigator navigator)
+        protected void SetBindingNavigator(CustomBindingNavigator bindingNavigator)
         {
-            bindingNavigator = navigator;
+            var navigator = this.navigator = bindingNavigator;
             DirtyChanged += (s, e) => navigator.UpdateState();
             var bs = navigator.BindingSource;
             if (bs != null)
             {
-                bs.PositionChanged += (s, e) =>
+                bs.PositionChanged += (s, e) => WithoutDirty(() =>
                 {
-                    ResetDirty();
                     navigator.UpdateState();
                     OnBindingNavigatorAfterPositionChanged();
-                };
+                });
+                // Another record (or the reloaded list) is shown: nothing is edited yet.
+                bs.CurrentChanged += (s, e) => { if (dirtySuppressed == 0) ResetDirty(); };
                 bs.ListChanged += (s, e) => navigator.UpdateState();
             }
             FormClosing += (s, e) =>
@@ -858,9 +729,9 @@ namespace QuareDor.Net
             return NavigatorBindingSource?.Current != null;
         }
 
-        protected DataRow BindingNavigatorCurrentGetRow()
+        protected DataRowView BindingNavigatorCurrentGetRow()
         {
-            return (NavigatorBindingSource?.Current as DataRowView)?.Row;
+            return NavigatorBindingSource?.Current as DataRowView;
         }
 
         /// <summary>
@@ -876,7 +747,7 @@ namespace QuareDor.Net
         /// Moves to the record with the given key values; false when it is not found or the user
         /// stays on the current record.
         /// </summary>
-        protected bool BindingNavigatorNavigateTo(Key[] keys)
+        protected bool BindingNavigatorNavigateTo(params Key[] keys)
         {
             var bs = NavigatorBindingSource;
             if (bs == null || keys == null) return false;
@@ -910,7 +781,7 @@ namespace QuareDor.Net
             bool isNew = BindingNavigatorCurrentIsNew();
             if (!(HasDirtyState && IsDirty) && !isNew) return true;
             if (!Utils.MessageBoxConfirmation(MSG.NAVIGATE.CONFIRM_NAVIGATEAWAY_TITLE, MSG.NAVIGATE.CONFIRM_NAVIGATEAWAY)) return false;
-            var row = BindingNavigatorCurrentGetRow();
+            var row = BindingNavigatorCurrentGetRow()?.Row;
             bs.CancelEdit();
             if (isNew && row != null && row.RowState == DataRowState.Added) row.Table.Rows.Remove(row);
             else row?.RejectChanges();
@@ -923,8 +794,11 @@ namespace QuareDor.Net
             var bs = NavigatorBindingSource;
             if (bs == null || position < 0 || position >= bs.Count || !CanLeaveCurrent(NavigateAwayEvent.Move)) return false;
             OnBindingNavigatorBeforeMove();
-            bs.Position = Math.Min(position, bs.Count - 1);
-            OnBindingNavigatorAfterMove();
+            WithoutDirty(() =>
+            {
+                bs.Position = Math.Min(position, bs.Count - 1);
+                OnBindingNavigatorAfterMove();
+            });
             return true;
         }
 
@@ -932,12 +806,14 @@ namespace QuareDor.Net
         {
             var bs = NavigatorBindingSource;
             if (bs == null || !CanLeaveCurrent(NavigateAwayEvent.Add)) return;
-            var item = bs.AddNew();
-            // The new record becomes the current one (Mono's BindingSource leaves the position).
-            bs.Position = bs.IndexOf(item);
-            ResetDirty();
-            bindingNavigator.UpdateState();
-            OnBindingNavigatorAfterAdd();
+            WithoutDirty(() =>
+            {
+                var item = bs.AddNew();
+                // The new record becomes the current one (Mono's BindingSource leaves the position).
+                bs.Position = bs.IndexOf(item);
+                navigator.UpdateState();
+                OnBindingNavigatorAfterAdd();
+            });
         }
 
         /// <summary>
@@ -950,6 +826,7 @@ namespace QuareDor.Net
             try
             {
                 OnBindingNavigatorBeforeSave();
+                WriteBindings(this);
                 bs.EndEdit();
                 UpdateAllMainDataSet();
             }
@@ -958,10 +835,28 @@ namespace QuareDor.Net
                 Utils.MessageBoxException(ex);
                 return false;
             }
-            ResetDirty();
-            bindingNavigator.UpdateState();
-            OnBindingNavigatorAfterSave();
+            WithoutDirty(() =>
+            {
+                navigator.UpdateState();
+                OnBindingNavigatorAfterSave();
+            });
             return true;
+        }
+
+        /// <summary>
+        /// Writes the values of the bound controls into their records (the last edit may not have
+        /// been validated yet, e.g. when saving with Ctrl+S).
+        /// </summary>
+        private static void WriteBindings(Control parent)
+        {
+            foreach (Control ctrl in parent.Controls)
+            {
+                foreach (Binding binding in ctrl.DataBindings)
+                {
+                    if (binding.IsBinding) binding.WriteValue();
+                }
+                WriteBindings(ctrl);
+            }
         }
 
         internal void BindingNavigatorDelete()
@@ -979,9 +874,11 @@ namespace QuareDor.Net
                 Utils.MessageBoxException(ex);
                 return;
             }
-            ResetDirty();
-            bindingNavigator.UpdateState();
-            OnBindingNavigatorAfterDelete();
+            WithoutDirty(() =>
+            {
+                navigator.UpdateState();
+                OnBindingNavigatorAfterDelete();
+            });
         }
 
         #endregion
@@ -993,13 +890,14 @@ namespace QuareDor.Net
         private static bool messagesWereTranslated;
 
         /// <summary>
-        /// Translations are read again from the database next time they are needed.
+        /// Translations are read again from the database next time they are needed (MSG gets back
+        /// its default texts until then).
         /// </summary>
         public static void ClearTranslationCache()
         {
             translationCache.Clear();
             translationCacheLanguage = null;
-            messagesWereTranslated = false;
+            ResetMessagesWereTranslated();
         }
 
         /// <summary>
@@ -1298,5 +1196,275 @@ namespace QuareDor.Net
         }
 
         #endregion
+    }
+
+    /// <summary>
+    /// Collects the errors and warnings of the rules of a form (or of one imported row, when
+    /// started for import) and marks the labels of the fields concerned.
+    /// </summary>
+    public class Validator
+    {
+        /// <summary>
+        /// Head and tail texts of the summary; a null text takes the default from FormBase.MSG.VALIDATION.
+        /// </summary>
+        public class SummaryHeadTail
+        {
+            public string Head_HasErrors_NotHasWarnings { get; set; }
+            public string Tail_HasErrors_NotHasWarnings { get; set; }
+            public string Head_NotHasErrors_HasWarnings { get; set; }
+            public string Tail_NotHasErrors_HasWarnings { get; set; }
+            public string Head_HasErrors_HasWarnings { get; set; }
+            public string Tail_HasErrors_HasWarnings { get; set; }
+        }
+
+        private readonly List<string> errors = new List<string>();
+        private readonly List<string> warnings = new List<string>();
+        private readonly List<Control> labels = new List<Control>();
+        private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Control, object> labelColors = new System.Runtime.CompilerServices.ConditionalWeakTable<Control, object>();
+        private SummaryHeadTail summary = new SummaryHeadTail();
+        private Control firstControl;
+        private bool isImport;
+
+        public IEnumerable<string> Errors => errors;
+        public IEnumerable<string> Warnings => warnings;
+        public bool HasErrors => errors.Count > 0;
+        public bool HasWarnings => warnings.Count > 0;
+
+        /// <summary>
+        /// Clears the messages; import mode applies the *Import rules, form mode the *FormInput ones.
+        /// </summary>
+        public void Start(bool import)
+        {
+            isImport = import;
+            errors.Clear();
+            warnings.Clear();
+            labels.Clear();
+            firstControl = null;
+            summary = new SummaryHeadTail();
+        }
+
+        public void Stop()
+        {
+            Start(false);
+        }
+
+        public void SetSummaryHeadTail(SummaryHeadTail headTail)
+        {
+            summary = headTail ?? new SummaryHeadTail();
+        }
+
+        /// <summary>
+        /// The labels the rules mark: their colour is set back to normal first.
+        /// </summary>
+        public void DeclareLabels(params Control[] controls)
+        {
+            foreach (var label in controls.Where(c => c != null))
+            {
+                // The colour a label had before it was first marked is the one it gets back.
+                if (!isImport) label.ForeColor = (Color)labelColors.GetValue(label, l => l.ForeColor);
+                if (!labels.Contains(label)) labels.Add(label);
+            }
+        }
+
+        public void DeclareError(Control ctrl, string message) => Add(true, null, ctrl, message);
+
+        public void DeclareWarning(Control ctrl, string message) => Add(false, null, ctrl, message);
+
+        public void EnforceError<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (condition) Add(true, label, ctrl, message);
+        }
+
+        public void EnforceError<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
+        {
+            if (condition) AddAll(true, labels, ctrls, message);
+        }
+
+        public void EnforceWarning<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (condition) Add(false, label, ctrl, message);
+        }
+
+        public void EnforceError(bool condition, Control label, Control ctrl, string message) => EnforceError<Control>(condition, label, ctrl, message);
+
+        public void EnforceWarning(bool condition, Control label, Control ctrl, string message) => EnforceWarning<Control>(condition, label, ctrl, message);
+
+        public void EnforceWarning<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
+        {
+            if (condition) AddAll(false, labels, ctrls, message);
+        }
+
+        public void EnforceErrorRequired(Control ctrl, Control label) => EnforceErrorRequired(true, label, ctrl);
+
+        /// <summary>
+        /// A required field without a label of its own: the message is given.
+        /// </summary>
+        public void EnforceErrorRequired(Control ctrl, string message)
+        {
+            if (FormBase.IsEmpty(ctrl)) Add(true, null, ctrl, message);
+        }
+
+        public void EnforceErrorRequired(bool condition, Control label, Control ctrl)
+        {
+            if (condition && FormBase.IsEmpty(ctrl)) Add(true, label, ctrl, FormBase.MessageFromLabel(label, FormBase.MSG.VALIDATION.TextFromLabelIsRequired));
+        }
+
+        public void EnforceWarningRequired(Control ctrl, Control label) => EnforceWarningRequired(true, label, ctrl);
+
+        public void EnforceWarningRequired(bool condition, Control label, Control ctrl)
+        {
+            if (condition && FormBase.IsEmpty(ctrl)) Add(false, label, ctrl, FormBase.MessageFromLabel(label, FormBase.MSG.VALIDATION.TextFromLabelIsRecommended));
+        }
+
+        public void EnforceErrorRequiredIfEnabled(Control ctrl, Control label) => EnforceErrorRequired(ctrl.Enabled, label, ctrl);
+
+        public void EnforceErrorFormInput<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (!isImport) EnforceError(condition, label, ctrl, message);
+        }
+
+        public void EnforceErrorFormInput<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
+        {
+            if (!isImport) EnforceError(condition, labels, ctrls, message);
+        }
+
+        public void EnforceWarningFormInput<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (!isImport) EnforceWarning(condition, label, ctrl, message);
+        }
+
+        public void EnforceWarningFormInput<T>(bool condition, Control[] labels, T[] ctrls, string message) where T : Control
+        {
+            if (!isImport) EnforceWarning(condition, labels, ctrls, message);
+        }
+
+        public void EnforceErrorRequiredFormInput(Control ctrl, Control label)
+        {
+            if (!isImport) EnforceErrorRequired(ctrl, label);
+        }
+
+        public void EnforceWarningRequiredFormInput(Control ctrl, Control label)
+        {
+            if (!isImport) EnforceWarningRequired(ctrl, label);
+        }
+
+        public void EnforceWarningRequiredFormInput(bool condition, Control label, Control ctrl)
+        {
+            if (!isImport) EnforceWarningRequired(condition, label, ctrl);
+        }
+
+        public void EnforceErrorImport<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (isImport) EnforceError(condition, label, ctrl, message);
+        }
+
+        public void EnforceWarningImport<T>(bool condition, Control label, T ctrl, string message) where T : Control
+        {
+            if (isImport) EnforceWarning(condition, label, ctrl, message);
+        }
+
+        public void EnforceErrorRequiredImport(Control ctrl, Control label)
+        {
+            if (isImport && FormBase.IsEmpty(ctrl)) Add(true, label, ctrl, string.Format(FormBase.MSG.FORM_IMPORT.Mandatory_field_missing, FormBase.LabelText(label)));
+        }
+
+        /// <summary>
+        /// An imported text that matches no item of the list.
+        /// </summary>
+        public void EnforceErrorInvalidComboboxValueImport(Control label, CustomComboBox cmb)
+        {
+            if (isImport && !cmb.TextItemExists(cmb.DisplayMember)) Add(true, label, cmb, string.Format(FormBase.MSG.FORM_IMPORT.Expected_values_spell_check_advice, FormBase.LabelText(label)));
+        }
+
+        public void EnforceErrorNumberOutOfBoundsImport(Control label, CustomNumericTextBox ntb)
+        {
+            if (isImport && !ntb.IsValid()) Add(true, label, ntb, string.Format(FormBase.MSG.FORM_IMPORT.Field_value_out_of_boundaries, FormBase.LabelText(label), ntb.Min, ntb.Max));
+        }
+
+        /// <summary>
+        /// An empty imported value is replaced (by the importer) with the given value: a warning.
+        /// </summary>
+        public void EnforceWarningReplaceEmptyValueImport(Control label, Control ctrl, string value)
+        {
+            if (isImport && FormBase.IsEmpty(ctrl)) Add(false, label, ctrl, string.Format(FormBase.MSG.FORM_IMPORT.Mandatory_field_missing_value_replaced_verification, FormBase.LabelText(label), value));
+        }
+
+        private void AddAll(bool isError, Control[] labelsOf, Control[] ctrls, string message)
+        {
+            Add(isError, labelsOf?.FirstOrDefault(), ctrls?.FirstOrDefault(), message);
+            foreach (var label in (labelsOf ?? new Control[0]).Skip(1)) Mark(isError, label);
+        }
+
+        private void Add(bool isError, Control label, Control ctrl, string message)
+        {
+            (isError ? errors : warnings).Add(message);
+            Mark(isError, label);
+            if (firstControl == null || (isError && !HasErrorsBefore)) firstControl = ctrl ?? label;
+            HasErrorsBefore |= isError;
+        }
+
+        private bool HasErrorsBefore;
+
+        private void Mark(bool isError, Control label)
+        {
+            if (label == null || isImport) return;
+            labelColors.GetValue(label, l => l.ForeColor);
+            if (isError) label.ForeColor = Color.Red;
+            else if (label.ForeColor != Color.Red) label.ForeColor = Color.DarkOrange;
+        }
+
+        /// <summary>
+        /// Shows the summary: true when nothing was found or the user accepts the warnings.
+        /// </summary>
+        internal bool ShowSummary(IWin32Window owner)
+        {
+            var focus = firstControl;
+            HasErrorsBefore = false;
+            if (!HasErrors && !HasWarnings) return true;
+            var v = FormBase.MSG.VALIDATION;
+            string head, tail;
+            if (HasErrors && HasWarnings)
+            {
+                head = summary.Head_HasErrors_HasWarnings ?? v.Summary_HasErrors_HasWarnings_Head;
+                tail = summary.Tail_HasErrors_HasWarnings ?? v.Summary_HasErrors_HasWarnings_Tail;
+            }
+            else if (HasErrors)
+            {
+                head = summary.Head_HasErrors_NotHasWarnings ?? v.Summary_HasErrors_NotHasWarnings_Head;
+                tail = summary.Tail_HasErrors_NotHasWarnings ?? v.Summary_HasErrors_NotHasWarnings_Tail;
+            }
+            else
+            {
+                head = summary.Head_NotHasErrors_HasWarnings ?? v.Summary_NotHasErrors_HasWarnings_Head;
+                tail = summary.Tail_NotHasErrors_HasWarnings ?? v.Summary_NotHasErrors_HasWarnings_Tail;
+            }
+            var text = new System.Text.StringBuilder();
+            if (!Strings.IsEmpty(head)) text.AppendLine(head).AppendLine();
+            if (HasErrors)
+            {
+                text.AppendLine(v.Summary_ERRORS);
+                foreach (var e in errors.Distinct()) text.AppendLine(" - " + e);
+                text.AppendLine();
+            }
+            if (HasWarnings)
+            {
+                text.AppendLine(v.Summary_WARNINGS);
+                foreach (var w in warnings.Distinct()) text.AppendLine(" - " + w);
+                text.AppendLine();
+            }
+            if (!Strings.IsEmpty(tail)) text.Append(tail);
+            bool result;
+            if (HasErrors)
+            {
+                MessageBox.Show(owner, text.ToString(), v.Errors_were_found, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                result = false;
+            }
+            else
+            {
+                result = DialogResult.Yes == MessageBox.Show(owner, text.ToString(), v.Warnings_were_found, MessageBoxButtons.YesNo, MessageBoxIcon.Warning);
+            }
+            if (!result && focus != null) HControls.SetFocusOn(focus, toParentForm: false);
+            return result;
+        }
     }
 }

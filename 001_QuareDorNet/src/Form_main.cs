@@ -96,7 +96,7 @@ namespace QuareDor.Net
             this.statusBarModule.Text = module.ToString();
         }
 
-        public void SetStatusBarCountry(String countryCode, String countryNameAndCode)
+        public void SetStatusBarCountry(String countryCode = null, String countryNameAndCode = null)
         {
             // An empty country code hides both the flag and the name.
             if (!Strings.IsEmpty(countryCode))
@@ -120,7 +120,7 @@ namespace QuareDor.Net
             }
         }
 
-        public void SetStatusBarContextSummary(String context)
+        public void SetStatusBarContextSummary(String context = null)
         {
             if ( !Strings.IsEmpty(context) )
             {

@@ -671,7 +671,7 @@ namespace QuareDor.Net
                         Name = "Data",
                         File = slaveFullFileName,
                         ConnectionString = Utils.GetDatabaseConnectionString(slaveFullFileName),
-                        BuildVersion = App.Utils.DatabaseBuildVersion.Datas.First(d => d.Module == Global.SelectedModuleCode).Version,
+                        BuildVersion = Utils.DatabaseBuildVersion.Datas.First(d => d.Module == Global.SelectedModuleCode).Version,
                         Module = Global.SelectedModuleCode
                     };
                     // Check the information of the database and 

@@ -58,6 +58,10 @@ namespace QuareDor.Net {
             MainTableAdapterManager.UpdateAll(MainDataSet);
         }
 
+        protected string GetFilter_HospitalCode() {
+            return $"(h_code='{Global.SelectedHospitalCode}')";
+        }
+
         /// <summary>
         /// The resident id is text, so it sits in quotes like the facility code.
         /// </summary>

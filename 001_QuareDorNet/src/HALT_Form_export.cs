@@ -306,7 +306,7 @@ namespace QuareDor.Net
                 bool success = true;
                 if (0 < surveys.Count)
                 {
-                    success = new Access
+                    success = new Export.HALT.Access
                     {
                         AccessPath = path,
                         LTCFSurveys = surveys,

@@ -533,7 +533,7 @@ namespace QuareDor.Net
             DataGridViewCell cell = this.dgvResistance.Rows[e.RowIndex].Cells[e.ColumnIndex];
             // Read-only cells reached by moving between cells are skipped with a Tab. Tab is not
             // sent when the last cell event or key shows the user chose the cell directly.
-            if (cell != null && cell.Visible && cell.ReadOnly && 0 == this.dgvResistance.LastCellEvent && Keys.None == this.dgvResistance.LastCellEventKey)
+            if (cell != null && cell.Visible && cell.ReadOnly && 0 == this.dgvResistance.LastCellEvent && 0 == this.dgvResistance.LastCellEventKey)
             {
                 SendKeys.Send("{TAB}");
             }

@@ -141,25 +141,25 @@ namespace QuareDor.Net
 
         internal override void ValidationRules()
         {
-            this.FormBase.Validator.DeclareLabels(this.lblGender, this.lblBirthYear, this.lblLengthStay, this.lblAdmissionHospital, this.lblSurgery, this.lblUriCatheter, this.lblVascCatheter, this.lblIncontinence, this.lblPressureSores, this.lblWounds, this.lblDisorientation, this.lblMobility, this.lblPatientCounter, this.lblWardSurveyDate, this.lblWardCode, this.lblHasAmu, this.lblHasHai);
-            this.FormBase.Validator.EnforceErrorRequired(this.ntbPatientCounter, this.lblPatientCounter);
-            this.FormBase.Validator.EnforceErrorRequired(this.txtWardCode, this.lblWardCode);
-            this.FormBase.Validator.EnforceErrorRequired(this.txtWardSurveyDate, this.lblWardSurveyDate); //required for HALT link
-            this.FormBase.Validator.EnforceErrorRequired(this.cmbHasAmu, this.lblHasAmu);
-            this.FormBase.Validator.EnforceErrorRequired(this.cmbHasHai, this.lblHasHai);
+            FormBase.Validator.DeclareLabels(this.lblGender, this.lblBirthYear, this.lblLengthStay, this.lblAdmissionHospital, this.lblSurgery, this.lblUriCatheter, this.lblVascCatheter, this.lblIncontinence, this.lblPressureSores, this.lblWounds, this.lblDisorientation, this.lblMobility, this.lblPatientCounter, this.lblWardSurveyDate, this.lblWardCode, this.lblHasAmu, this.lblHasHai);
+            FormBase.Validator.EnforceErrorRequired(this.ntbPatientCounter, this.lblPatientCounter);
+            FormBase.Validator.EnforceErrorRequired(this.txtWardCode, this.lblWardCode);
+            FormBase.Validator.EnforceErrorRequired(this.txtWardSurveyDate, this.lblWardSurveyDate); //required for HALT link
+            FormBase.Validator.EnforceErrorRequired(this.cmbHasAmu, this.lblHasAmu);
+            FormBase.Validator.EnforceErrorRequired(this.cmbHasHai, this.lblHasHai);
             // Survey Data ********************************************************
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbGender, this.lblGender);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbBirthYear, this.lblBirthYear);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbLengthStay, this.lblLengthStay);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbAdmissionHospital, this.lblAdmissionHospital);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbSurgery, this.lblSurgery);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbUriCatheter, this.lblUriCatheter);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbVascCatheter, this.lblVascCatheter);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbIncontinence, this.lblIncontinence);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbPressureSores, this.lblPressureSores);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbWounds, this.lblWounds);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbDissorientation, this.lblDisorientation);
-            this.FormBase.Validator.EnforceWarningRequired(this.cmbMobility, this.lblMobility);
+            FormBase.Validator.EnforceWarningRequired(this.cmbGender, this.lblGender);
+            FormBase.Validator.EnforceWarningRequired(this.cmbBirthYear, this.lblBirthYear);
+            FormBase.Validator.EnforceWarningRequired(this.cmbLengthStay, this.lblLengthStay);
+            FormBase.Validator.EnforceWarningRequired(this.cmbAdmissionHospital, this.lblAdmissionHospital);
+            FormBase.Validator.EnforceWarningRequired(this.cmbSurgery, this.lblSurgery);
+            FormBase.Validator.EnforceWarningRequired(this.cmbUriCatheter, this.lblUriCatheter);
+            FormBase.Validator.EnforceWarningRequired(this.cmbVascCatheter, this.lblVascCatheter);
+            FormBase.Validator.EnforceWarningRequired(this.cmbIncontinence, this.lblIncontinence);
+            FormBase.Validator.EnforceWarningRequired(this.cmbPressureSores, this.lblPressureSores);
+            FormBase.Validator.EnforceWarningRequired(this.cmbWounds, this.lblWounds);
+            FormBase.Validator.EnforceWarningRequired(this.cmbDissorientation, this.lblDisorientation);
+            FormBase.Validator.EnforceWarningRequired(this.cmbMobility, this.lblMobility);
         }
 
         #region User-defined methods

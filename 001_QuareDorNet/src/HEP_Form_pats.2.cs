@@ -1,5 +1,4 @@
 using QuareDor.Net;
-using QuareDor.Net.Controls;
 using QuareDor.Net.Helpers;
 using System;
 using System.Linq;

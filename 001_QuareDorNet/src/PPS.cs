@@ -20,10 +20,10 @@ namespace QuareDor.Net {
     public class PPS_Form_amu_T : FormBaseT_PPS<PPS_Form_amu> { }
     public class PPS_Form_amu_search_brand_T : FormBaseT_PPS<PPS_Form_amu_search_brand> { }
     public class PPS_Form_hai_T : FormBaseT_PPS<PPS_Form_hai> { }
-    public class PPS_Form_import_T : FormBaseT_PPS<PPS_Form_import> { }
     public class PPS_Form_import_pats_T : FormBaseT_PPS<PPS_Form_import_pats> { }
     public class PPS_Form_import_hai_T : FormBaseT_PPS<PPS_Form_import_hai> { }
     public class PPS_Form_import_hai_res_T : FormBaseT_PPS<PPS_Form_import_hai_res> { }
+    public class PPS_Form_import_hai_res_conf_T : FormBaseT_PPS<PPS_Form_import_hai_res_conf> { }
     public class PPS_Form_import_amu_T : FormBaseT_PPS<PPS_Form_import_amu> { }
     /// <summary>
     /// The export form derives from plain FormBaseT, not FormBaseT_PPS, so it has none of the PPS

@@ -60,8 +60,10 @@ namespace QuareDor.Net
             lstReports.DoubleClick += (s, e) => ShowSelectedReport();
             var btnView = new CustomButton { Name = "btnView", Text = MSG.PPS_FORM_REPORTS.wbReportsList_lblView, Location = new Point(525, 520), AutoSize = true };
             btnView.Click += (s, e) => ShowSelectedReport();
+            var btnSettings = new CustomButton { Name = "btnSettings", Text = "Settings", Location = new Point(620, 520), AutoSize = true };
+            btnSettings.Click += (s, e) => FormBaseT<PPS_Form_reports_settings>.DefaultShowDialog();
 
-            Controls.AddRange(new Control[] { cmbReportsPPSProtocol, dgvReportsWardSurveys, lstReports, btnView });
+            Controls.AddRange(new Control[] { cmbReportsPPSProtocol, dgvReportsWardSurveys, lstReports, btnView, btnSettings });
             Load += PPS_Form_reports_Load;
         }
 
@@ -88,6 +90,19 @@ namespace QuareDor.Net
             reportingContext = new ReportingContext(analysisContext);
             reportingContext.Backup();
             UpdateReportsWardSurveys();
+        }
+
+        /// <summary>
+        /// The reports read the display settings each time they are made, so a saved setting needs
+        /// nothing more here.
+        /// </summary>
+        public void SettingsGeneralSave()
+        {
+        }
+
+        public void SettingsTemplatesReset()
+        {
+            Templates.ResetTemplates();
         }
 
         private string SelectedProtocol => cmbReportsPPSProtocol.SelectedValue != null ? cmbReportsPPSProtocol.SelectedValue.ToString() : "";

@@ -161,6 +161,18 @@ namespace QuareDor.Net
         }
         #endregion Class PPS_FORM_ANALYSIS_SETTINGS
 
+        #region Class PPS_FORM_REPORTS_SETTINGS
+        /// <summary>
+        /// The reports settings screen resets the same analysis templates list.
+        /// </summary>
+        public class PPS_FORM_REPORTS_SETTINGS
+        {
+            public string Templates_Confirm_reset_templates = "Are you sure you want to reset the analysis templates list?\nAll user defined templates will be lost.";
+            public string Templates_Confirm_reset_templates_title = "Confirm reset templates";
+            public string Templates_templates_list_was_reset = "The analysis templates list was reset";
+        }
+        #endregion Class PPS_FORM_REPORTS_SETTINGS
+
         #region Class ICU_FORM_ANALYSIS_SETTINGS
         /// <summary>
         /// Has no fields, so there are no texts for this settings screen.

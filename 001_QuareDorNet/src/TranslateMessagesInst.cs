@@ -43,6 +43,7 @@ namespace QuareDor.Net
         public TranslateMessages.PPS_FORM_ANALYSIS PPS_FORM_ANALYSIS;
         public TranslateMessages.PPS_FORM_ANALYSIS_SETTINGS PPS_FORM_ANALYSIS_SETTINGS;
         public TranslateMessages.PPS_FORM_REPORTS PPS_FORM_REPORTS;
+        public TranslateMessages.PPS_FORM_REPORTS_SETTINGS PPS_FORM_REPORTS_SETTINGS;
         /// <summary>
         /// Report groups are separate from form groups; the common header, footer and ward-survey
         /// groups are shared by the numbered reports that follow, while each numbered report keeps
@@ -193,6 +194,7 @@ namespace QuareDor.Net
             PPS_FORM_ANALYSIS = new TranslateMessages.PPS_FORM_ANALYSIS();
             PPS_FORM_ANALYSIS_SETTINGS = new TranslateMessages.PPS_FORM_ANALYSIS_SETTINGS();
             PPS_FORM_REPORTS = new TranslateMessages.PPS_FORM_REPORTS();
+            PPS_FORM_REPORTS_SETTINGS = new TranslateMessages.PPS_FORM_REPORTS_SETTINGS();
             REPORTS_PPS_COMMON_HEADER = new TranslateMessages.REPORTS_PPS_COMMON_HEADER();
             REPORTS_PPS_COMMON_FOOTER = new TranslateMessages.REPORTS_PPS_COMMON_FOOTER();
             REPORTS_PPS_COMMON_WARDSURVEYS = new TranslateMessages.REPORTS_PPS_COMMON_WARDSURVEYS();

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,10 +11,12 @@ namespace QuareDor.Net.Helpers
     {
         /// <summary>
         /// Gives the focus to a control: the tab pages holding it are selected first and, with
-        /// toParentForm, its form is activated. With AutoSelect the text of a text box is selected.
+        /// toParentForm, its form is activated. With AutoSelect (or selectText, the same) the text
+        /// of a text box is selected.
         /// </summary>
-        public static void SetFocusOn(this Control ctrl, bool toParentForm = true, bool AutoSelect = true)
+        public static void SetFocusOn(this Control ctrl, bool toParentForm = true, bool AutoSelect = true, bool? selectText = null)
         {
+            AutoSelect = selectText ?? AutoSelect;
             if (ctrl == null) return;
             if (toParentForm) ctrl.FindForm()?.Activate();
             for (Control c = ctrl; c != null; c = c.Parent)
@@ -25,6 +28,14 @@ namespace QuareDor.Net.Helpers
         }
 
         /// <summary>
+        /// Marks a label in the error colour.
+        /// </summary>
+        public static void SetErrorOn(this Control label)
+        {
+            label.ForeColor = Color.Red;
+        }
+
+        /// <summary>
         /// Takes the error colour off the labels.
         /// </summary>
         public static void SetNoErrorOn(params Control[] labels)
@@ -32,6 +43,18 @@ namespace QuareDor.Net.Helpers
             foreach (var label in labels)
             {
                 if (label != null) label.ForeColor = SystemColors.ControlText;
+            }
+        }
+
+        /// <summary>
+        /// Every control inside a control, at any depth.
+        /// </summary>
+        public static IEnumerable<Control> FlattenChildren(this Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (var c in child.FlattenChildren()) yield return c;
             }
         }
     }

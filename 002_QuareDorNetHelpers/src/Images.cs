@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
@@ -18,6 +19,14 @@ namespace QuareDor.Net.Helpers
             var ry = Miscellaneous.ScaleRatioDpiY;
             if (image == null || rx <= 0 || ry <= 0 || (rx == 1 && ry == 1)) return image;
             return new Bitmap(image, new Size((int)(image.Width * rx), (int)(image.Height * ry)));
+        }
+
+        /// <summary>
+        /// A copy of the image drawn at the given size.
+        /// </summary>
+        public static Image Resize(this Image image, int width, int height)
+        {
+            return new Bitmap(image, new Size(Math.Max(1, width), Math.Max(1, height)));
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace QuareDor.Net.Helpers
     /// <summary>
     /// Class Localization. Not platform or <see cref="System.Web"/> dependent.
     /// </summary>
-    public abstract class Localization
+    public static class Localization
     {
         /// <summary>
         /// Prefix string exposed as a constant for callers; it is not used within this class.
@@ -64,7 +64,7 @@ namespace QuareDor.Net.Helpers
         /// Parses an Int32 value using <see cref="CultureInfo.InvariantCulture"/>.
         /// </summary>
         /// <param name="strValue"></param>
-        public static int ToInvariantInt32(string strValue)
+        public static int ToInvariantInt32(this string strValue)
         {
             return Int32.Parse(strValue, InvariantNumberFormat);
         }
@@ -347,7 +347,7 @@ namespace QuareDor.Net.Helpers
             return string.Format(InvariantNumberFormat, "{0}", value);
         }
 
-        public static string ToInvariantString(int value)
+        public static string ToInvariantString(this int value)
         {
             return string.Format(InvariantNumberFormat, "{0}", value);
         }
@@ -362,7 +362,7 @@ namespace QuareDor.Net.Helpers
             return string.Format(InvariantNumberFormat, "{0}", value);
         }
 
-        public static string ToInvariantString(double value)
+        public static string ToInvariantString(this double value)
         {
             return string.Format(InvariantNumberFormat, "{0}", value);
         }
@@ -921,15 +921,4 @@ namespace QuareDor.Net.Helpers
         #endregion Localized File Names
     }
 
-    /// <summary>
-    /// The invariant conversions of Localization as extension methods.
-    /// </summary>
-    public static class LocalizationExtensions
-    {
-        public static string ToInvariantString(this int value) => Localization.ToInvariantString(value);
-
-        public static string ToInvariantString(this double value) => Localization.ToInvariantString(value);
-
-        public static int ToInvariantInt32(this string value) => Localization.ToInvariantInt32(value);
-    }
 }

@@ -474,6 +474,14 @@ namespace QuareDor.Net.Helpers
             return log4net.ThreadContext.Stacks["NDC"].Push(s + " -> ");
         }
 
+        /// <summary>
+        /// The context is the name of the calling method.
+        /// </summary>
+        public static IDisposable PushContext()
+        {
+            return PushContext(new System.Diagnostics.StackFrame(1).GetMethod()?.Name);
+        }
+
         public static IDisposable PushContext(string format, params object[] args)
         {
             // Throws FormatException when the braces in format do not match args.

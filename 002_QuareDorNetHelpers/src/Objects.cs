@@ -50,12 +50,12 @@ namespace QuareDor.Net.Helpers
             return res;
         }
 
-        public static string Serialize<T>(object obj)
+        public static string Serialize<T>(this object obj)
         {
             return Serialize<T>(obj, false);
         }
 
-        public static T DeSerialize<T>(string xmlOfAnObject) where T : new()
+        public static T DeSerialize<T>(this string xmlOfAnObject) where T : new()
         {
             if (Strings.IsEmpty(xmlOfAnObject))
                 throw new ExceptionF("DeSerialize: xmlOfAnObject cannot be null or empty");

@@ -42,7 +42,7 @@ namespace QuareDor.Net.Helpers
             return sb.ToString();
         }                
         /// <param name="s">any string to be tested.</param>
-        public static bool IsEmpty(string s)
+        public static bool IsEmpty(this string s)
         {
             return String.IsNullOrEmpty(s);
         }
@@ -55,7 +55,7 @@ namespace QuareDor.Net.Helpers
         /// </summary>                
         /// <param name="list">any list</param>
         /// <returns></returns>
-        public static string ListToString<T>(IEnumerable<T> list)
+        public static string ListToString<T>(this IEnumerable<T> list)
         {
             if (list == null)
             {
@@ -101,13 +101,13 @@ namespace QuareDor.Net.Helpers
             string[] arrStrings = text.TrimStart('[').TrimEnd(']').Split(',');
             return arrStrings.Select(x => (T)Convert.ChangeType(x.Trim(), typeof(T))).ToArray();
         }
-        public static string ListToStringList<T>(IEnumerable<T> list)
+        public static string ListToStringList<T>(this IEnumerable<T> list)
         {
             // Same as ListToString, but without brackets and with "" for a null or empty list.
             return ListToStringList(list, (itm) => String.Format("{0}", itm.ToString()));
         }
         public delegate string ListToStringListConverter<T>(T item);
-        public static string ListToStringList<T>(IEnumerable<T> list, ListToStringListConverter<T> converter)
+        public static string ListToStringList<T>(this IEnumerable<T> list, ListToStringListConverter<T> converter)
         {              
             if (list == null)
             {

@@ -112,7 +112,7 @@ namespace QuareDor.Net
         /// Shows a notification unless the user chose not to see it again; returns true for OK or Yes.
         /// The choice is kept in the local settings under the notification's registry key.
         /// </summary>
-        private static bool ShowNotification(Notifications.NotificationType n, object[] args)
+        private static bool ShowNotification(IWin32Window owner, Notifications.NotificationType n, object[] args)
         {
             var key = n.GetRegistryKey();
             var stored = LocalSettings.GetString(key);
@@ -137,16 +137,18 @@ namespace QuareDor.Net
                 panel.Controls.Add(buttons);
                 form.Controls.Add(panel);
                 form.AcceptButton = (IButtonControl)buttons.Controls[0];
-                var answer = form.ShowDialog() != DialogResult.No;
+                var answer = form.ShowDialog(owner) != DialogResult.No;
                 if (ckSkip.Checked && (answer ? n.SaveOnYes : n.SaveOnNo))
                     LocalSettings.SetString(key, yesNo ? (answer ? Notifications.NotificationKeyType.SkipYes : Notifications.NotificationKeyType.SkipNo) : Notifications.NotificationKeyType.Skip);
                 return answer;
             }
         }
 
-        public static void MessageBoxNotification(Notifications.NotificationType n, params object[] args) => ShowNotification(n, args);
+        public static void MessageBoxNotification(Notifications.NotificationType n, params object[] args) => ShowNotification(null, n, args);
 
-        public static bool MessageBoxNotificationConfirmation(Notifications.NotificationType n, params object[] args) => ShowNotification(n, args);
+        public static bool MessageBoxNotificationConfirmation(Notifications.NotificationType n, params object[] args) => ShowNotification(null, n, args);
+
+        public static bool MessageBoxNotificationConfirmation(IWin32Window owner, Notifications.NotificationType n, params object[] args) => ShowNotification(owner, n, args);
 
         /// <summary>
         /// Asks for a line of text; null when cancelled.

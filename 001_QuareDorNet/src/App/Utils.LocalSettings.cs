@@ -30,9 +30,9 @@ namespace QuareDor.Net
             internal static DateTime? GetDateTime(string key) => LocalUserSettings?.GetDateTime(key);
             internal static void SetDateTime(string key, DateTime? value) => LocalUserSettings?.SetDateTime(key, value);
 
-            public static string SelectedModuleCode { get => GetString(nameof(SelectedModuleCode)); set => SetString(nameof(SelectedModuleCode), value); }
-            public static string SelectedLanguageCode { get => GetString(nameof(SelectedLanguageCode)); set => SetString(nameof(SelectedLanguageCode), value); }
-            public static string SelectedCountryCode { get => GetString(nameof(SelectedCountryCode)); set => SetString(nameof(SelectedCountryCode), value); }
+            public static string SelectedModuleCode { get => GetString(nameof(SelectedModuleCode), ""); set => SetString(nameof(SelectedModuleCode), value); }
+            public static string SelectedLanguageCode { get => GetString(nameof(SelectedLanguageCode), ""); set => SetString(nameof(SelectedLanguageCode), value); }
+            public static string SelectedCountryCode { get => GetString(nameof(SelectedCountryCode), ""); set => SetString(nameof(SelectedCountryCode), value); }
             public static string UpdateLatestExecutedBuildVersion { get => GetString(nameof(UpdateLatestExecutedBuildVersion)); set => SetString(nameof(UpdateLatestExecutedBuildVersion), value); }
 
             /// <summary>

@@ -26,6 +26,7 @@ public partial class QuareDorNetHALTDataSet : DataSet {
     public HAIHALTRSDINFRESEXPORTDataTable HAIHALTRSDINFRESEXPORT => (HAIHALTRSDINFRESEXPORTDataTable)Tables["HAIHALTRSDINFRESEXPORT"];
     public partial class tbl_hospDataTable : TypedTable<tbl_hospRow> {
         public tbl_hospDataTable() : base("tbl_hosp") { AddColumn("h_code", typeof(string)); AddColumn("h_name", typeof(string)); SetKey("h_code"); }
+        public int Count => Rows.Count;
         public DataColumn h_codeColumn => Columns["h_code"];
         public tbl_hospRow FindByh_code(string h_code) => FindByKey(h_code);
     }
@@ -229,7 +230,7 @@ public partial class QuareDorNetHALTDataSet : DataSet {
         public string p_has_hai { get => Get<string>("p_has_hai"); set => Set("p_has_hai", value); }
     }
     public partial class tbl_amuDataTable : TypedTable<tbl_amuRow> {
-        public tbl_amuDataTable() : base("tbl_amu") { AddColumn("h_code", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("amu_antimic_code", typeof(int)); AddColumn("amu_admin_route", typeof(int)); AddColumn("amu_brand_name", typeof(string)); AddColumn("amu_treatment_type", typeof(string)); AddColumn("amu_antimic_reason", typeof(string)); AddColumn("amu_antimic_reason_other", typeof(string)); AddColumn("amu_end_date_known", typeof(string)); AddColumn("amu_prescribed_where", typeof(string)); SetKey("h_code", "p_id", "amu_antimic_code"); }
+        public tbl_amuDataTable() : base("tbl_amu") { AddColumn("h_code", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("amu_antimic_code", typeof(int)); AddColumn("amu_admin_route", typeof(string)); AddColumn("amu_brand_name", typeof(string)); AddColumn("amu_treatment_type", typeof(string)); AddColumn("amu_antimic_reason", typeof(string)); AddColumn("amu_antimic_reason_other", typeof(string)); AddColumn("amu_end_date_known", typeof(string)); AddColumn("amu_prescribed_where", typeof(string)); SetKey("h_code", "p_id", "amu_antimic_code"); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public DataColumn p_idColumn => Columns["p_id"];
     }
@@ -238,7 +239,7 @@ public partial class QuareDorNetHALTDataSet : DataSet {
         public string h_code { get => Get<string>("h_code"); set => Set("h_code", value); }
         public string p_id { get => Get<string>("p_id"); set => Set("p_id", value); }
         public int amu_antimic_code { get => Get<int>("amu_antimic_code"); set => Set("amu_antimic_code", value); }
-        public int amu_admin_route { get => Get<int>("amu_admin_route"); set => Set("amu_admin_route", value); }
+        public string amu_admin_route { get => Get<string>("amu_admin_route"); set => Set("amu_admin_route", value); }
         public bool Isamu_admin_routeNull() => IsNullValue("amu_admin_route");
         public string amu_end_date_known { get => Get<string>("amu_end_date_known"); set => Set("amu_end_date_known", value); }
         public bool Isamu_end_date_knownNull() => IsNullValue("amu_end_date_known");
@@ -408,7 +409,7 @@ public partial class QuareDorNetHALTDataSet : DataSet {
         public string p_has_hai { get => Get<string>("p_has_hai"); set => Set("p_has_hai", value); }
     }
     public partial class HAIHALTRSDAMDataTable : TypedTable<HAIHALTRSDAMRow> {
-        public HAIHALTRSDAMDataTable() : base("HAIHALTRSDAM") { AddColumn("h_code", typeof(string)); AddColumn("s_dt_st", typeof(DateTime)); AddColumn("w_s_dt", typeof(DateTime)); AddColumn("p_id", typeof(string)); AddColumn("amu_antimic_code", typeof(int)); AddColumn("amu_admin_route", typeof(int)); AddColumn("amu_brand_name", typeof(string)); AddColumn("amu_treatment_type", typeof(string)); AddColumn("amu_antimic_reason", typeof(string)); AddColumn("amu_antimic_reason_other", typeof(string)); AddColumn("amu_end_date_known", typeof(string)); AddColumn("amu_prescribed_where", typeof(string)); }
+        public HAIHALTRSDAMDataTable() : base("HAIHALTRSDAM") { AddColumn("h_code", typeof(string)); AddColumn("s_dt_st", typeof(DateTime)); AddColumn("w_s_dt", typeof(DateTime)); AddColumn("p_id", typeof(string)); AddColumn("amu_antimic_code", typeof(int)); AddColumn("amu_admin_route", typeof(string)); AddColumn("amu_brand_name", typeof(string)); AddColumn("amu_treatment_type", typeof(string)); AddColumn("amu_antimic_reason", typeof(string)); AddColumn("amu_antimic_reason_other", typeof(string)); AddColumn("amu_end_date_known", typeof(string)); AddColumn("amu_prescribed_where", typeof(string)); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public DataColumn w_s_dtColumn => Columns["w_s_dt"];
         public DataColumn p_idColumn => Columns["p_id"];
@@ -420,7 +421,7 @@ public partial class QuareDorNetHALTDataSet : DataSet {
         public DateTime w_s_dt { get => Get<DateTime>("w_s_dt"); set => Set("w_s_dt", value); }
         public string p_id { get => Get<string>("p_id"); set => Set("p_id", value); }
         public int amu_antimic_code { get => Get<int>("amu_antimic_code"); set => Set("amu_antimic_code", value); }
-        public int amu_admin_route { get => Get<int>("amu_admin_route"); set => Set("amu_admin_route", value); }
+        public string amu_admin_route { get => Get<string>("amu_admin_route"); set => Set("amu_admin_route", value); }
         public bool Isamu_admin_routeNull() => IsNullValue("amu_admin_route");
         public string amu_end_date_known { get => Get<string>("amu_end_date_known"); set => Set("amu_end_date_known", value); }
         public bool Isamu_end_date_knownNull() => IsNullValue("amu_end_date_known");

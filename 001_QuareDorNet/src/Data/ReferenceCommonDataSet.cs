@@ -85,6 +85,7 @@ public partial class ReferenceCommonDataSet : DataSet {
         public string Code { get => Get<string>("Code"); set => Set("Code", value); }
         public int IntervalDay { get => Get<int>("IntervalDay"); set => Set("IntervalDay", value); }
         public int IntervalMonth { get => Get<int>("IntervalMonth"); set => Set("IntervalMonth", value); }
+        public int IntervalAproxDays { get => Get<int>("IntervalAproxDays"); set => Set("IntervalAproxDays", value); }
     }
 }
 } // QuareDor.Net

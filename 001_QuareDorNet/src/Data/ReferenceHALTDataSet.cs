@@ -58,7 +58,7 @@ public partial class ReferenceHALTDataSet : DataSet {
     public tbl_pats_vasc_cathDataTable tbl_pats_vasc_cath => (tbl_pats_vasc_cathDataTable)Tables["tbl_pats_vasc_cath"];
     public tbl_pats_woundsDataTable tbl_pats_wounds => (tbl_pats_woundsDataTable)Tables["tbl_pats_wounds"];
     public partial class tbl_amu_admin_routeDataTable : TypedTable<tbl_amu_admin_routeRow> {
-        public tbl_amu_admin_routeDataTable() : base("tbl_amu_admin_route") { AddColumn("ID", typeof(int)); AddColumn("Code", typeof(string)); AddColumn("Entry", typeof(string)); SetKey("ID"); }
+        public tbl_amu_admin_routeDataTable() : base("tbl_amu_admin_route") { AddColumn("ID", typeof(string)); AddColumn("Code", typeof(string)); AddColumn("Entry", typeof(string)); SetKey("ID"); }
     }
     public partial class tbl_amu_admin_routeRow : TypedRow {
         internal tbl_amu_admin_routeRow(DataRowBuilder rb) : base(rb) { }
@@ -544,7 +544,7 @@ public partial class tbl_amu_brandTableAdapter : TableAdapterBase<ReferenceHALTD
 }
 public partial class tbl_amu_end_date_knownTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_amu_end_date_knownDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_amu_end_date_knownDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_amu_end_date_knownDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_amu_prescribed_whereTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_amu_prescribed_whereDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -572,23 +572,23 @@ public partial class tbl_hosp_data_h_LTCF_typeTableAdapter : TableAdapterBase<Re
 }
 public partial class tbl_hosp_data_h_ap_inf_guide_respiratoryTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_respiratoryDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_respiratoryDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_respiratoryDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_ap_inf_guide_urinTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_urinDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_urinDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_urinDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_ap_inf_guide_woundTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_woundDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_woundDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_inf_guide_woundDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_ap_surv_program_antimic_consumptionTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_antimic_consumptionDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_antimic_consumptionDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_antimic_consumptionDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_ap_surv_program_mic_resistTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_mic_resistDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_mic_resistDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ap_surv_program_mic_resistDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_care_provided_byTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_care_provided_byDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -598,11 +598,11 @@ public partial class tbl_hosp_data_h_coordinated_by_cpTableAdapter : TableAdapte
 }
 public partial class tbl_hosp_data_h_ent_feeding_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ent_feeding_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ent_feeding_protocol_availableDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ent_feeding_protocol_availableDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_external_helpTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_external_helpDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_external_helpDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_external_helpDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_frequent_hyg_methodTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_frequent_hyg_methodDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -612,26 +612,26 @@ public partial class tbl_hosp_data_h_gastro_inf_protocol_availableTableAdapter :
 }
 public partial class tbl_hosp_data_h_hand_hyg_session_last_yearTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_hand_hyg_session_last_yearDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_hand_hyg_session_last_yearDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_hand_hyg_session_last_yearDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_hygiene_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_hygiene_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_hygiene_protocol_availableDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_hygiene_protocol_availableDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_inf_trained_person_typeTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_inf_trained_person_typeDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
 }
 public partial class tbl_hosp_data_h_inf_trained_persons_existTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_inf_trained_persons_existDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_inf_trained_persons_existDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_inf_trained_persons_existDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_infection_control_committeeTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_infection_control_committeeDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_infection_control_committeeDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_infection_control_committeeDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_mic_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_mic_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_mic_protocol_availableDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_mic_protocol_availableDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_resp_inf_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_resp_inf_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -641,7 +641,7 @@ public partial class tbl_hosp_data_h_stay_aveTableAdapter : TableAdapterBase<Ref
 }
 public partial class tbl_hosp_data_h_surv_program_infTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_surv_program_infDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_surv_program_infDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_surv_program_infDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_type_popTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_type_popDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -651,29 +651,29 @@ public partial class tbl_hosp_data_h_universal_maskingTableAdapter : TableAdapte
 }
 public partial class tbl_hosp_data_h_uri_cath_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_uri_cath_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_uri_cath_protocol_availableDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_uri_cath_protocol_availableDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_hosp_data_h_ven_cath_protocol_availableTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_hosp_data_h_ven_cath_protocol_availableDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ven_cath_protocol_availableDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_hosp_data_h_ven_cath_protocol_availableDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_admission_hospitalTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_admission_hospitalDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_admission_hospitalDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_admission_hospitalDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_birth_yearTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_birth_yearDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
 }
 public partial class tbl_pats_disorientationTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_disorientationDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_disorientationDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_disorientationDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_genderTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_genderDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
 }
 public partial class tbl_pats_incontinenceTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_incontinenceDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_incontinenceDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_incontinenceDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_length_stayTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_length_stayDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
@@ -683,30 +683,44 @@ public partial class tbl_pats_mobilityTableAdapter : TableAdapterBase<ReferenceH
 }
 public partial class tbl_pats_p_has_amuTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_p_has_amuDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_p_has_amuDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_p_has_amuDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_p_has_haiTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_p_has_haiDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_p_has_haiDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_p_has_haiDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_pressure_soresTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_pressure_soresDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_pressure_soresDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_pressure_soresDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_surgeryTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_surgeryDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_surgeryDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_surgeryDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_uri_cathTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_uri_cathDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_uri_cathDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_uri_cathDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_vasc_cathTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_vasc_cathDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_vasc_cathDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_vasc_cathDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
 public partial class tbl_pats_woundsTableAdapter : TableAdapterBase<ReferenceHALTDataSet.tbl_pats_woundsDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceHALTConnectionString;
-        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_woundsDataTable t) => Fill(t);
+        public int FillYNUNK(ReferenceHALTDataSet.tbl_pats_woundsDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
+}
+/// <summary>
+/// Order of the yes/no/unknown lists that FillYNUNK loads, as the user chose in the settings.
+/// </summary>
+internal static class YNUNK {
+    internal static string OrderBy {
+        get {
+            switch (Utils.LocalSettings.SettingsSortingYNUNK) {
+                case Common.SortingYNUNK.ALPHABETICALLY: return " ORDER BY Entry";
+                case Common.SortingYNUNK.YNUNK: return " ORDER BY CASE Code WHEN 'Y' THEN 1 WHEN 'N' THEN 2 ELSE 3 END";
+                default: return " ORDER BY CASE Code WHEN 'N' THEN 1 WHEN 'Y' THEN 2 ELSE 3 END";
+            }
+        }
+    }
 }
 } // QuareDor.Net.ReferenceHALTDataSetTableAdapters

@@ -67,7 +67,7 @@ public partial class ReferenceICUDataSet : DataSet {
         internal export_tessy_icu_protocolRow(DataRowBuilder rb) : base(rb) { }
     }
     public partial class tbl_amu_atcDataTable : TypedTable<tbl_amu_atcRow> {
-        public tbl_amu_atcDataTable() : base("tbl_amu_atc") { AddColumn("Code", typeof(string)); AddColumn("Entry", typeof(string)); SetKey("Code"); }
+        public tbl_amu_atcDataTable() : base("tbl_amu_atc") { AddColumn("Code", typeof(string)); AddColumn("Entry", typeof(string)); AddColumn("Description", typeof(string)); SetKey("Code"); }
     }
     public partial class tbl_amu_atcRow : TypedRow {
         internal tbl_amu_atcRow(DataRowBuilder rb) : base(rb) { }

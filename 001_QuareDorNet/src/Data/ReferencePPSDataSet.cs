@@ -1190,11 +1190,11 @@ public partial class ReferencePPSDataSet : DataSet {
     }
 }}
 namespace QuareDor.Net.ReferencePPSDataSetTableAdapters {
-/// <summary>Shared adapter of the reference lists: Fill keeps the order of the list (ID); FillYNUNK puts the answers N, Y, then the rest.</summary>
+/// <summary>Shared adapter of the reference lists: Fill keeps the order of the list (ID); FillYNUNK orders the yes/no/unknown answers as the user chose in the settings.</summary>
 public abstract class ReferenceTableAdapter<TTable> : TableAdapterBase<TTable> where TTable : DataTable, new() {
     protected override string ConnectionStringDefault => My.Settings.Default.ReferencePPSConnectionString;
     protected override string SelectCommandText => $"SELECT * FROM [{new TTable().TableName}] ORDER BY [ID]";
-    public int FillYNUNK(TTable dataTable) => FillBy(dataTable, $"SELECT * FROM [{new TTable().TableName}] ORDER BY IIf([Code] = ?, 1, IIf([Code] = ?, 2, 3)), [ID]", "N", "Y");
+    public int FillYNUNK(TTable dataTable) => FillBy(dataTable, $"SELECT * FROM [{new TTable().TableName}]" + YNUNK.OrderBy);
 }
 public partial class analysis_pps_protocolTableAdapter : ReferenceTableAdapter<ReferencePPSDataSet.analysis_pps_protocolDataTable> { }
 public partial class tbl_amu_atcTableAdapter : ReferenceTableAdapter<ReferencePPSDataSet.tbl_amu_atcDataTable> { }

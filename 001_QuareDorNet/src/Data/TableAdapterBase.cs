@@ -261,3 +261,25 @@ namespace QuareDor.Net
         }
     }
 }
+
+namespace QuareDor.Net
+{
+    /// <summary>
+    /// Order of the yes/no/unknown lists that the adapters' FillYNUNK loads, as the user chose in the settings.
+    /// </summary>
+    internal static class YNUNK
+    {
+        internal static string OrderBy
+        {
+            get
+            {
+                switch (Utils.LocalSettings.SettingsSortingYNUNK)
+                {
+                    case Common.SortingYNUNK.ALPHABETICALLY: return " ORDER BY Entry";
+                    case Common.SortingYNUNK.YNUNK: return " ORDER BY CASE Code WHEN 'Y' THEN 1 WHEN 'N' THEN 2 ELSE 3 END";
+                    default: return " ORDER BY CASE Code WHEN 'N' THEN 1 WHEN 'Y' THEN 2 ELSE 3 END";
+                }
+            }
+        }
+    }
+}

@@ -83,7 +83,7 @@ namespace QuareDor.Net.Export
             // For example "dgvPatients" becomes "Patients", giving "<application name without
             // dots> Patients".
             if (name.StartsWith("dgv")) name = name.Substring("dgv".Length);
-            return string.Format("{0} {1}", App.Utils.ApplicationNameWithModule.Replace(".", ""), name);
+            return string.Format("{0} {1}", Utils.ApplicationNameWithModule.Replace(".", ""), name);
         }
 
         //<summary>

@@ -24,8 +24,8 @@ namespace QuareDor.Net.GoogleAnalytics {
             Q.EventAction = "Open";
             Q.DataSource = DataSource.app;
             Q.ApplicationID = "example.app.hwn";
-            Q.ApplicationName = App.Utils.ApplicationName;
-            Q.ApplicationVersion = App.Utils.ApplicationVersion;
+            Q.ApplicationName = Utils.ApplicationName;
+            Q.ApplicationVersion = Utils.ApplicationVersion;
             // The single entry becomes cd1, because Connector numbers dimensions from 1.
             Q.CustomDimension = new string[] { Utils.LocalSettings.SelectedModuleCode };
             Q.GeographicalOverride = Utils.LocalSettings.SelectedCountryCode;

@@ -73,9 +73,9 @@ namespace QuareDor.Net.GoogleAnalytics {
                 parms.EventCategory = "Module";
                 parms.EventAction = Utils.LocalSettings.SelectedModuleCode;
                 parms.DataSource = DataSource.app;
-                parms.ApplicationID = App.Utils.ApplicationIdentifier;
-                parms.ApplicationName = App.Utils.ApplicationName;
-                parms.ApplicationVersion = App.Utils.ApplicationVersion;
+                parms.ApplicationID = Utils.ApplicationIdentifier;
+                parms.ApplicationName = Utils.ApplicationName;
+                parms.ApplicationVersion = Utils.ApplicationVersion;
                 parms.GeographicalOverride = Utils.LocalSettings.SelectedCountryCode;
                 parms.UserLanguage = Utils.LocalSettings.SelectedLanguageCode;
                 parms.ScreenResolution = string.Format("{0}x{1}", System.Windows.Forms.Screen.PrimaryScreen.Bounds.Width, System.Windows.Forms.Screen.PrimaryScreen.Bounds.Height);

@@ -13,12 +13,12 @@ namespace QuareDor.Net
     {
         public List<KeyValuePair<string, KeyValuePair<string, string>>> valueMappings;
 
-        private readonly IConfigurableValues owner;
+        private readonly Form owner;
         private readonly string fieldName;
         private readonly List<string> fileValues;
         private readonly DataGridView dgvMappings = new DataGridView { Dock = DockStyle.Fill, AllowUserToAddRows = true, AllowUserToDeleteRows = true, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
 
-        public Form_import_value_mapping(IConfigurableValues owner, string fieldName, List<string> fileValues, List<string> systemValues)
+        public Form_import_value_mapping(Form owner, string fieldName, List<string> fileValues, List<string> systemValues)
         {
             this.owner = owner;
             this.fieldName = fieldName;
@@ -69,7 +69,7 @@ namespace QuareDor.Net
             }
             valueMappings.RemoveAll(v => v.Key == fieldName);
             valueMappings.AddRange(lines.Select(l => new KeyValuePair<string, KeyValuePair<string, string>>(fieldName, l)));
-            owner.ValueMappingModified = true;
+            if (owner is IConfigurableValues configurable) { configurable.ValueMappingModified = true; }
             DialogResult = DialogResult.OK;
         }
     }

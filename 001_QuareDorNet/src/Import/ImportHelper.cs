@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -46,16 +45,16 @@ namespace QuareDor.Net.Import
         }
 
         /// <summary>
-        /// One dictionary (header, value) per data line. A line whose field count differs from the
-        /// header is left out and reported with its line number; a file that cannot be read or has
-        /// no header and data gives null and one message.
+        /// Every line of the file (see CsvParser). A file that cannot be read or has no data lines
+        /// gives null and one message.
         /// </summary>
         public List<Dictionary<string, string>> GetFileData<T>(string fileName, List<T> validationList) where T : ImportValidationMessage, new()
         {
-            List<List<string>> lines;
+            var count = validationList.Count;
+            List<Dictionary<string, string>> data;
             try
             {
-                lines = ReadCsv(File.ReadAllText(fileName, Encoding.UTF8));
+                data = new CsvParser(fileName).ReadFile(validationList);
             }
             catch (Exception ex)
             {
@@ -63,60 +62,12 @@ namespace QuareDor.Net.Import
                 validationList.Add(new T { ValidationMessage = Global.MSG.FORM_IMPORT.Imported_file_wrong_format });
                 return null;
             }
-            if (lines.Count < 2 || lines[0].All(string.IsNullOrWhiteSpace))
+            if (data.Count == 0)
             {
-                validationList.Add(new T { ValidationMessage = Global.MSG.FORM_IMPORT.Imported_columns_not_defined });
+                if (validationList.Count == count) { validationList.Add(new T { ValidationMessage = Global.MSG.FORM_IMPORT.Imported_columns_not_defined }); }
                 return null;
             }
-            var headers = lines[0].Select(h => h.Trim()).ToList();
-            var data = new List<Dictionary<string, string>>();
-            for (var i = 1; i < lines.Count; i++)
-            {
-                if (lines[i].Count != headers.Count)
-                {
-                    validationList.Add(new T { ValidationMessage = string.Format("{0} ({1})", Global.MSG.FORM_IMPORT.Imported_file_wrong_format, i + 1) });
-                    continue;
-                }
-                var row = new Dictionary<string, string>();
-                for (var c = 0; c < headers.Count; c++) { row[headers[c]] = lines[i][c].Trim(); }
-                data.Add(row);
-            }
             return data;
-        }
-
-        /// <summary>
-        /// Splits CSV text into lines of fields: quoted fields may hold commas, doubled quotes and
-        /// line breaks; blank lines are skipped.
-        /// </summary>
-        private static List<List<string>> ReadCsv(string text)
-        {
-            var lines = new List<List<string>>();
-            var fields = new List<string>();
-            var field = new StringBuilder();
-            var quoted = false;
-            for (var i = 0; i < text.Length; i++)
-            {
-                var ch = text[i];
-                if (quoted)
-                {
-                    if (ch == '"' && i + 1 < text.Length && text[i + 1] == '"') { field.Append('"'); i++; }
-                    else if (ch == '"') { quoted = false; }
-                    else { field.Append(ch); }
-                }
-                else if (ch == '"') { quoted = true; }
-                else if (ch == ',') { fields.Add(field.ToString()); field.Clear(); }
-                else if (ch == '\r' || ch == '\n')
-                {
-                    if (ch == '\r' && i + 1 < text.Length && text[i + 1] == '\n') { i++; }
-                    fields.Add(field.ToString()); field.Clear();
-                    if (fields.Count > 1 || fields[0].Length > 0) { lines.Add(fields); }
-                    fields = new List<string>();
-                }
-                else { field.Append(ch); }
-            }
-            fields.Add(field.ToString());
-            if (fields.Count > 1 || fields[0].Length > 0) { lines.Add(fields); }
-            return lines;
         }
 
         /// <summary>

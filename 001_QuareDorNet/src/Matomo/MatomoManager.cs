@@ -161,9 +161,9 @@ namespace QuareDor.Net.Matomo
 
                 // App-specific analytics information
                 tracker.DoTrackEvent("Event", "Module", Utils.LocalSettings.SelectedModuleCode, "");
-                tracker.DoTrackEvent("Event", "Application ID", QuareDor.Net.App.Utils.ApplicationIdentifier, "");
-                tracker.DoTrackEvent("Event", "Application Name", QuareDor.Net.App.Utils.ApplicationName, "");
-                tracker.DoTrackEvent("Event", "Application Version", QuareDor.Net.App.Utils.ApplicationVersion, "");
+                tracker.DoTrackEvent("Event", "Application ID", QuareDor.Net.Utils.ApplicationIdentifier, "");
+                tracker.DoTrackEvent("Event", "Application Name", QuareDor.Net.Utils.ApplicationName, "");
+                tracker.DoTrackEvent("Event", "Application Version", QuareDor.Net.Utils.ApplicationVersion, "");
 
                 tracker.DoTrackEvent("Event", "Geographical Override", Utils.LocalSettings.SelectedCountryCode, "");
                 tracker.DoTrackEvent("Event", "User Language", Utils.LocalSettings.SelectedLanguageCode, "");

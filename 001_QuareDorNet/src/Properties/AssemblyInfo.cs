@@ -6,3 +6,6 @@ using System.Runtime.CompilerServices;
 [assembly: AssemblyVersion("1.0.0.1")]
 [assembly: AssemblyFileVersion("1.0.0.1")]
 [assembly: InternalsVisibleTo("QuareDorNet.Tests")]
+
+// The resources' namespace (resource name QuareDor.Net.Properties.Resources), which some files import.
+namespace QuareDor.Net.Properties { }

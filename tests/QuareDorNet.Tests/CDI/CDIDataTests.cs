@@ -13,13 +13,10 @@ namespace QuareDorNet.Tests.CDI
     [Collection("Database")]
     public class CDIDataTests
     {
-        static readonly string Dir = ScriptDatabases.Create("cdi", "QuareDorNetCDI", "ReferenceCDI");
+        static readonly string Db = ScriptDatabases.Create("QuareDorNetCDI");
         static readonly DateTime Start = new DateTime(2024, 1, 1);
 
-        public CDIDataTests()
-        {
-            ApplicationContext.DataDirectory = Dir;
-        }
+        static T Connect<T>(T adapter) => ScriptDatabases.Connect(adapter, Db);
 
         static QuareDorNetCDIDataSet SavePeriod(string h_code, string protocol)
         {
@@ -51,10 +48,10 @@ namespace QuareDorNet.Tests.CDI
             ds.tbl_inf.AddRow(infection);
             new TableAdapterManager
             {
-                tbl_hospTableAdapter = new tbl_hospTableAdapter(),
-                tbl_hosp_data_surveillanceTableAdapter = new tbl_hosp_data_surveillanceTableAdapter(),
-                tbl_patsTableAdapter = new tbl_patsTableAdapter(),
-                tbl_infTableAdapter = new tbl_infTableAdapter()
+                tbl_hospTableAdapter = Connect(new tbl_hospTableAdapter()),
+                tbl_hosp_data_surveillanceTableAdapter = Connect(new tbl_hosp_data_surveillanceTableAdapter()),
+                tbl_patsTableAdapter = Connect(new tbl_patsTableAdapter()),
+                tbl_infTableAdapter = Connect(new tbl_infTableAdapter())
             }.UpdateAll(ds);
             return ds;
         }
@@ -65,11 +62,11 @@ namespace QuareDorNet.Tests.CDI
             SavePeriod("CDI01", "ENH");
 
             var ds = new QuareDorNetCDIDataSet();
-            new tbl_hosp_data_surveillanceTableAdapter().Fill(ds.tbl_hosp_data_surveillance);
+            Connect(new tbl_hosp_data_surveillanceTableAdapter()).Fill(ds.tbl_hosp_data_surveillance);
             var period = ds.tbl_hosp_data_surveillance.FindByh_codeh_dt_st("CDI01", Start);
             Assert.Equal("ENH", period.h_cdi_protocol);
             Assert.True(period.h_cdi_trained_clinicians);
-            new SearchListHospDataSurveillanceTableAdapter().Fill(ds.SearchListHospDataSurveillance);
+            Connect(new SearchListHospDataSurveillanceTableAdapter()).Fill(ds.SearchListHospDataSurveillance);
             Assert.Contains(ds.SearchListHospDataSurveillance, r => r.h_code == "CDI01" && r.h_name == "Hospital CDI01");
         }
 
@@ -79,7 +76,7 @@ namespace QuareDorNet.Tests.CDI
             SavePeriod("CDI02", "LIGHT");
 
             var ds = new QuareDorNetCDIDataSet();
-            new SearchListInfectionsTableAdapter().Fill(ds.SearchListInfections);
+            Connect(new SearchListInfectionsTableAdapter()).Fill(ds.SearchListInfections);
             var row = ds.SearchListInfections.Single(r => r.h_code == "CDI02");
             Assert.Equal("LIGHT", row.h_cdi_protocol);
             Assert.Equal("HA-CURR", row.i_cdi_origin);
@@ -92,11 +89,11 @@ namespace QuareDorNet.Tests.CDI
             SavePeriod("CDI03", "MIN");
 
             var ds = new QuareDorNetCDIDataSet();
-            new HAICDITableAdapter().Fill(ds.HAICDI);
+            Connect(new HAICDITableAdapter()).Fill(ds.HAICDI);
             var row = ds.HAICDI.Single(r => r.h_code == "CDI03");
             Assert.Equal("True", row.CDITrainedCLI);
             Assert.Equal("False", row.CDITrainedVIS);
-            new HAICDIINFTableAdapter().Fill(ds.HAICDIINF);
+            Connect(new HAICDIINFTableAdapter()).Fill(ds.HAICDIINF);
             Assert.Equal("1", ds.HAICDIINF.Single(r => r.h_code == "CDI03").i_ep_id);
         }
     }

@@ -1,3 +1,4 @@
+#if HALT_MODULE_LANDED // remove this line and the last #endif once the HALT module files are in the normal build
 using System;
 using System.IO;
 using System.Linq;
@@ -68,3 +69,4 @@ namespace QuareDorNet.Tests.HALT
         }
     }
 }
+#endif

@@ -11,15 +11,12 @@ namespace QuareDorNet.Tests.HEP
     /// HEP data through the module's own data sets and table adapters, over data files built from
     /// the shipped scripts in a folder of their own.
     /// </summary>
-    [Collection("Database")]
     public class HEPDataTests
     {
-        static readonly string Dir = ScriptDatabases.Create("hep", "QuareDorNetHEP", "ReferenceHEP");
+        static readonly string Data = ScriptDatabases.Create("QuareDorNetHEP");
+        static readonly string Reference = ScriptDatabases.Create("ReferenceHEP");
 
-        public HEPDataTests()
-        {
-            ApplicationContext.DataDirectory = Dir;
-        }
+        static T Db<T>(T adapter) => ScriptDatabases.Connect(adapter, Data);
 
         static void SaveHospital(string h_code, string h_name)
         {
@@ -28,7 +25,7 @@ namespace QuareDorNet.Tests.HEP
             row.h_code = h_code;
             row.h_name = h_name;
             ds.tbl_hosp.AddRow(row);
-            new TableAdapterManager { tbl_hospTableAdapter = new tbl_hospTableAdapter() }.UpdateAll(ds);
+            new TableAdapterManager { tbl_hospTableAdapter = Db(new tbl_hospTableAdapter()) }.UpdateAll(ds);
         }
 
         [Fact]
@@ -37,11 +34,11 @@ namespace QuareDorNet.Tests.HEP
             SaveHospital("HEP01", "Hepatology clinic");
 
             var ds = new QuareDorNetHEPDataSet();
-            new tbl_hospTableAdapter().Fill(ds.tbl_hosp);
+            Db(new tbl_hospTableAdapter()).Fill(ds.tbl_hosp);
             var row = ds.tbl_hosp.FindByh_code("HEP01");
             Assert.NotNull(row);
             Assert.Equal("Hepatology clinic", row.h_name);
-            Assert.Contains(new SearchListHospitalsTableAdapter().GetData().Rows.Cast<System.Data.DataRow>(), r => "HEP01" == (string)r["h_code"]);
+            Assert.Contains(Db(new SearchListHospitalsTableAdapter()).GetData().Rows.Cast<System.Data.DataRow>(), r => "HEP01" == (string)r["h_code"]);
         }
 
         [Fact]
@@ -57,11 +54,11 @@ namespace QuareDorNet.Tests.HEP
             patient["p_gender"] = "F";
             patient["p_first_attendance_dt"] = new DateTime(2024, 3, 1);
             ds.tbl_pats1.AddRow(patient);
-            new TableAdapterManager { tbl_sentinelsTableAdapter = new tbl_sentinelsTableAdapter(), tbl_pats1TableAdapter = new tbl_pats1TableAdapter() }.UpdateAll(ds);
+            new TableAdapterManager { tbl_sentinelsTableAdapter = Db(new tbl_sentinelsTableAdapter()), tbl_pats1TableAdapter = Db(new tbl_pats1TableAdapter()) }.UpdateAll(ds);
 
             var read = new QuareDorNetHEPDataSet();
-            new tbl_sentinelsTableAdapter().Fill(read.tbl_sentinels);
-            new tbl_pats1TableAdapter().Fill(read.tbl_pats1);
+            Db(new tbl_sentinelsTableAdapter()).Fill(read.tbl_sentinels);
+            Db(new tbl_pats1TableAdapter()).Fill(read.tbl_pats1);
             Assert.Single(read.tbl_sentinels, s => s.h_code == "HEP02" && s.s_name_code == "S1");
             var saved = read.tbl_pats1.Single(p => p.h_code == "HEP02");
             Assert.Equal(1, saved.p_id);
@@ -79,7 +76,7 @@ namespace QuareDorNet.Tests.HEP
             var second = ds.tbl_patsAggr.NewTypedRow();
             second["h_code"] = "HEP03";
             ds.tbl_patsAggr.AddRow(second);
-            new tbl_patsAggrTableAdapter().Update(ds.tbl_patsAggr);
+            Db(new tbl_patsAggrTableAdapter()).Update(ds.tbl_patsAggr);
 
             Assert.True((int)first["aggr_id"] > 0);
             Assert.Equal((int)first["aggr_id"] + 1, (int)second["aggr_id"]);
@@ -98,7 +95,7 @@ namespace QuareDorNet.Tests.HEP
             var ds = new ReferenceHEPDataSet();
             foreach (var adapterType in typeof(ReferenceHEPDataSet).Assembly.GetTypes().Where(t => t.Namespace == "QuareDor.Net.ReferenceHEPDataSetTableAdapters" && t.Name.EndsWith("TableAdapter")))
             {
-                dynamic adapter = Activator.CreateInstance(adapterType);
+                dynamic adapter = ScriptDatabases.Connect(Activator.CreateInstance(adapterType), Reference);
                 var table = ds.Tables[adapterType.Name.Substring(0, adapterType.Name.Length - "TableAdapter".Length)];
                 adapter.Fill((dynamic)table);
                 Assert.True(table.Rows.Count > 0, table.TableName);

@@ -6,25 +6,28 @@ using QuareDor.Net;
 namespace QuareDorNet.Tests
 {
     /// <summary>
-    /// Builds data files from the shipped scripts in a fresh folder, as the build does.
+    /// Builds a data file from a shipped script, as the build does, and points table adapters at
+    /// it (the connection type is the program's own OleDb stand-in, so it is not named here).
     /// </summary>
     static class ScriptDatabases
     {
-        public static string Create(string name, params string[] databases)
+        public static string Create(string script)
         {
-            var dir = Path.Combine(Path.GetTempPath(), "qd_" + name + "_tests_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            foreach (var database in databases)
+            var file = Path.Combine(Path.GetTempPath(), $"qd_{script}_{Guid.NewGuid():N}.mdb");
+            File.WriteAllBytes(file, new byte[0]);
+            var connection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
+            foreach (var statement in File.ReadAllText(FindScript(script + ".sql")).Replace("\r\n", "\n").Split(new[] { ";\n" }, StringSplitOptions.RemoveEmptyEntries).Where(s => s.Trim().Length > 0))
             {
-                var file = Path.Combine(dir, database + ".mdb");
-                File.WriteAllBytes(file, new byte[0]);
-                var connection = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
-                foreach (var statement in File.ReadAllText(FindScript(database + ".sql")).Replace("\r\n", "\n").Split(new[] { ";\n" }, StringSplitOptions.RemoveEmptyEntries).Where(s => s.Trim().Length > 0))
-                {
-                    DBUtilsCore.ExecuteNonQuery(connection, statement);
-                }
+                DBUtilsCore.ExecuteNonQuery(connection, statement);
             }
-            return dir;
+            return connection;
+        }
+
+        public static T Connect<T>(T adapter, string connection)
+        {
+            var property = adapter.GetType().GetProperty("Connection");
+            property.SetValue(adapter, Activator.CreateInstance(property.PropertyType, connection));
+            return adapter;
         }
 
         static string FindScript(string name)

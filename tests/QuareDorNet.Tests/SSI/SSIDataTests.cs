@@ -13,13 +13,10 @@ namespace QuareDorNet.Tests.SSI
     [Collection("Database")]
     public class SSIDataTests
     {
-        static readonly string Dir = ScriptDatabases.Create("ssi", "QuareDorNetSSI", "ReferenceSSI");
+        static readonly string Db = ScriptDatabases.Create("QuareDorNetSSI");
         static readonly DateTime Start = new DateTime(2024, 1, 1);
 
-        public SSIDataTests()
-        {
-            ApplicationContext.DataDirectory = Dir;
-        }
+        static T Connect<T>(T adapter) => ScriptDatabases.Connect(adapter, Db);
 
         static void SaveSurvey(string h_code, string protocol)
         {
@@ -38,7 +35,7 @@ namespace QuareDorNet.Tests.SSI
             ward.w_code = "W1";
             ward.w_name = "Surgery";
             ds.tbl_ward.AddRow(ward);
-            new TableAdapterManager { tbl_hospTableAdapter = new tbl_hospTableAdapter(), tbl_hosp_dataTableAdapter = new tbl_hosp_dataTableAdapter(), tbl_wardTableAdapter = new tbl_wardTableAdapter() }.UpdateAll(ds);
+            new TableAdapterManager { tbl_hospTableAdapter = Connect(new tbl_hospTableAdapter()), tbl_hosp_dataTableAdapter = Connect(new tbl_hosp_dataTableAdapter()), tbl_wardTableAdapter = Connect(new tbl_wardTableAdapter()) }.UpdateAll(ds);
         }
 
         [Fact]
@@ -47,11 +44,11 @@ namespace QuareDorNet.Tests.SSI
             SaveSurvey("SSI01", "STD");
 
             var ds = new QuareDorNetSSIDataSet();
-            new tbl_hospTableAdapter().Fill(ds.tbl_hosp);
-            new tbl_hosp_dataTableAdapter().Fill(ds.tbl_hosp_data);
+            Connect(new tbl_hospTableAdapter()).Fill(ds.tbl_hosp);
+            Connect(new tbl_hosp_dataTableAdapter()).Fill(ds.tbl_hosp_data);
             Assert.Equal("Hospital SSI01", ds.tbl_hosp.FindByh_code("SSI01").h_name);
             Assert.Equal("STD", ds.tbl_hosp_data.FindByh_codeh_dt_st("SSI01", Start).h_protocol);
-            new LookUpWardsTableAdapter().Fill(ds.LookUpWards);
+            Connect(new LookUpWardsTableAdapter()).Fill(ds.LookUpWards);
             Assert.Contains(ds.LookUpWards, w => w.h_code == "SSI01" && w.Code == "W1");
         }
 
@@ -66,13 +63,13 @@ namespace QuareDorNet.Tests.SSI
                 r.h_code = "SSI02"; r.h_dt_st = Start; r.w_code = "W1"; r.p_id = "1"; r.op_id = "1"; r.i_type = "D"; r.i_ons_dt = Start.AddDays(5); r.i_mo = mo;
                 ds.tbl_hai_res.AddRow(r);
             }
-            new TableAdapterManager { tbl_hai_resTableAdapter = new tbl_hai_resTableAdapter() }.UpdateAll(ds);
+            new TableAdapterManager { tbl_hai_resTableAdapter = Connect(new tbl_hai_resTableAdapter()) }.UpdateAll(ds);
 
             Assert.All(ds.tbl_hai_res, r => Assert.True(r.res_id > 0));
             var read = new QuareDorNetSSIDataSet.tbl_hai_resDataTable();
-            new tbl_hai_resTableAdapter().FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "D", Start.AddDays(5));
+            Connect(new tbl_hai_resTableAdapter()).FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "D", Start.AddDays(5));
             Assert.Equal(new[] { "STAAUR", "ESCCOL" }, read.Select(r => r.i_mo).ToArray());
-            new tbl_hai_resTableAdapter().FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "S", Start.AddDays(5));
+            Connect(new tbl_hai_resTableAdapter()).FillResistanceByInfection(read, "SSI02", "W1", Start, "1", "1", "S", Start.AddDays(5));
             Assert.Empty(read);
         }
 
@@ -81,8 +78,8 @@ namespace QuareDorNet.Tests.SSI
         {
             SaveSurvey("SSI03", "LIGHT");
             var ds = new QuareDorNetSSIDataSet();
-            new HAISSITableAdapter().Fill(ds.HAISSI);
-            new HAISSILIGHTTableAdapter().Fill(ds.HAISSILIGHT);
+            Connect(new HAISSITableAdapter()).Fill(ds.HAISSI);
+            Connect(new HAISSILIGHTTableAdapter()).Fill(ds.HAISSILIGHT);
             Assert.DoesNotContain(ds.HAISSI, r => r.h_code == "SSI03");
             Assert.Contains(ds.HAISSILIGHT, r => r.h_code == "SSI03");
         }

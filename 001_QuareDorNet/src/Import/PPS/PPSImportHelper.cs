@@ -66,7 +66,7 @@ namespace QuareDor.Net.Import.PPS
         /// against the codes of the reference table (or the given codes).
         /// </summary>
         public Form_import_value_mapping SetUpValueMappingForm<TForm, TMessage>(TForm owner, string fieldName, string fileName, List<TMessage> validationList, DataTable referenceTable, List<KeyValuePair<string, KeyValuePair<string, string>>> valueMappings, List<string> systemValues = null)
-            where TForm : Form, IConfigurableValues where TMessage : ImportValidationMessage, new()
+            where TForm : Form where TMessage : ImportValidationMessage, new()
         {
             var fileValues = new List<string>();
             var header = GetControls(fieldName).Item1.Text;
@@ -207,7 +207,7 @@ namespace QuareDor.Net.Import.PPS
             using (var dialog = new SaveFileDialog { Title = Global.MSG.FORM_IMPORT.ImportTemplate_SelectLocation, FileName = templateName + ".json", Filter = "JSON files (*.json)|*.json", OverwritePrompt = false })
             {
                 if (dialog.ShowDialog() != DialogResult.OK) { return; }
-                if (File.Exists(dialog.FileName) && !Utils.MessageBoxConfirmation(Global.MSG.FORM_IMPORT.ImportTemplate_ExportReplace)) { return; }
+                if (File.Exists(dialog.FileName) && !Utils.MessageBoxConfirmation(dialog.Title, Global.MSG.FORM_IMPORT.ImportTemplate_ExportReplace)) { return; }
                 File.WriteAllText(dialog.FileName, JsonConvert.SerializeObject(template, Formatting.Indented));
                 Utils.MessageBoxInfo(string.Format(Global.MSG.FORM_IMPORT.ImportTemplate_ExportSuccess, templateName));
             }

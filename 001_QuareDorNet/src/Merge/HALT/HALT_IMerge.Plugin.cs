@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using QuareDor.Net.App.Utils;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Upgrade;
 using Log = QuareDor.Net.Helpers.Log;
@@ -71,7 +70,7 @@ namespace QuareDor.Net.Merge.HALT
                 Name = "Data",
                 File = fullFileName,
                 ConnectionString = Utils.GetDatabaseConnectionString(fullFileName),
-                BuildVersion = DatabaseBuildVersion.Datas.First(d => d.Module == Global.SelectedModuleCode).Version
+                BuildVersion = Utils.DatabaseBuildVersion.Datas.First(d => d.Module == Global.SelectedModuleCode).Version
             };
 
             if (!new[] { "settings", "tbl_hosp", "tbl_hosp_data", "tbl_ward", "tbl_ward_den1", "tbl_pats", "tbl_amu", "tbl_hai", "tbl_hai_res" }

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using QuareDor.Net.App.Utils;
 using QuareDor.Net.Helpers;
 using QuareDor.Net.Upgrade;
 using Log = QuareDor.Net.Helpers.Log;

@@ -9,8 +9,8 @@ namespace QuareDor.Net.Merge.SSI
     using Statuses = Form_merge.StatusesList;
     using DatabasesListStatus = Form_merge.DatabasesListStatus;
     using System.Linq;
-    using DatabaseBuildVersion = App.Utils.DatabaseBuildVersion;
-    using DataModule = App.Utils.DataModule;
+    using DatabaseBuildVersion = Utils.DatabaseBuildVersion;
+    using DataModule = Utils.DataModule;
     using System.Data;
 
     /// <summary>

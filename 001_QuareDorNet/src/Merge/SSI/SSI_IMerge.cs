@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace QuareDor.Net.Merge.SSI
 {
-    using DatabaseBuildVersion = App.Utils.DatabaseBuildVersion;
-    using DataModule = App.Utils.DataModule;
+    using DatabaseBuildVersion = Utils.DatabaseBuildVersion;
+    using DataModule = Utils.DataModule;
     using DBUtilsCore = Helpers.DBUtils;
     using Global = Utils.SSI.Global;
     using Log = Helpers.Log;

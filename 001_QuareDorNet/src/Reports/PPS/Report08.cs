@@ -134,11 +134,11 @@ namespace QuareDor.Net.Reports.PPS
 		Report08DataSet1Row AddNewRow1Core(string title, int totalNumberOfPats, int numberOfPats, int numberOfPatsWithAM)
 		{
 			return new Report08DataSet1Row(
-				timePeriod:				title,
-				numberOfPatients:			numberOfPats.ToString(),
-				relativePercentage:			(totalNumberOfPats		== 0 ? 0 : 100M * numberOfPats / totalNumberOfPats).ToString("F1"),
-				numberOfPatientsWithAntimicrobials:	numberOfPatsWithAM.ToString(),
-				auPercentage:				(numberOfPats			== 0 ? 0 : 100M * numberOfPatsWithAM / numberOfPats).ToString("F1")
+				c1:				title,
+				c2:			numberOfPats.ToString(),
+				c3:			(totalNumberOfPats		== 0 ? 0 : 100M * numberOfPats / totalNumberOfPats).ToString("F1"),
+				c4:	numberOfPatsWithAM.ToString(),
+				c5:				(numberOfPats			== 0 ? 0 : 100M * numberOfPatsWithAM / numberOfPats).ToString("F1")
 			);
 		}
 
