@@ -251,4 +251,3 @@ CREATE TABLE [tbl_patsAggr] (
   [aggr_surveillance_period_start_dt] DATETIME,
   [aggr_update_dt] DATETIME
 );
-CREATE TABLE [tbl_pats] ([h_code] TEXT, [p_id] TEXT, [p_code] TEXT, PRIMARY KEY ([h_code], [p_id]));

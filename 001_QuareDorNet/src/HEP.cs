@@ -10,7 +10,6 @@ namespace QuareDor.Net {
     /// </summary>
     public class HEP_Form_mainmenu_T : FormBaseT_HEP<HEP_Form_mainmenu> { }
     public class HEP_Form_hosp_T : FormBaseT_HEP<HEP_Form_hosp> { }
-    public class HEP_Form_pats_T : FormBaseT_HEP<HEP_Form_pats> { }
     public class HEP_Form_pats1_T : FormBaseT_HEP<HEP_Form_pats1> { }
     public class HEP_Form_patsAggr_T : FormBaseT_HEP<HEP_Form_patsAggr> { }
     public class HEP_Form_sentinels_T : FormBaseT_HEP<HEP_Form_sentinels> { }

@@ -1,4 +1,5 @@
 using QuareDor.Net;
+using QuareDor.Net.Controls;
 using QuareDor.Net.Helpers;
 using System;
 using System.Linq;

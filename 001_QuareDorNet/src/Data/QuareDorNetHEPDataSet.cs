@@ -5,20 +5,10 @@ using System.Data.OleDb;
 
 namespace QuareDor.Net {
 public partial class QuareDorNetHEPDataSet : DataSet {
-    public QuareDorNetHEPDataSet() { DataSetName = nameof(QuareDorNetHEPDataSet); Tables.Add(new tbl_hospDataTable()); Tables.Add(new SearchListHospitalsDataTable()); Tables.Add(new tbl_sentinelsDataTable()); Tables.Add(new tbl_pats1DataTable()); Tables.Add(new tbl_patsDataTable()); Tables.Add(new tbl_patsAggrDataTable()); }
+    public QuareDorNetHEPDataSet() { DataSetName = nameof(QuareDorNetHEPDataSet); Tables.Add(new tbl_hospDataTable()); Tables.Add(new SearchListHospitalsDataTable()); Tables.Add(new tbl_sentinelsDataTable()); Tables.Add(new tbl_pats1DataTable()); Tables.Add(new tbl_patsAggrDataTable()); }
     public tbl_hospDataTable tbl_hosp => (tbl_hospDataTable)Tables["tbl_hosp"];
     public SearchListHospitalsDataTable SearchListHospitals => (SearchListHospitalsDataTable)Tables["SearchListHospitals"];
     public tbl_sentinelsDataTable tbl_sentinels => (tbl_sentinelsDataTable)Tables["tbl_sentinels"];
-    public tbl_patsDataTable tbl_pats => (tbl_patsDataTable)Tables["tbl_pats"];
-    public partial class tbl_patsDataTable : TypedTable<tbl_patsRow> {
-        public tbl_patsDataTable() : base("tbl_pats") { AddColumn("h_code", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("p_code", typeof(string)); SetKey("h_code", "p_id"); }
-    }
-    public partial class tbl_patsRow : TypedRow {
-        internal tbl_patsRow(DataRowBuilder rb) : base(rb) { }
-        public string h_code { get => Get<string>("h_code"); set => Set("h_code", value); }
-        public string p_id { get => Get<string>("p_id"); set => Set("p_id", value); }
-        public string p_code { get => Get<string>("p_code"); set => Set("p_code", value); }
-    }
     public tbl_pats1DataTable tbl_pats1 => (tbl_pats1DataTable)Tables["tbl_pats1"];
     public tbl_patsAggrDataTable tbl_patsAggr => (tbl_patsAggrDataTable)Tables["tbl_patsAggr"];
     public partial class tbl_hospDataTable : TypedTable<tbl_hospRow> {
@@ -71,7 +61,6 @@ public partial class SearchListHospitalsTableAdapter : TableAdapterBase<QuareDor
     protected override string SelectCommandText => "SELECT h_code, h_name FROM tbl_hosp ORDER BY h_code";
 }
 public partial class tbl_sentinelsTableAdapter : TableAdapterBase<QuareDorNetHEPDataSet.tbl_sentinelsDataTable> { protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHEPConnectionString; }
-public partial class tbl_patsTableAdapter : TableAdapterBase<QuareDorNetHEPDataSet.tbl_patsDataTable> { protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHEPConnectionString; }
 public partial class tbl_pats1TableAdapter : TableAdapterBase<QuareDorNetHEPDataSet.tbl_pats1DataTable> { protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHEPConnectionString; }
 public partial class tbl_patsAggrTableAdapter : TableAdapterBase<QuareDorNetHEPDataSet.tbl_patsAggrDataTable> { protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHEPConnectionString; }
 public partial class TableAdapterManager : TableAdapterManagerBase {

@@ -38,8 +38,8 @@ namespace QuareDor.Net.Reports.PPS
             var criteria = p.criteria;
             var colRowIdHeader = "rowId";
             var colCriteriaHeader = string.Format("{0}", criteria);
-            var colCountHeader = MSG.PPS_FORM_REPORTS.AnalysisResults_FrequencyCountColumn;
-            var colPercentHeader = MSG.PPS_FORM_REPORTS.AnalysisResults_FrequencyPercentColumn;
+            var colCountHeader = MSG.PPS_FORM_ANALYSIS.AnalysisResults_FrequencyCountColumn;
+            var colPercentHeader = MSG.PPS_FORM_ANALYSIS.AnalysisResults_FrequencyPercentColumn;
             // List.Contains makes this quadratic in the number of distinct values, but it keeps
             // their first-seen order until the sort.
             var uniqueValues = new List<string>();
@@ -284,7 +284,7 @@ namespace QuareDor.Net.Reports.PPS
                 if (20 < analysis.dtAnalysis.Columns.Count)
                 {
                     proceed = false;
-                    var result = Utils.MessageBoxNotificationConfirmation(Notifications.PPS_FORM_REPORTS_AnalysisResults_Confirm_display_too_many_columns, 20);
+                    var result = Utils.MessageBoxNotificationConfirmation(Notifications.PPS_FORM_ANALYSIS_AnalysisResults_Confirm_display_too_many_columns, 20);
                     if (result)
                     {
                         proceed = true;

@@ -152,7 +152,7 @@ namespace QuareDor.Net.Reports.PPS
 
                 CustomTemplate = new Template()
                 {
-                    NameDisplay = MSG.PPS_FORM_REPORTS.Templates_NameDisplayCustom,
+                    NameDisplay = MSG.PPS_FORM_ANALYSIS.Templates_NameDisplayCustom,
                     Value = "999999999",
                     Kind = TemplateKind.Custom
                 };
@@ -210,7 +210,7 @@ namespace QuareDor.Net.Reports.PPS
                 // Names must be unique across all user templates, of every protocol.
                 if (userTemplates.Select(t => t.NameDisplay).Contains(template.NameDisplay))
                 {
-                    Utils.MessageBoxWarning(MSG.PPS_FORM_REPORTS.Templates_name_already_exists, template.NameDisplay);
+                    Utils.MessageBoxWarning(MSG.PPS_FORM_ANALYSIS.Templates_name_already_exists, template.NameDisplay);
 
                     return false;
                 }
@@ -221,7 +221,7 @@ namespace QuareDor.Net.Reports.PPS
                     // different name.
                     if (existingTemplate.GetUniqueKey() == template.GetUniqueKey())
                     {
-                        Utils.MessageBoxWarning(MSG.PPS_FORM_REPORTS.Templates_identical_to_an_existing_one, existingTemplate.NameDisplay);
+                        Utils.MessageBoxWarning(MSG.PPS_FORM_ANALYSIS.Templates_identical_to_an_existing_one, existingTemplate.NameDisplay);
 
                         return false;
                     }
