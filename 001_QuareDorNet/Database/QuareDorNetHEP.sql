@@ -251,3 +251,11 @@ CREATE TABLE [tbl_patsAggr] (
   [aggr_surveillance_period_start_dt] DATETIME,
   [aggr_update_dt] DATETIME
 );
+
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '2');
+-- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
+INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');

@@ -237,3 +237,11 @@ CREATE TABLE [tbl_exp] (
   [w_code] TEXT,
   [w_dt_st] DATETIME
 );
+
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '5');
+-- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
+INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');

@@ -38,6 +38,8 @@ namespace QuareDor.Net
             PrimaryKey = names.Select(n => Columns[n]).ToArray();
         }
 
+        public int Count => Rows.Count;
+
         public TRow this[int index] => (TRow)Rows[index];
 
         public void AddRow(TRow row) => Rows.Add(row);

@@ -20,7 +20,7 @@ namespace QuareDorNet.Tests.HALT
         public static T Connect<T>(T adapter, string connection)
         {
             dynamic a = adapter;
-            a.Connection = Activator.CreateInstance(((object)a.Connection).GetType(), connection);
+            a.Connection = (dynamic)Activator.CreateInstance(((object)a.Connection).GetType(), connection);
             return adapter;
         }
 

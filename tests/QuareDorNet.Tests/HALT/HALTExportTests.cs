@@ -1,4 +1,3 @@
-#if HALT_MODULE_LANDED // remove this line and the last #endif once the HALT module files are in the normal build
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,4 +63,3 @@ namespace QuareDorNet.Tests.HALT
         }
     }
 }
-#endif

@@ -1,4 +1,3 @@
-#if HALT_MODULE_LANDED // remove this line and the last #endif once the HALT module files are in the normal build
 using System;
 using System.IO;
 using System.Linq;
@@ -69,4 +68,3 @@ namespace QuareDorNet.Tests.HALT
         }
     }
 }
-#endif

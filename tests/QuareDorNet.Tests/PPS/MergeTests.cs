@@ -33,7 +33,7 @@ namespace QuareDorNet.Tests.PPS
                 (ds.tbl_hosp, new tbl_hospTableAdapter()), (ds.tbl_hosp_data, new tbl_hosp_dataTableAdapter()), (ds.tbl_ward, new tbl_wardTableAdapter()),
                 (ds.tbl_ward_den1, new tbl_ward_den1TableAdapter()), (ds.tbl_pats, new tbl_patsTableAdapter()) })
             {
-                PPSDatabase.Connect(adapter, connection).Update(table);
+                PPSDatabase.Connect(adapter, connection).Update((dynamic)table);
             }
             return connection;
         }
