@@ -172,3 +172,9 @@ CREATE TABLE [tbl_sentinels_type_of_site] (
 INSERT INTO [tbl_sentinels_type_of_site] ([Code], [Entry]) VALUES ('HOSP', 'Hospital');
 INSERT INTO [tbl_sentinels_type_of_site] ([Code], [Entry]) VALUES ('CLIN', 'Clinic');
 INSERT INTO [tbl_sentinels_type_of_site] ([Code], [Entry]) VALUES ('OTH', 'Other');
+
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '1');

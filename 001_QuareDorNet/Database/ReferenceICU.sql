@@ -450,3 +450,9 @@ INSERT INTO [tbl_ward_data_w_type] ([Code], [Entry]) VALUES ('CAR', 'Coronary ca
 INSERT INTO [tbl_ward_data_w_type] ([Code], [Entry]) VALUES ('NEON', 'Neonatal');
 INSERT INTO [tbl_ward_data_w_type] ([Code], [Entry]) VALUES ('PED', 'Paediatric');
 INSERT INTO [tbl_ward_data_w_type] ([Code], [Entry]) VALUES ('OTH', 'Other');
+
+CREATE TABLE settings (
+  property TEXT PRIMARY KEY,
+  val TEXT
+);
+INSERT INTO settings (property, val) VALUES ('version', '1');

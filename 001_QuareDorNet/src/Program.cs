@@ -10,7 +10,8 @@ namespace QuareDor.Net
         /// <summary>
         /// Starts the application: the data folder (the executable's folder, where the database
         /// files are), the user's local settings, logging and background jobs, the screen scaling,
-        /// then the main window, which shows the start and login windows.
+        /// the version check of the database files, then the main window, which shows the start
+        /// and login windows.
         /// </summary>
         [STAThread]
         static void Main()
@@ -18,6 +19,12 @@ namespace QuareDor.Net
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             StartUp();
+            // The version check of the database files, with their upgrade and backup.
+            Upgrade.Upgrade.Run(out bool canContinue);
+            if (!canContinue)
+            {
+                return;
+            }
             Application.Run(FormBaseT<Form_main>.Default);
         }
 

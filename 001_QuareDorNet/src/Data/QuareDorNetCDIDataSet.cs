@@ -227,7 +227,6 @@ public partial class QuareDorNetCDIDataSet : DataSet {
     }
     public partial class tbl_hospDataTable : TypedTable<tbl_hospRow> {
         public tbl_hospDataTable() : base("tbl_hosp") { AddColumn("h_code", typeof(string)); AddColumn("h_name", typeof(string)); SetKey("h_code"); }
-        public int Count => Rows.Count;
         public tbl_hospRow FindByh_code(string h_code) => FindByKey(h_code);
     }
     public partial class tbl_hospRow : TypedRow {

@@ -26,7 +26,6 @@ public partial class QuareDorNetHALTDataSet : DataSet {
     public HAIHALTRSDINFRESEXPORTDataTable HAIHALTRSDINFRESEXPORT => (HAIHALTRSDINFRESEXPORTDataTable)Tables["HAIHALTRSDINFRESEXPORT"];
     public partial class tbl_hospDataTable : TypedTable<tbl_hospRow> {
         public tbl_hospDataTable() : base("tbl_hosp") { AddColumn("h_code", typeof(string)); AddColumn("h_name", typeof(string)); SetKey("h_code"); }
-        public int Count => Rows.Count;
         public DataColumn h_codeColumn => Columns["h_code"];
         public tbl_hospRow FindByh_code(string h_code) => FindByKey(h_code);
     }

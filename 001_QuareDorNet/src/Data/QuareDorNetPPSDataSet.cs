@@ -500,7 +500,6 @@ public partial class QuareDorNetPPSDataSet : DataSet {
         public tbl_hospDataTable() : base("tbl_hosp") { AddColumn("h_code", typeof(string)); AddColumn("h_name", typeof(string)); SetKey("h_code"); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public tbl_hospRow FindByh_code(string h_code) => FindByKey(h_code);
-        public int Count => Rows.Count;
         public tbl_hospRow Newtbl_hospRow() => NewTypedRow();
         public void Addtbl_hospRow(tbl_hospRow row) => AddRow(row);
     }

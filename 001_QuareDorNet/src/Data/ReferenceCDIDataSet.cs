@@ -679,18 +679,4 @@ public partial class tbl_mic_useryesno2TableAdapter : TableAdapterBase<Reference
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceCDIConnectionString;
     public int FillYNUNK(ReferenceCDIDataSet.tbl_mic_useryesno2DataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
-/// <summary>
-/// Order of the yes/no/unknown lists that FillYNUNK loads, as the user chose in the settings.
-/// </summary>
-internal static class YNUNK {
-    internal static string OrderBy {
-        get {
-            switch (Utils.LocalSettings.SettingsSortingYNUNK) {
-                case Common.SortingYNUNK.ALPHABETICALLY: return " ORDER BY Entry";
-                case Common.SortingYNUNK.YNUNK: return " ORDER BY CASE Code WHEN 'Y' THEN 1 WHEN 'N' THEN 2 ELSE 3 END";
-                default: return " ORDER BY CASE Code WHEN 'N' THEN 1 WHEN 'Y' THEN 2 ELSE 3 END";
-            }
-        }
-    }
-}
 }

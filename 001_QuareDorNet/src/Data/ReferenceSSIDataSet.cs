@@ -700,18 +700,4 @@ public partial class tbl_ward_deno_w_operation_endoscopicTableAdapter : TableAda
     protected override string ConnectionStringDefault => My.Settings.Default.ReferenceSSIConnectionString;
     public int FillYNUNK(ReferenceSSIDataSet.tbl_ward_deno_w_operation_endoscopicDataTable t) => FillBy(t, SelectCommandText + YNUNK.OrderBy);
 }
-/// <summary>
-/// Order of the yes/no/unknown lists that FillYNUNK loads, as the user chose in the settings.
-/// </summary>
-internal static class YNUNK {
-    internal static string OrderBy {
-        get {
-            switch (Utils.LocalSettings.SettingsSortingYNUNK) {
-                case Common.SortingYNUNK.ALPHABETICALLY: return " ORDER BY Entry";
-                case Common.SortingYNUNK.YNUNK: return " ORDER BY CASE Code WHEN 'Y' THEN 1 WHEN 'N' THEN 2 ELSE 3 END";
-                default: return " ORDER BY CASE Code WHEN 'N' THEN 1 WHEN 'Y' THEN 2 ELSE 3 END";
-            }
-        }
-    }
-}
 }
