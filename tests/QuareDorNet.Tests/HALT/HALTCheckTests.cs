@@ -10,6 +10,9 @@ namespace QuareDorNet.Tests.HALT
     /// </summary>
     public class HALTCheckTests
     {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static HALTCheckTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         static (string log, string errors) Check(QuareDorNetHALTDataSet ds)
         {
             var errors = new CustomTextBox();

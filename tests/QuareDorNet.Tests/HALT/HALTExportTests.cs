@@ -15,6 +15,9 @@ namespace QuareDorNet.Tests.HALT
     /// </summary>
     public class HALTExportTests
     {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static HALTExportTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
         [Fact]

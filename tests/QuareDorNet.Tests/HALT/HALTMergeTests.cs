@@ -22,7 +22,7 @@ namespace QuareDorNet.Tests.HALT
                 (ds.tbl_ward, new tbl_wardTableAdapter()), (ds.tbl_ward_den1, new tbl_ward_den1TableAdapter()),
                 (ds.tbl_pats, new tbl_patsTableAdapter()), (ds.tbl_amu, new tbl_amuTableAdapter()) })
             {
-                HALTDatabase.Connect(adapter, connection).Update(table);
+                HALTDatabase.Connect(adapter, connection).Update((dynamic)table);
             }
             return connection;
         }

@@ -11,6 +11,9 @@ namespace QuareDorNet.Tests.PPS
     /// </summary>
     public class CheckTests
     {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static CheckTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         static string Check(QuareDorNetPPSDataSet data)
         {
             var reference = new ReferencePPSDataSet();

@@ -13,6 +13,9 @@ namespace QuareDorNet.Tests.PPS
     /// </summary>
     public class ExportTests
     {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static ExportTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
 
         [Fact]
