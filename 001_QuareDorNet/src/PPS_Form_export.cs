@@ -77,6 +77,8 @@ namespace QuareDor.Net
                 // Only the TESSy variables (capitalised) are exported; the data columns behind them stay hidden.
                 dgv.DataBindingComplete += (s, e) => { foreach (DataGridViewColumn c in dgv.Columns) c.Visible = char.IsUpper(c.DataPropertyName[0]); };
                 dgv.DataError += Export.Form_export_base.dataGridViewTessy_DataError;
+                // The export tables take their columns from the first Fill; the grid binds again to show them.
+                QuareDorNetPPSDataSet.Tables[table].Columns.CollectionChanged += (s, e) => { var source = dgv.DataSource; dgv.DataSource = null; dgv.DataSource = source; };
                 pnlExportGrids.Controls.Add(dgv);
                 return dgv;
             }

@@ -10,6 +10,9 @@ namespace QuareDorNet.Tests.App
     /// </summary>
     public class TranslateEntryTests
     {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static TranslateEntryTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         [Fact]
         public void KeyRoundTripsAndTheTranslationReachesTheControl()
         {

@@ -37,11 +37,15 @@ namespace QuareDorNet.Tests.HALT
                     tbl_amuTableAdapter = HALTDatabase.Connect(new tbl_amuTableAdapter(), db),
                 }.UpdateAll(ds);
             }
+            // The reference lookups of the export read the module's reference file, as the login sets it.
+            Global.ReferenceCache.SetReferenceConnectionString(ScriptDatabases.Create("ReferenceHALT"));
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_halt_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
 
             using (var form = new HALT_Form_export())
             {
                 form.CreateControl();
+                // The grids bind once the form has its binding context, as when it is shown.
+                Assert.NotNull(form.BindingContext);
                 var tessy = new TESSy
                 {
                     TessyPath = folder,

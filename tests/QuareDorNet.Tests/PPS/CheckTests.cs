@@ -18,10 +18,11 @@ namespace QuareDorNet.Tests.PPS
         {
             var reference = new ReferencePPSDataSet();
             PPSDatabase.Connect(new tbl_hosp_data_h_prot_ppsTableAdapter(), PPSDatabase.NewFile("ReferencePPS")).Fill(reference.tbl_hosp_data_h_prot_pps);
-            var txtWarnings = new CustomTextBox();
+            var txtLog = new CustomRichTextBox();
             new CheckProcessor(data, reference, new CustomButton(), new CustomLabel(), new CustomLabel(), new CustomLabel(),
-                new CustomTextBox(), txtWarnings, new CustomTextBox(), new CustomRichTextBox(), () => "ALL", () => true).DoCheck();
-            return txtWarnings.Text;
+                new CustomTextBox(), new CustomTextBox(), new CustomTextBox(), txtLog, () => "ALL", () => true).DoCheck();
+            // The warnings box holds only their count; the messages go to the log.
+            return txtLog.Text;
         }
 
         static QuareDorNetPPSDataSet SurveyWithoutEndDate()

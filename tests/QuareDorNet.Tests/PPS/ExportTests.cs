@@ -26,6 +26,8 @@ namespace QuareDorNet.Tests.PPS
             File.Copy(FileOf(PPSDatabase.NewFile("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
             File.Copy(FileOf(PPSDatabase.NewFile("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
             ApplicationContext.DataDirectory = dir;
+            // The reference lookups of the export read the module's reference file, as the login sets it.
+            Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
             var ds = new QuareDorNetPPSDataSet();
             var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
             survey.h_code = "H01"; survey.s_dt_st = new DateTime(2026, 5, 4); survey.h_type_pps = 1;
