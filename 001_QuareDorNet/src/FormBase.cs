@@ -739,7 +739,10 @@ namespace QuareDor.Net
         /// </summary>
         protected internal bool BindingNavigatorCurrentIsNew()
         {
-            var drv = NavigatorBindingSource?.Current as DataRowView;
+            // While a list is refilled, Mono's CurrencyManager reports the new rows before it
+            // leaves position -1, and Current throws there.
+            var bs = NavigatorBindingSource;
+            var drv = bs != null && bs.Position >= 0 && bs.Position < bs.Count ? bs.Current as DataRowView : null;
             return drv != null && (drv.IsNew || drv.Row.RowState == DataRowState.Added || drv.Row.RowState == DataRowState.Detached);
         }
 
