@@ -47,23 +47,13 @@ namespace QuareDor.Net
         {
         }
 
-        private string GetString(string key, string defaultValue = null) => Get(key) ?? defaultValue;
-
-        private bool GetBool(string key, bool defaultValue) => bool.TryParse(Get(key), out var value) ? value : defaultValue;
-
-        private int GetInt(string key, int defaultValue) => int.TryParse(Get(key), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
-
-        private DateTime? GetDate(string key) => DateTime.TryParse(Get(key), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var value) ? value : (DateTime?)null;
-
-        private void SetDate(string key, DateTime? value) => Set(key, value?.ToString("o", CultureInfo.InvariantCulture));
-
         public string SelectedHospitalCode { get => GetString(nameof(SelectedHospitalCode)); set => Set(nameof(SelectedHospitalCode), value); }
 
         public bool PatientsUseLastSelectedWardSurvey { get => GetBool(nameof(PatientsUseLastSelectedWardSurvey), false); set => Set(nameof(PatientsUseLastSelectedWardSurvey), value.ToString()); }
 
         public string PatientsLastSelectedWardSurveyWardCode { get => GetString(nameof(PatientsLastSelectedWardSurveyWardCode)); set => Set(nameof(PatientsLastSelectedWardSurveyWardCode), value); }
 
-        public DateTime? PatientsLastSelectedWardSurveyWardSurveyDate { get => GetDate(nameof(PatientsLastSelectedWardSurveyWardSurveyDate)); set => SetDate(nameof(PatientsLastSelectedWardSurveyWardSurveyDate), value); }
+        public DateTime? PatientsLastSelectedWardSurveyWardSurveyDate { get => GetDateTime(nameof(PatientsLastSelectedWardSurveyWardSurveyDate)); set => SetDateTime(nameof(PatientsLastSelectedWardSurveyWardSurveyDate), value); }
 
         public string ReportsLTCFAndWardSurveys { get => GetString(nameof(ReportsLTCFAndWardSurveys)); set => Set(nameof(ReportsLTCFAndWardSurveys), value); }
 
@@ -87,6 +77,6 @@ namespace QuareDor.Net
 
         public string ExportNetworkId { get => GetString(nameof(ExportNetworkId)); set => Set(nameof(ExportNetworkId), value); }
 
-        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
+        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
     }
 }

@@ -33,12 +33,6 @@ namespace QuareDor.Net
         {
         }
 
-        private string GetString(string key, string defaultValue = null) => Get(key) ?? defaultValue;
-
-        private DateTime? GetDate(string key) => DateTime.TryParse(Get(key), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var value) ? value : (DateTime?)null;
-
-        private void SetDate(string key, DateTime? value) => Set(key, value?.ToString("o", CultureInfo.InvariantCulture));
-
         public string SelectedHospitalCode { get => GetString(nameof(SelectedHospitalCode)); set => Set(nameof(SelectedHospitalCode), value); }
 
         public string ExportAccessPath { get => GetString(nameof(ExportAccessPath)); set => Set(nameof(ExportAccessPath), value); }
@@ -47,6 +41,6 @@ namespace QuareDor.Net
 
         public string ExportDataSource { get => GetString(nameof(ExportDataSource)); set => Set(nameof(ExportDataSource), value); }
 
-        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
+        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
     }
 }

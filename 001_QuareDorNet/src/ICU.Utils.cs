@@ -44,23 +44,13 @@ namespace QuareDor.Net
         {
         }
 
-        private string GetString(string key, string defaultValue = null) => Get(key) ?? defaultValue;
-
-        private bool GetBool(string key, bool defaultValue) => bool.TryParse(Get(key), out var value) ? value : defaultValue;
-
-        private int GetInt(string key, int defaultValue) => int.TryParse(Get(key), NumberStyles.Integer, CultureInfo.InvariantCulture, out var value) ? value : defaultValue;
-
-        private DateTime? GetDate(string key) => DateTime.TryParse(Get(key), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var value) ? value : (DateTime?)null;
-
-        private void SetDate(string key, DateTime? value) => Set(key, value?.ToString("o", CultureInfo.InvariantCulture));
-
         public string SelectedHospitalCode { get => GetString(nameof(SelectedHospitalCode)); set => Set(nameof(SelectedHospitalCode), value); }
 
         public int SelectedHospitalSurveillanceYear { get => GetInt(nameof(SelectedHospitalSurveillanceYear), Int32.MinValue); set => Set(nameof(SelectedHospitalSurveillanceYear), value.ToString(CultureInfo.InvariantCulture)); }
 
         public string SelectedWardCode { get => GetString(nameof(SelectedWardCode)); set => Set(nameof(SelectedWardCode), value); }
 
-        public DateTime? SelectedWardSurveillancePeriodStartDate { get => GetDate(nameof(SelectedWardSurveillancePeriodStartDate)); set => SetDate(nameof(SelectedWardSurveillancePeriodStartDate), value); }
+        public DateTime? SelectedWardSurveillancePeriodStartDate { get => GetDateTime(nameof(SelectedWardSurveillancePeriodStartDate)); set => SetDateTime(nameof(SelectedWardSurveillancePeriodStartDate), value); }
 
         public string CheckMessagesLevel { get => GetString(nameof(CheckMessagesLevel)); set => Set(nameof(CheckMessagesLevel), value); }
 
@@ -76,6 +66,6 @@ namespace QuareDor.Net
 
         public string ExportNetworkId { get => GetString(nameof(ExportNetworkId)); set => Set(nameof(ExportNetworkId), value); }
 
-        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
+        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
     }
 }

@@ -57,17 +57,9 @@ namespace QuareDor.Net
         {
         }
 
-        private string GetString(string key, string defaultValue = null) => Get(key) ?? defaultValue;
-
-        private bool GetBool(string key, bool defaultValue) => bool.TryParse(Get(key), out var value) ? value : defaultValue;
-
-        private DateTime? GetDate(string key) => DateTime.TryParse(Get(key), CultureInfo.InvariantCulture, DateTimeStyles.RoundtripKind, out var value) ? value : (DateTime?)null;
-
-        private void SetDate(string key, DateTime? value) => Set(key, value?.ToString("o", CultureInfo.InvariantCulture));
-
         public string SelectedHospitalCode { get => GetString(nameof(SelectedHospitalCode)); set => Set(nameof(SelectedHospitalCode), value); }
 
-        public DateTime? SelectedHospitalSurveillancePeriodStartDate { get => GetDate(nameof(SelectedHospitalSurveillancePeriodStartDate)); set => SetDate(nameof(SelectedHospitalSurveillancePeriodStartDate), value); }
+        public DateTime? SelectedHospitalSurveillancePeriodStartDate { get => GetDateTime(nameof(SelectedHospitalSurveillancePeriodStartDate)); set => SetDateTime(nameof(SelectedHospitalSurveillancePeriodStartDate), value); }
 
         public string CheckMessagesLevel { get => GetString(nameof(CheckMessagesLevel)); set => Set(nameof(CheckMessagesLevel), value); }
 
@@ -83,6 +75,6 @@ namespace QuareDor.Net
 
         public string ExportNetworkId { get => GetString(nameof(ExportNetworkId)); set => Set(nameof(ExportNetworkId), value); }
 
-        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDate(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
+        public DateTime SettingsDatabasesBackupsAutomaticCreateLastDate { get => GetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate)) ?? Dates.MinDate; set => SetDateTime(nameof(SettingsDatabasesBackupsAutomaticCreateLastDate), value); }
     }
 }
