@@ -13,9 +13,9 @@ namespace QuareDorNet.Tests.HALT
     /// </summary>
     public class HALTDataTests
     {
-        static readonly string Db = HALTDatabase.NewFile("data");
+        static readonly string Db = ScriptDatabases.Create("QuareDorNetHALT");
 
-        static T Connect<T>(T adapter) => HALTDatabase.Connect(adapter, Db);
+        static T Connect<T>(T adapter) => ScriptDatabases.Connect(adapter, Db);
 
         static void AddSurveyWithResident(string h_code, DateTime s_dt_st, string p_id)
         {

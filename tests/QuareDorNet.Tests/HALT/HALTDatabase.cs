@@ -6,42 +6,10 @@ using QuareDor.Net;
 namespace QuareDorNet.Tests.HALT
 {
     /// <summary>
-    /// Builds HALT data files from the shipped script, and the rows of one LTCF survey with one
-    /// ward survey and one resident.
+    /// The rows of one LTCF survey with one ward survey and one resident.
     /// </summary>
     static class HALTDatabase
     {
-        public static string ConnectionString(string file) => "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
-
-        /// <summary>
-        /// Points a table adapter at the given database (the connection type is the program's
-        /// own OleDb stand-in, so it is not named here).
-        /// </summary>
-        public static T Connect<T>(T adapter, string connection)
-        {
-            dynamic a = adapter;
-            a.Connection = (dynamic)Activator.CreateInstance(((object)a.Connection).GetType(), connection);
-            return adapter;
-        }
-
-        public static string NewFile(string name) => Create(Path.Combine(Path.GetTempPath(), $"qd_halt_{name}_{Guid.NewGuid():N}.mdb"));
-
-        public static string Create(string file)
-        {
-            File.WriteAllBytes(file, new byte[0]);
-            for (var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); dir != null; dir = dir.Parent)
-            {
-                var script = Path.Combine(dir.FullName, "001_QuareDorNet", "Database", "QuareDorNetHALT.sql");
-                if (!File.Exists(script)) continue;
-                foreach (var statement in File.ReadAllText(script).Split(new[] { ";\n" }, StringSplitOptions.RemoveEmptyEntries).Where(s => s.Trim().Length > 0))
-                {
-                    DBUtilsCore.ExecuteNonQuery(ConnectionString(file), statement);
-                }
-                return ConnectionString(file);
-            }
-            throw new FileNotFoundException("QuareDorNetHALT.sql");
-        }
-
         public static QuareDorNetHALTDataSet SurveyWithResident(string h_code, DateTime s_dt_st, string p_id, string w_code = "W1")
         {
             var ds = new QuareDorNetHALTDataSet();

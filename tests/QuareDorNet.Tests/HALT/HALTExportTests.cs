@@ -23,18 +23,18 @@ namespace QuareDorNet.Tests.HALT
         [Fact]
         public void TessyFilesHoldTheResidentsOfTheChosenSurvey()
         {
-            var db = HALTDatabase.NewFile("export");
+            var db = ScriptDatabases.Create("QuareDorNetHALT");
             foreach (var (h_code, p_id) in new[] { ("EX1", "11"), ("EX2", "22") })
             {
                 var ds = HALTDatabase.SurveyWithResident(h_code, new DateTime(2024, 6, 1), p_id);
                 new TableAdapterManager
                 {
-                    tbl_hospTableAdapter = HALTDatabase.Connect(new tbl_hospTableAdapter(), db),
-                    tbl_hosp_dataTableAdapter = HALTDatabase.Connect(new tbl_hosp_dataTableAdapter(), db),
-                    tbl_wardTableAdapter = HALTDatabase.Connect(new tbl_wardTableAdapter(), db),
-                    tbl_ward_den1TableAdapter = HALTDatabase.Connect(new tbl_ward_den1TableAdapter(), db),
-                    tbl_patsTableAdapter = HALTDatabase.Connect(new tbl_patsTableAdapter(), db),
-                    tbl_amuTableAdapter = HALTDatabase.Connect(new tbl_amuTableAdapter(), db),
+                    tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), db),
+                    tbl_hosp_dataTableAdapter = ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), db),
+                    tbl_wardTableAdapter = ScriptDatabases.Connect(new tbl_wardTableAdapter(), db),
+                    tbl_ward_den1TableAdapter = ScriptDatabases.Connect(new tbl_ward_den1TableAdapter(), db),
+                    tbl_patsTableAdapter = ScriptDatabases.Connect(new tbl_patsTableAdapter(), db),
+                    tbl_amuTableAdapter = ScriptDatabases.Connect(new tbl_amuTableAdapter(), db),
                 }.UpdateAll(ds);
             }
             // The reference lookups of the export read the module's reference file, as the login sets it.
@@ -58,7 +58,7 @@ namespace QuareDorNet.Tests.HALT
                     typeof(TESSy).GetField("dgv" + name).SetValue(tessy, Field<object>(form, "dgv" + name));
                     typeof(TESSy).GetField("bs" + name).SetValue(tessy, Field<object>(form, "bs" + name));
                     if (name != "HAIHALTRSDINFRESEXPORT")
-                        typeof(TESSy).GetField("ta" + name).SetValue(tessy, HALTDatabase.Connect(Field<object>(form, "ta" + name), db));
+                        typeof(TESSy).GetField("ta" + name).SetValue(tessy, ScriptDatabases.Connect(Field<object>(form, "ta" + name), db));
                 }
 
                 Assert.True(tessy.Run(out _));

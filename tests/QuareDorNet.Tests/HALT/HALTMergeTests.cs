@@ -16,13 +16,13 @@ namespace QuareDorNet.Tests.HALT
     {
         static string NewDatabase(string name, QuareDorNetHALTDataSet ds)
         {
-            var connection = HALTDatabase.NewFile(name);
+            var connection = ScriptDatabases.Create("QuareDorNetHALT");
             foreach (var (table, adapter) in new (System.Data.DataTable, dynamic)[] {
                 (ds.tbl_hosp, new tbl_hospTableAdapter()), (ds.tbl_hosp_data, new tbl_hosp_dataTableAdapter()),
                 (ds.tbl_ward, new tbl_wardTableAdapter()), (ds.tbl_ward_den1, new tbl_ward_den1TableAdapter()),
                 (ds.tbl_pats, new tbl_patsTableAdapter()), (ds.tbl_amu, new tbl_amuTableAdapter()) })
             {
-                HALTDatabase.Connect(adapter, connection).Update((dynamic)table);
+                ScriptDatabases.Connect(adapter, connection).Update((dynamic)table);
             }
             return connection;
         }
@@ -36,8 +36,8 @@ namespace QuareDorNet.Tests.HALT
         static QuareDorNetHALTDataSet Read(string connection)
         {
             var ds = new QuareDorNetHALTDataSet();
-            HALTDatabase.Connect(new tbl_patsTableAdapter(), connection).Fill(ds.tbl_pats);
-            HALTDatabase.Connect(new tbl_amuTableAdapter(), connection).Fill(ds.tbl_amu);
+            ScriptDatabases.Connect(new tbl_patsTableAdapter(), connection).Fill(ds.tbl_pats);
+            ScriptDatabases.Connect(new tbl_amuTableAdapter(), connection).Fill(ds.tbl_amu);
             return ds;
         }
 

@@ -17,7 +17,7 @@ namespace QuareDorNet.Tests.PPS
         static string Check(QuareDorNetPPSDataSet data)
         {
             var reference = new ReferencePPSDataSet();
-            PPSDatabase.Connect(new tbl_hosp_data_h_prot_ppsTableAdapter(), PPSDatabase.NewFile("ReferencePPS")).Fill(reference.tbl_hosp_data_h_prot_pps);
+            ScriptDatabases.Connect(new tbl_hosp_data_h_prot_ppsTableAdapter(), ScriptDatabases.Create("ReferencePPS")).Fill(reference.tbl_hosp_data_h_prot_pps);
             var txtLog = new CustomRichTextBox();
             new CheckProcessor(data, reference, new CustomButton(), new CustomLabel(), new CustomLabel(), new CustomLabel(),
                 new CustomTextBox(), new CustomTextBox(), new CustomTextBox(), txtLog, () => "ALL", () => true).DoCheck();

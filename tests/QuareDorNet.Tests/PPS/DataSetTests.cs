@@ -14,7 +14,7 @@ namespace QuareDorNet.Tests.PPS
     /// </summary>
     public class DataSetTests
     {
-        readonly string data = PPSDatabase.NewFile("QuareDorNetPPS");
+        readonly string data = ScriptDatabases.Create("QuareDorNetPPS");
 
         [Fact]
         public void HospitalSavedAndReadBack()
@@ -24,10 +24,10 @@ namespace QuareDorNet.Tests.PPS
             row.h_code = "H01";
             row["h_name"] = "North hospital";
             ds.tbl_hosp.Addtbl_hospRow(row);
-            new TableAdapterManager { tbl_hospTableAdapter = PPSDatabase.Connect(new tbl_hospTableAdapter(), data) }.UpdateAll(ds);
+            new TableAdapterManager { tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), data) }.UpdateAll(ds);
 
             var read = new QuareDorNetPPSDataSet();
-            PPSDatabase.Connect(new tbl_hospTableAdapter(), data).Fill(read.tbl_hosp);
+            ScriptDatabases.Connect(new tbl_hospTableAdapter(), data).Fill(read.tbl_hosp);
 
             Assert.Equal("North hospital", read.tbl_hosp.FindByh_code("H01")["h_name"]);
         }
@@ -40,9 +40,9 @@ namespace QuareDorNet.Tests.PPS
             survey.h_code = "H01";
             survey.s_dt_st = new DateTime(2026, 5, 4);
             ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
-            PPSDatabase.Connect(new tbl_hosp_dataTableAdapter(), data).Update(ds.tbl_hosp_data);
+            ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), data).Update(ds.tbl_hosp_data);
 
-            PPSDatabase.Connect(new tbl_ward_hospital_survey_dateTableAdapter(), data).Fill(ds.tbl_ward_hospital_survey_date);
+            ScriptDatabases.Connect(new tbl_ward_hospital_survey_dateTableAdapter(), data).Fill(ds.tbl_ward_hospital_survey_date);
 
             Assert.EndsWith("ongoing", ds.tbl_ward_hospital_survey_date.Single().Period);
         }
@@ -55,9 +55,9 @@ namespace QuareDorNet.Tests.PPS
             var hai = ds.tbl_hai.Newtbl_haiRow();
             hai.h_code = "H01"; hai.p_id = "1"; hai.i_site = "BSI";
             ds.tbl_hai.Addtbl_haiRow(hai);
-            PPSDatabase.Connect(new tbl_haiTableAdapter(), data).Update(ds.tbl_hai);
+            ScriptDatabases.Connect(new tbl_haiTableAdapter(), data).Update(ds.tbl_hai);
 
-            PPSDatabase.Connect(new SearchListPatientsTableAdapter(), data).Fill(ds.SearchListPatients);
+            ScriptDatabases.Connect(new SearchListPatientsTableAdapter(), data).Fill(ds.SearchListPatients);
 
             var patient = ds.SearchListPatients.Single();
             Assert.Equal(1, Convert.ToInt32(patient["CountHai"]));
@@ -68,7 +68,7 @@ namespace QuareDorNet.Tests.PPS
         public void YesNoListsPutNoFirstAndUnknownLast()
         {
             var ds = new ReferencePPSDataSet();
-            PPSDatabase.Connect(new tbl_hai_i_admTableAdapter(), PPSDatabase.NewFile("ReferencePPS")).FillYNUNK(ds.tbl_hai_i_adm);
+            ScriptDatabases.Connect(new tbl_hai_i_admTableAdapter(), ScriptDatabases.Create("ReferencePPS")).FillYNUNK(ds.tbl_hai_i_adm);
 
             Assert.Equal(new[] { "N", "Y", "UNK" }, ds.tbl_hai_i_adm.Select(r => r.Code).ToArray());
         }

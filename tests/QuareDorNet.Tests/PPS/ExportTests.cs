@@ -23,8 +23,8 @@ namespace QuareDorNet.Tests.PPS
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_pps_export_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
-            File.Copy(FileOf(PPSDatabase.NewFile("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
-            File.Copy(FileOf(PPSDatabase.NewFile("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
+            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
+            File.Copy(FileOf(ScriptDatabases.Create("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
             ApplicationContext.DataDirectory = dir;
             // The reference lookups of the export read the module's reference file, as the login sets it.
             Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));

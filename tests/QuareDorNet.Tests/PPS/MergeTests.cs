@@ -17,7 +17,7 @@ namespace QuareDorNet.Tests.PPS
 
         static string NewDatabase(string h_code, string w_code, string p_id)
         {
-            var connection = PPSDatabase.NewFile("QuareDorNetPPS");
+            var connection = ScriptDatabases.Create("QuareDorNetPPS");
             var ds = new QuareDorNetPPSDataSet();
             var hosp = ds.tbl_hosp.Newtbl_hospRow(); hosp.h_code = h_code;
             ds.tbl_hosp.Addtbl_hospRow(hosp);
@@ -33,7 +33,7 @@ namespace QuareDorNet.Tests.PPS
                 (ds.tbl_hosp, new tbl_hospTableAdapter()), (ds.tbl_hosp_data, new tbl_hosp_dataTableAdapter()), (ds.tbl_ward, new tbl_wardTableAdapter()),
                 (ds.tbl_ward_den1, new tbl_ward_den1TableAdapter()), (ds.tbl_pats, new tbl_patsTableAdapter()) })
             {
-                PPSDatabase.Connect(adapter, connection).Update((dynamic)table);
+                ScriptDatabases.Connect(adapter, connection).Update((dynamic)table);
             }
             return connection;
         }
@@ -47,7 +47,7 @@ namespace QuareDorNet.Tests.PPS
         static QuareDorNetPPSDataSet.tbl_patsDataTable Patients(string connection)
         {
             var ds = new QuareDorNetPPSDataSet();
-            PPSDatabase.Connect(new tbl_patsTableAdapter(), connection).Fill(ds.tbl_pats);
+            ScriptDatabases.Connect(new tbl_patsTableAdapter(), connection).Fill(ds.tbl_pats);
             return ds.tbl_pats;
         }
 
