@@ -185,6 +185,12 @@ CREATE TABLE settings (
   val TEXT
 );
 INSERT INTO settings (property, val) VALUES ('version', '4');
+-- The relationships of the data file: deleting a hospital, a surveillance period, a patient or a CDI
+-- episode deletes what belongs to it (the exports and the delete warnings of the screens rely on it).
+CREATE TRIGGER tbl_hosp_delete AFTER DELETE ON tbl_hosp BEGIN DELETE FROM tbl_ward WHERE h_code = OLD.h_code; DELETE FROM tbl_hosp_data_surveillance WHERE h_code = OLD.h_code; END;
+CREATE TRIGGER tbl_hosp_data_surveillance_delete AFTER DELETE ON tbl_hosp_data_surveillance BEGIN DELETE FROM tbl_pats WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st; END;
+CREATE TRIGGER tbl_pats_delete AFTER DELETE ON tbl_pats BEGIN DELETE FROM tbl_inf WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st AND p_id = OLD.p_id; END;
+CREATE TRIGGER tbl_inf_delete AFTER DELETE ON tbl_inf BEGIN DELETE FROM tbl_mic WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st AND p_id = OLD.p_id AND i_ep_id = OLD.i_ep_id; END;
 CREATE VIEW SearchListHospitals AS SELECT h_code, h_name FROM tbl_hosp;
 CREATE VIEW SearchListHospDataSurveillance AS SELECT d.h_code, h.h_name, d.h_size, d.h_dt_st, d.h_dt_end, d.h_patient_days, d.h_cdi_ha, d.h_cdi_caunk, d.h_cdi_recurrent, d.h_cdi_total, d.h_stool_cdi, d.h_stool_cdi_pos FROM tbl_hosp_data_surveillance d LEFT JOIN tbl_hosp h ON h.h_code = d.h_code;
 CREATE VIEW SearchListWards AS SELECT w.h_code, h.h_name, w.w_code, w.w_name FROM tbl_ward w LEFT JOIN tbl_hosp h ON h.h_code = w.h_code;

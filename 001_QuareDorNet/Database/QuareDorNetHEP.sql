@@ -17,7 +17,7 @@ CREATE TABLE [tbl_sentinels] (
 );
 CREATE TABLE [tbl_pats1] (
   [h_code] TEXT,
-  [p_id] INTEGER,
+  [p_id] TEXT,
   [p_birth_country] TEXT,
   [p_blood_and_blood_products] TEXT,
   [p_chronic_hbv_infection] TEXT,

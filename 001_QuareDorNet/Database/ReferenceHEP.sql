@@ -97,12 +97,12 @@ INSERT INTO [tbl_pats1_hcv_no_patient_in_surveillance_period_reason] ([Code], [E
 INSERT INTO [tbl_pats1_hcv_no_patient_in_surveillance_period_reason] ([Code], [Entry]) VALUES ('UNK', 'Unknown');
 CREATE TABLE [tbl_pats1_injecting_drugs_last_time] (
   [Code] TEXT,
-  [Entry] TEXT,
+  [Description] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Entry]) VALUES ('LT12M', 'Within the last 12 months');
-INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Entry]) VALUES ('GT12M', 'More than 12 months ago');
-INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Entry]) VALUES ('UNK', 'Unknown');
+INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Description]) VALUES ('LT12M', 'Within the last 12 months');
+INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Description]) VALUES ('GT12M', 'More than 12 months ago');
+INSERT INTO [tbl_pats1_injecting_drugs_last_time] ([Code], [Description]) VALUES ('UNK', 'Unknown');
 CREATE TABLE [tbl_pats1_location_first_hbv_positive_result] (
   [Code] TEXT,
   [Entry] TEXT,

@@ -67,6 +67,7 @@ CREATE TABLE [tbl_hai_i_bsi_origin] (
   [Entry] TEXT,
   PRIMARY KEY ([Code])
 );
+INSERT INTO [tbl_hai_i_bsi_origin] ([Code], [Entry]) VALUES ('', '');
 INSERT INTO [tbl_hai_i_bsi_origin] ([Code], [Entry]) VALUES ('C-CVC', 'Catheter-related (CVC)');
 INSERT INTO [tbl_hai_i_bsi_origin] ([Code], [Entry]) VALUES ('S-PUL', 'Secondary to pulmonary infection');
 INSERT INTO [tbl_hai_i_bsi_origin] ([Code], [Entry]) VALUES ('S-UTI', 'Secondary to urinary tract infection');
@@ -104,6 +105,7 @@ CREATE TABLE [tbl_hai_i_site_other] (
   [Entry] TEXT,
   PRIMARY KEY ([Code])
 );
+INSERT INTO [tbl_hai_i_site_other] ([Code], [Entry]) VALUES ('', '');
 INSERT INTO [tbl_hai_i_site_other] ([Code], [Entry]) VALUES ('SSI', 'Surgical site infection');
 INSERT INTO [tbl_hai_i_site_other] ([Code], [Entry]) VALUES ('NEO-CNSB', 'Neonatal CNS bacteraemia');
 INSERT INTO [tbl_hai_i_site_other] ([Code], [Entry]) VALUES ('NEO-LCBI', 'Neonatal laboratory-confirmed BSI');
@@ -234,12 +236,14 @@ INSERT INTO [tbl_pats_p_has_exp_uc] ([Code], [Entry]) VALUES ('Y', 'Yes');
 INSERT INTO [tbl_pats_p_has_exp_uc] ([Code], [Entry]) VALUES ('N', 'No');
 INSERT INTO [tbl_pats_p_has_exp_uc] ([Code], [Entry]) VALUES ('UNK', 'Unknown');
 CREATE TABLE [tbl_pats_p_has_hai] (
+  [ID] INTEGER,
   [Code] TEXT,
   [Entry] TEXT,
+  [Description] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_pats_p_has_hai] ([Code], [Entry]) VALUES ('Y', 'Yes');
-INSERT INTO [tbl_pats_p_has_hai] ([Code], [Entry]) VALUES ('N', 'No');
+INSERT INTO [tbl_pats_p_has_hai] ([ID], [Code], [Entry], [Description]) VALUES (1, 'Y', 'Yes', 'Yes');
+INSERT INTO [tbl_pats_p_has_hai] ([ID], [Code], [Entry], [Description]) VALUES (2, 'N', 'No', 'No');
 CREATE TABLE [tbl_pats_p_icu_outcome] (
   [Code] TEXT,
   [Entry] TEXT,
@@ -410,13 +414,15 @@ INSERT INTO [tbl_pats_p_v_has_hai_prim] ([Code], [Entry]) VALUES ('Y', 'Yes');
 INSERT INTO [tbl_pats_p_v_has_hai_prim] ([Code], [Entry]) VALUES ('N', 'No');
 INSERT INTO [tbl_pats_p_v_has_hai_prim] ([Code], [Entry]) VALUES ('UNK', 'Unknown');
 CREATE TABLE [tbl_ward_data_surveillance_ws_icu_protocol] (
+  [ID] INTEGER,
   [Code] TEXT,
   [Entry] TEXT,
+  [Description] TEXT,
   PRIMARY KEY ([Code])
 );
-INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([Code], [Entry]) VALUES ('STD', 'Standard (patient-based)');
-INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([Code], [Entry]) VALUES ('LIGHT', 'Light (unit-based)');
-INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([Code], [Entry]) VALUES ('VAL', 'Validation');
+INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([ID], [Code], [Entry], [Description]) VALUES (1, 'STD', 'Standard (patient-based)', 'Standard (patient-based)');
+INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([ID], [Code], [Entry], [Description]) VALUES (2, 'LIGHT', 'Light (unit-based)', 'Light (unit-based)');
+INSERT INTO [tbl_ward_data_surveillance_ws_icu_protocol] ([ID], [Code], [Entry], [Description]) VALUES (3, 'VAL', 'Validation', 'Validation');
 CREATE TABLE [tbl_ward_data_surveillance_ws_v_included] (
   [Code] TEXT,
   [Entry] TEXT,

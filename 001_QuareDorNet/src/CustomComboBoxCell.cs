@@ -1,4 +1,6 @@
 using System;
+using System.Collections;
+using System.ComponentModel;
 using System.Windows.Forms;
 using QuareDor.Net.Helpers;
 
@@ -89,6 +91,26 @@ namespace QuareDor.Net
                 selectedIndexChanging = false;
             }
         }
+
+        // Mono's combo cell keeps the shown entry as the value and shows the value itself; both are
+        // looked up in the items here, as the framework does on Windows.
+        private object MapItem(object value, string from, string to)
+        {
+            var list = DataSource as IList ?? (DataSource as IListSource)?.GetList();
+            if (null == value || null == list || string.IsNullOrEmpty(from) || string.IsNullOrEmpty(to)) return null;
+            foreach (var item in list)
+            {
+                var properties = TypeDescriptor.GetProperties(item);
+                if (Equals(value.ToString(), properties[from]?.GetValue(item)?.ToString())) return properties[to]?.GetValue(item);
+            }
+            return null;
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            => MapItem(formattedValue, DisplayMember, ValueMember) ?? base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+
+        protected override object GetFormattedValue(object value, int rowIndex, ref DataGridViewCellStyle cellStyle, TypeConverter valueTypeConverter, TypeConverter formattedValueTypeConverter, DataGridViewDataErrorContexts context)
+            => MapItem(value, ValueMember, DisplayMember) ?? base.GetFormattedValue(value, rowIndex, ref cellStyle, valueTypeConverter, formattedValueTypeConverter, context);
 
         public override Type EditType => typeof(CustomComboBoxEditingControl);
 

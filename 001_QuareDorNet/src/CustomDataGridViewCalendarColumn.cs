@@ -35,7 +35,8 @@ namespace QuareDor.Net
             public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
             {
                 base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
-                var ctl = (CalendarEditingControl)DataGridView.EditingControl;
+                // Mono edits every text box cell with its own text box; the date is then typed.
+                if (!(DataGridView.EditingControl is CalendarEditingControl ctl)) return;
                 var value = GetValue(rowIndex);
                 ctl.Value = value is DateTime dt ? dt : DateTime.Today;
             }

@@ -25,6 +25,9 @@ namespace QuareDor.Net
             Height = picker.Height;
         }
 
+        // Auto-sized (GrowAndShrink): keeps its width and takes the picker's height; Mono's layout gives a fill-docked child no size.
+        public override System.Drawing.Size GetPreferredSize(System.Drawing.Size proposedSize) => new System.Drawing.Size(Width, picker.GetPreferredSize(proposedSize).Height);
+
         public event EventHandler ValueNullableChanged;
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

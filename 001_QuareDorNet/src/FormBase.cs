@@ -598,6 +598,7 @@ namespace QuareDor.Net
                 case null: return true;
                 case CustomNumericTextBox ntb: return ntb.IsEmpty();
                 case CustomDatePickerNullable dp: return dp.IsEmpty();
+                case CustomDateTimePickerNullable dtp: return dtp.ValueNullable is DBNull;
                 case CustomComboBox cmb when cmb.IsImport: return Strings.IsEmpty(cmb.Text);
                 case ComboBox cmb: return cmb.DataSource == null ? Strings.IsEmpty(cmb.Text) : (cmb.SelectedValue == null || Strings.IsEmpty(cmb.SelectedValue.ToString()));
                 case CustomDatePicker _: return false;

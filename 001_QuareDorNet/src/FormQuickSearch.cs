@@ -37,6 +37,7 @@ namespace QuareDor.Net
             };
             txtSearch.Text = text;
             txtSearch.SelectionStart = txtSearch.TextLength;
+            ActiveControl = txtSearch;
             FillList();
         }
 

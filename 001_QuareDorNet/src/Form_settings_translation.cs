@@ -238,7 +238,6 @@ namespace QuareDor.Net
             //
             this.Tbl_translationBindingSource.DataMember = "tbl_translation";
             this.Tbl_translationBindingSource.DataSource = this.TranslationDataSet;
-            this.Tbl_translationBindingSource.Sort = "LanguageCode, TranslationType, Category, Entry";
             //
             // Tbl_translationTableAdapter
             //
@@ -434,6 +433,8 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)this.bindingSource_applicationLanguages).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.dgvApplicationLanguages).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.Tbl_translationBindingSource).EndInit();
+            // Mono's BindingSource takes a Sort only once its data source is bound, after EndInit.
+            this.Tbl_translationBindingSource.Sort = "LanguageCode, TranslationType, Category, Entry";
             ((System.ComponentModel.ISupportInitialize)this.dgvTranslations).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

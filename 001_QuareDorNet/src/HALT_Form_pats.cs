@@ -170,9 +170,8 @@ namespace QuareDor.Net
             // A null code leaves the clause as h_code='', which matches no rows and so gives 1.
             string hospitalCode = Global.SelectedHospitalCode == null ? null : Global.SelectedHospitalCode.Replace("'", "''");
             object reference = DBUtils.ExecuteScalar(string.Format("SELECT MAX(CInt(p_id)) FROM tbl_pats WHERE h_code='{0}'", hospitalCode));
-            // MAX over no rows gives back a database null, not a .NET null, depending on the
-            // provider. Only a .NET null lands on the 1 branch here.
-            int rif = (reference == null) ? 1 : (Convert.ToInt32(reference) + 1);
+            // MAX over no rows gives back a database null (or null): numbering then starts at 1.
+            int rif = (reference == null || reference == DBNull.Value) ? 1 : (Convert.ToInt32(reference) + 1);
             this.ntbPatientCounter.Text = rif.ToString();
         }
 

@@ -145,7 +145,6 @@ namespace QuareDor.Net
             // 
             this.TblwardBindingSource.DataMember = "tbl_ward";
             this.TblwardBindingSource.DataSource = this.QuareDorNetHALTDataSet;
-            this.TblwardBindingSource.Sort = "w_code ASC";
             // 
             // tabPages
             // 
@@ -1025,6 +1024,7 @@ namespace QuareDor.Net
             this.Load += new System.EventHandler(this.HALT_Form_ward_data_Load);
             ((System.ComponentModel.ISupportInitialize)(this.QuareDorNetHALTDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TblwardBindingSource)).EndInit();
+            this.TblwardBindingSource.Sort = "w_code ASC"; // after the EndInits: Mono refuses a sort while the source is initialising
             this.tabPages.ResumeLayout(false);
             this.tabPageGeneral1.ResumeLayout(false);
             this.tabPageGeneral1.PerformLayout();

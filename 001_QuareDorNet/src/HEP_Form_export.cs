@@ -185,6 +185,8 @@ namespace QuareDor.Net
                                 CountryCode = Global.SelectedCountryCode,
                                 TessyDataSource = dataSource,
                                 QuareDorNetHEPDataSet = QuareDorNetHEPDataSet,
+                                dgvHepsentinel_tessy = dgvHepsentinel_tessy,
+                                bsHepsentinel_tessy = bsHepsentinel_tessy,
                             };
                             success = tessyExport.Run(out n);
                         }

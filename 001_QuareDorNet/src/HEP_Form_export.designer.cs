@@ -72,6 +72,9 @@ namespace QuareDor.Net
             this.taAccessPatients = new QuareDor.Net.QuareDorNetHEPDataSetTableAdapters.tbl_pats1TableAdapter();
             this.taAccessHospitals = new QuareDor.Net.QuareDorNetHEPDataSetTableAdapters.tbl_hospTableAdapter();
             this.taTessyHospitals = new QuareDor.Net.QuareDorNetHEPDataSetTableAdapters.tbl_hospTableAdapter();
+            this.tabPageTessy = new QuareDor.Net.CustomTabPage();
+            this.dgvHepsentinel_tessy = new QuareDor.Net.CustomDataGridView();
+            this.bsHepsentinel_tessy = new System.Windows.Forms.BindingSource(this.components);
             this.DataSource = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.RecordType = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.RecordTypeVersion = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -153,6 +156,7 @@ namespace QuareDor.Net
             this.phcvtreatrepeatreasonotherDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.phcvtreatpreviousendeddateDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.tabPageAccess.SuspendLayout();
+            this.tabPageTessy.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvAccessHospitals)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsAccessHospitals)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.QuareDorNetHEPDataSet)).BeginInit();
@@ -376,6 +380,7 @@ namespace QuareDor.Net
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.tabPages.Controls.Add(this.tabPageAccess);
+            this.tabPages.Controls.Add(this.tabPageTessy);
             this.tabPages.Location = new System.Drawing.Point(12, 15);
             this.tabPages.Margin = new System.Windows.Forms.Padding(4);
             this.tabPages.Multiline = true;
@@ -1369,6 +1374,66 @@ namespace QuareDor.Net
             this.phcvtreatpreviousendeddateDataGridViewTextBoxColumn.ReadOnly = true;
             this.phcvtreatpreviousendeddateDataGridViewTextBoxColumn.Width = 125;
             // 
+            // tabPageTessy
+            // 
+            this.tabPageTessy.Controls.AddRange(new System.Windows.Forms.Control[] {
+            this.lblTessyCheckAdvice, this.lblTessyReportingCountryCode, this.imgTessyReportingCountryFlag, this.txtTessyReportingCountryCode,
+            this.lblTessyDataSource, this.txtTessyDataSource, this.lblTessyNationalLevelVariables, this.lblTessyPath, this.txtTessyPath,
+            this.btnTessySelectPath, this.btnTessyOpenPath, this.dgvTessyHospitals, this.lnkTessyHospitalsSelectAll,
+            this.lnkTessyHospitalsSelectNone, this.btnTessyExport, this.dgvHepsentinel_tessy});
+            this.tabPageTessy.Location = new System.Drawing.Point(4, 25);
+            this.tabPageTessy.Name = "tabPageTessy";
+            this.tabPageTessy.Size = new System.Drawing.Size(558, 518);
+            this.tabPageTessy.TabIndex = 1;
+            this.tabPageTessy.Text = "TESSy export";
+            this.tabPageTessy.UseVisualStyleBackColor = true;
+            // 
+            // dgvHepsentinel_tessy
+            // 
+            this.dgvHepsentinel_tessy.AllowUserToAddRows = false;
+            this.dgvHepsentinel_tessy.AutoGenerateColumns = false;
+            this.dgvHepsentinel_tessy.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.DataSource, this.RecordType, this.RecordTypeVersion, this.id_data, this.hcodeDataGridViewTextBoxColumn, this.hnameDataGridViewTextBoxColumn,
+            this.pcodeDataGridViewTextBoxColumn, this.pidDataGridViewTextBoxColumn, this.pclinicalsitenameDataGridViewTextBoxColumn,
+            this.pfirstattendancedtDataGridViewTextBoxColumn, this.ptypeofserviceDataGridViewTextBoxColumn, this.ptypeofserviceotherDataGridViewTextBoxColumn,
+            this.pgenderDataGridViewTextBoxColumn, this.pfirstattendanceageDataGridViewTextBoxColumn, this.pbirthcountryDataGridViewTextBoxColumn,
+            this.pinjectdrugscurrentDataGridViewTextBoxColumn, this.pinjectdrugspastDataGridViewTextBoxColumn, this.psymptomsacutehepatitisDataGridViewTextBoxColumn,
+            this.psymptomsaltlevelsDataGridViewTextBoxColumn, this.psymptomsfibrosisassessmentDataGridViewTextBoxColumn,
+            this.psymptomsfibrosisstageDataGridViewTextBoxColumn, this.psymptomsserumtestsDataGridViewTextBoxColumn,
+            this.psymptomstransientelastographyDataGridViewTextBoxColumn, this.psymptomstransientelastographyspecifyDataGridViewTextBoxColumn,
+            this.psymptomsliverbiopsyDataGridViewTextBoxColumn, this.psymptomsdecompensatedcirrhosisDataGridViewTextBoxColumn,
+            this.psymptomshepatocellularcarcinomaDataGridViewTextBoxColumn, this.psymptomslatestagediseaseDataGridViewTextBoxColumn,
+            this.psymptomslatestagediseasespecifyDataGridViewTextBoxColumn, this.phbvdiaginfectionDataGridViewTextBoxColumn,
+            this.phbvdiaginfectionstageDataGridViewTextBoxColumn, this.phbvdiagdiagnosisdtDataGridViewTextBoxColumn, this.phbvdiagresultigmDataGridViewTextBoxColumn,
+            this.phbvdiagresulthbsagDataGridViewTextBoxColumn, this.phbvdiagresulthbeagDataGridViewTextBoxColumn,
+            this.phbvdiagresulthepatitisdeltaDataGridViewTextBoxColumn, this.phbvdiagresulthbvdnaDataGridViewTextBoxColumn, this.phbvdiagresultDataGridViewTextBoxColumn,
+            this.phbvdiaglocationDataGridViewTextBoxColumn, this.phbvdiagtimesinceinfectionDataGridViewTextBoxColumn,
+            this.phbvdiagcountryinfectionDataGridViewTextBoxColumn, this.p_hbv_diag_transmission_route, this.p_hbv_diag_transmission_route_other,
+            this.phbvtreatpatientDataGridViewTextBoxColumn, this.phbvtreatindicationDataGridViewTextBoxColumn, this.phbvtreatindicationnoDataGridViewCheckBoxColumn,
+            this.phbvtreatindicationclinicaleligibilityDataGridViewCheckBoxColumn, this.phbvtreatindicationpreventionmotherDataGridViewCheckBoxColumn,
+            this.phbvtreatindicationpreventionreactivationDataGridViewCheckBoxColumn, this.HBVTreatmentIndicationOther, this.phbvtreatstartdateDataGridViewTextBoxColumn,
+            this.phbvtreatendedDataGridViewTextBoxColumn, this.phbvtreatendeddateDataGridViewTextBoxColumn, this.phbvtreatcurrentregimenDataGridViewTextBoxColumn,
+            this.phbvtreatlasthbvdnatestDataGridViewTextBoxColumn, this.phbvtreatviralsuppressionDataGridViewTextBoxColumn,
+            this.phcvdiaginfectionDataGridViewTextBoxColumn, this.phcvdiaginfectionstageDataGridViewTextBoxColumn, this.phcvdiagdiagnosisdtDataGridViewTextBoxColumn,
+            this.phcvdiagresultrnaDataGridViewTextBoxColumn, this.phcvdiagresulthcvdnaDataGridViewTextBoxColumn, this.phcvdiagresulthcvcoreDataGridViewTextBoxColumn,
+            this.phcvdiagresultantihcvDataGridViewTextBoxColumn, this.phcvdiaggenotypeDataGridViewTextBoxColumn, this.phcvdiaglocationDataGridViewTextBoxColumn,
+            this.phcvdiagtimesinceinfectionDataGridViewTextBoxColumn, this.phcvdiagcountryinfectionDataGridViewTextBoxColumn, this.p_hcv_diag_transmission_route,
+            this.p_hcv_diag_transmission_route_other, this.phcvtreatpatientDataGridViewTextBoxColumn, this.phcvtreatstartdateDataGridViewTextBoxColumn,
+            this.phcvtreatcurrentregimenDataGridViewTextBoxColumn, this.phcvtreatendedDataGridViewTextBoxColumn, this.phcvtreatendeddateDataGridViewTextBoxColumn,
+            this.phcvtreatsvrachievedDataGridViewTextBoxColumn, this.phcvtreatsvrdateDataGridViewTextBoxColumn, this.phcvtreatprevioustreatmentDataGridViewTextBoxColumn,
+            this.phcvtreatrepeatreasonDataGridViewTextBoxColumn, this.phcvtreatrepeatreasonotherDataGridViewTextBoxColumn,
+            this.phcvtreatpreviousendeddateDataGridViewTextBoxColumn});
+            this.dgvHepsentinel_tessy.DataSource = this.bsHepsentinel_tessy;
+            this.dgvHepsentinel_tessy.Location = new System.Drawing.Point(16, 466);
+            this.dgvHepsentinel_tessy.Name = "dgvHepsentinel_tessy";
+            this.dgvHepsentinel_tessy.Size = new System.Drawing.Size(524, 44);
+            this.dgvHepsentinel_tessy.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.dataGridView_DataError);
+            // 
+            // bsHepsentinel_tessy
+            // 
+            this.bsHepsentinel_tessy.DataMember = "tbl_pats1";
+            this.bsHepsentinel_tessy.DataSource = this.QuareDorNetHEPDataSet;
+            // 
             // HEP_Form_export
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(120F, 120F);
@@ -1389,6 +1454,7 @@ namespace QuareDor.Net
             this.Load += new System.EventHandler(this.Form_export_Load);
             this.tabPageAccess.ResumeLayout(false);
             this.tabPageAccess.PerformLayout();
+            this.tabPageTessy.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.dgvAccessHospitals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsAccessHospitals)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.QuareDorNetHEPDataSet)).EndInit();
@@ -1446,6 +1512,9 @@ namespace QuareDor.Net
         private System.Windows.Forms.DataGridViewTextBoxColumn hnameDataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColTessyHospitalCode;
         private System.Windows.Forms.DataGridViewTextBoxColumn hnameDataGridViewTextBoxColumn1;
+        private CustomTabPage tabPageTessy;
+        internal CustomDataGridView dgvHepsentinel_tessy;
+        private System.Windows.Forms.BindingSource bsHepsentinel_tessy;
         private System.Windows.Forms.DataGridViewTextBoxColumn ptransmissionrouteDataGridViewTextBoxColumn;
         private CustomDataGridViewTextBoxColumn ptransmissionrouteotherdrugsDataGridViewCheckBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn ptransmissionrouteotherheterosexualDataGridViewCheckBoxColumn;

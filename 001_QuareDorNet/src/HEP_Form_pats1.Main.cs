@@ -456,7 +456,7 @@ namespace QuareDor.Net
         private void btnPatientCounter_Click(object sender, EventArgs e)
         {
             object max_candidate = DBUtils.ExecuteScalar(String.Format(
-                    "SELECT MAX(p_id) FROM tbl_pats1 WHERE h_code='{0}'"
+                    "SELECT MAX(CInt(p_id)) FROM tbl_pats1 WHERE h_code='{0}'"
                     , (Global.SelectedHospitalCode ?? "").Replace("'", "''")
                 )
             );

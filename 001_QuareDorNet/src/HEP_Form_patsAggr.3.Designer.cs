@@ -303,6 +303,7 @@ namespace QuareDor.Net
             this.Load += new System.EventHandler(this.HEP_Form_patsAggr_Load);
             ((System.ComponentModel.ISupportInitialize)(this.tblpatsAggrBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.quareDorNetHEPDataSet)).EndInit();
+            this.tblpatsAggrBindingSource.Sort = "aggr_id"; // after the EndInits: Mono refuses a sort while the source is initialising
             ((System.ComponentModel.ISupportInitialize)(this.referenceHEPDataSet)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblsentinelsBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblpatscountriesBindingSource)).EndInit();

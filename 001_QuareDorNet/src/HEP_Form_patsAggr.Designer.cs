@@ -247,7 +247,6 @@ namespace QuareDor.Net
             // 
             this.tblpatsAggrBindingSource.DataMember = "tbl_patsAggr";
             this.tblpatsAggrBindingSource.DataSource = this.quareDorNetHEPDataSet;
-            this.tblpatsAggrBindingSource.Sort = "aggr_id";
             // 
             // quareDorNetHEPDataSet
             // 

@@ -261,12 +261,22 @@ namespace QuareDor.Net
 
         protected override void OnBindingNavigatorAfterAdd() { UpdateCurrentRecord(); }
 
-        protected override void OnBindingNavigatorAfterSave() { UpdateCurrentRecord(); }
+        protected override void OnBindingNavigatorAfterSave()
+        {
+            // Mono's list neither follows the saved row to its place in the aggr_id order nor shows the number the database gave it.
+            int index = savedRow == null ? -1 : tblpatsAggrBindingSource.Find("aggr_id", savedRow["aggr_id"]);
+            if (index >= 0) tblpatsAggrBindingSource.Position = index;
+            tblpatsAggrBindingSource.ResetBindings(false);
+            UpdateCurrentRecord();
+        }
+
+        private System.Data.DataRow savedRow;
 
         protected override void OnBindingNavigatorAfterDelete() { UpdateCurrentRecord(); }
 
         protected override void OnBindingNavigatorBeforeSave()
         {
+            savedRow = BindingNavigatorCurrentGetRow()?.Row;
             if (BindingNavigatorCurrentIsNew())
             {
                 lblCreationDateValue.Text = DateTime.Now.ToString(Time.CanonicalDateFormatString);

@@ -10,8 +10,8 @@ namespace QuareDor.Net.ICU.Controls
     public class CustomPeriodControl : UserControlBase
     {
         public CustomNumericTextBox ntbIndex { get; } = new CustomNumericTextBox { Name = "ntbIndex", Location = new Point(330, 3), Size = new Size(30, 22), Visible = false, TabStop = false };
-        public CustomDatePickerNullable dpStartDate { get; } = new CustomDatePickerNullable { Name = "dpStartDate", Location = new Point(0, 3), Size = new Size(125, 22) };
-        public CustomDatePickerNullable dpEndDate { get; } = new CustomDatePickerNullable { Name = "dpEndDate", Location = new Point(130, 3), Size = new Size(125, 22) };
+        public CustomDatePicker dpStartDate { get; } = new CustomDatePicker { Name = "dpStartDate", Format = DateTimePickerFormat.Short, Location = new Point(0, 3), Size = new Size(125, 22) };
+        public CustomDatePicker dpEndDate { get; } = new CustomDatePicker { Name = "dpEndDate", Format = DateTimePickerFormat.Short, Location = new Point(130, 3), Size = new Size(125, 22) };
         public CustomButton btnDelete { get; } = new CustomButton { Name = "btnDelete", Location = new Point(260, 2), Size = new Size(65, 25) };
 
         /// <summary>

@@ -82,7 +82,7 @@ namespace QuareDor.Net
             this.p_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.amu_atc = new CustomDataGridViewComboBoxColumn();
             this.bsTbl_amu_atc = new System.Windows.Forms.BindingSource(this.components);
-            this.amu_ind = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.amu_ind = new CustomDataGridViewComboBoxColumn();
             this.amu_dt_st = new CustomDataGridViewCalendarColumn();
             this.amu_dt_end = new CustomDataGridViewCalendarColumn();
             this.grpICUSurvPeriod = new CustomGroupBox();

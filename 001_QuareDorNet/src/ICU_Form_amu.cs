@@ -114,6 +114,8 @@ namespace QuareDor.Net
 
         protected override void OnBindingNavigatorAfterAdd()
         {
+            // Mono's grid raises no RowsAdded for rows added to its data source.
+            dgvAmu_RowsAdded(dgvAmu, null);
             UpdateCurrentRecord();
             dgvAmu.SetFocusOn(false); // Place cursor in DGV because it's the only thing to edit
         }
@@ -158,6 +160,9 @@ namespace QuareDor.Net
                        amu.w_code == Global.ICU.SelectedWardCode &&
                        amu.w_dt_st == Global.ICU.SelectedWardSurveillancePeriodStartDate &&
                        amu.p_id == PatientCode);
+
+            // The grid's row edit is ended first, so the text boxes bound to the row show its values.
+            bsTbl_amu.EndEdit();
 
             // AMU_ATC and AMU_IND are Mandatory
             Validator.EnforceErrorRequired(txtAMUATC, MSG.ICU_FORM_AMU.ValidationRules_Antimicrobial_is_required);

@@ -67,7 +67,7 @@ namespace QuareDor.Net
 
             // Position-other is required only when a position is chosen and its code is "O"; the
             // IsEmpty check comes first so SelectedValue is never read while the combo is empty.
-            FormBase.Validator.EnforceError(txtPositionOther.IsEmpty() && !cmbPosition.IsEmpty() && "O" == cmbPosition.SelectedValue.ToString(),
+            FormBase.Validator.EnforceError(txtPositionOther.IsEmpty() && !IsEmpty(cmbPosition) && "O" == cmbPosition.SelectedValue.ToString(),
                     lblPositionOther, txtPositionOther, FormBase.MSG.ICU_FORM_HOSP_DATA_COLLECTORS.PositionOther_is_required);
         }
 

@@ -285,6 +285,8 @@ namespace QuareDor.Net
             // edit even though the combobox is created in code.
             cmbExposure.SelectedIndexChanged += FormBase_DirtyChanged;
             pnlExposure.Controls.Add(cmbExposure);
+            // Binding the items selects the first one; the record's own value is shown again.
+            binding.ReadValue();
 
             // y is advanced by one row height so that later rows in the same panel are placed
             // below this one.

@@ -118,7 +118,7 @@ namespace QuareDor.Net
             // tblhospdatahownershipBindingSource
             // 
             this.tblhospdatahownershipBindingSource.DataMember = "tbl_hosp_data_h_ownership";
-            this.tblhospdatahownershipBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
+            this.tblhospdatahownershipBindingSource.DataSource = this.ReferencePPSDataSet;
             // 
             // ntbCovidHospitalCasesLastYear
             // 

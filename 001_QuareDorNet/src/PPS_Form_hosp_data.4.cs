@@ -479,6 +479,17 @@ namespace QuareDor.Net
             this.pnlHospitalUserRadio1.ResumeLayout(false);
             this.pnlHospitalUserRadio1.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahdigitalucBindingSource1).EndInit();
+            // after the EndInits: Mono refuses a sort while the source is initialising
+            this.Tblhospdatahvhospitalscale6BindingSource.Sort = "ID";
+            this.Tblhospdatahvhospitalscale5BindingSource.Sort = "ID";
+            this.Tblhospdatahvhospitalscale4BindingSource.Sort = "ID";
+            this.Tblhospdatahvhospitalscale3BindingSource.Sort = "ID";
+            this.Tblhospdatahvhospitalscale2BindingSource.Sort = "ID";
+            this.Tblhospdatahvhospitalscale1BindingSource.Sort = "ID";
+            this.TblhospdatahdisspecBindingSource.Sort = "ID";
+            this.TblhospdatahalcspecBindingSource.Sort = "ID";
+            this.TblhospdatahroomsBindingSource.Sort = "ID";
+            this.TblhospdatahfteicspecBindingSource.Sort = "ID";
             this.ResumeLayout(false);
             this.PerformLayout();
         }

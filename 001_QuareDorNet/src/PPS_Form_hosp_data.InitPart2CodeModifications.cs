@@ -135,7 +135,7 @@ namespace QuareDor.Net {
         this.cmbPPSProtocol.TabIndex = 3;
         this.cmbPPSProtocol.ValueMember = "ID";
         this.TblhospdatahprotppsBindingSource.DataMember = "tbl_hosp_data_h_prot_pps";
-        this.TblhospdatahprotppsBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
+        this.TblhospdatahprotppsBindingSource.DataSource = this.ReferencePPSDataSet;
         this.ReferencePPSDataSetBindingSource.DataSource = this.ReferencePPSDataSet;
         this.ReferencePPSDataSetBindingSource.Position = 0;
         this.ReferencePPSDataSet.DataSetName = "ReferencePPSDataSet";
@@ -314,8 +314,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale6.TabIndex = 28;
         this.cmbHospitalUserScale6.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale6BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale6";
-        this.Tblhospdatahvhospitalscale6BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale6BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale6BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbHospitalUserScale5.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbHospitalUserScale5.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbHospitalUserScale5.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -332,8 +331,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale5.TabIndex = 26;
         this.cmbHospitalUserScale5.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale5BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale5";
-        this.Tblhospdatahvhospitalscale5BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale5BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale5BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbHospitalUserScale4.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbHospitalUserScale4.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbHospitalUserScale4.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -350,8 +348,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale4.TabIndex = 24;
         this.cmbHospitalUserScale4.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale4BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale4";
-        this.Tblhospdatahvhospitalscale4BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale4BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale4BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbHospitalUserScale3.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbHospitalUserScale3.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbHospitalUserScale3.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -368,8 +365,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale3.TabIndex = 22;
         this.cmbHospitalUserScale3.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale3BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale3";
-        this.Tblhospdatahvhospitalscale3BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale3BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale3BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbHospitalUserScale2.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbHospitalUserScale2.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbHospitalUserScale2.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -386,8 +382,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale2.TabIndex = 20;
         this.cmbHospitalUserScale2.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale2BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale2";
-        this.Tblhospdatahvhospitalscale2BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale2BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale2BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbHospitalUserScale1.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbHospitalUserScale1.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbHospitalUserScale1.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -404,8 +399,7 @@ namespace QuareDor.Net {
         this.cmbHospitalUserScale1.TabIndex = 18;
         this.cmbHospitalUserScale1.ValueMember = "ID";
         this.Tblhospdatahvhospitalscale1BindingSource.DataMember = "tbl_hosp_data_h_u_hospitalscale1";
-        this.Tblhospdatahvhospitalscale1BindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.Tblhospdatahvhospitalscale1BindingSource.Sort = "ID";
+        this.Tblhospdatahvhospitalscale1BindingSource.DataSource = this.ReferencePPSDataSet;
         this.cmbExclusionOfWards.AutoCompleteMode = System.Windows.Forms.AutoCompleteMode.SuggestAppend;
         this.cmbExclusionOfWards.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
         this.cmbExclusionOfWards.Cursor = System.Windows.Forms.Cursors.Hand;
@@ -422,7 +416,7 @@ namespace QuareDor.Net {
         this.cmbExclusionOfWards.TabIndex = 16;
         this.cmbExclusionOfWards.ValueMember = "ID";
         this.TblhospdatahcwardexclBindingSource.DataMember = "tbl_hosp_data_hc_ward_excl";
-        this.TblhospdatahcwardexclBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
+        this.TblhospdatahcwardexclBindingSource.DataSource = this.ReferencePPSDataSet;
         this.txtExclusionOfWardsDetails.AllowSpecialChars = true;
         this.txtExclusionOfWardsDetails.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.Tbl_hosp_dataBindingSource, "hc_ward_excls", true));
         this.txtExclusionOfWardsDetails.Location = new System.Drawing.Point(10, 293);
@@ -447,7 +441,7 @@ namespace QuareDor.Net {
         this.cmbHospitalType.TabIndex = 24;
         this.cmbHospitalType.ValueMember = "ID";
         this.TblhospdatahtypeBindingSource.DataMember = "tbl_hosp_data_h_type";
-        this.TblhospdatahtypeBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
+        this.TblhospdatahtypeBindingSource.DataSource = this.ReferencePPSDataSet;
         this.ntbNumberOfBedsInWards.AllowDecimalPoints = true;
         this.ntbNumberOfBedsInWards.AllowSpace = false;
         this.ntbNumberOfBedsInWards.AllowSpecialChars = true;
@@ -536,8 +530,7 @@ namespace QuareDor.Net {
         this.cmbSpecificationForNumberOfDischargesAndPatientDays.TabIndex = 42;
         this.cmbSpecificationForNumberOfDischargesAndPatientDays.ValueMember = "ID";
         this.TblhospdatahdisspecBindingSource.DataMember = "tbl_hosp_data_h_dis_spec";
-        this.TblhospdatahdisspecBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.TblhospdatahdisspecBindingSource.Sort = "ID";
+        this.TblhospdatahdisspecBindingSource.DataSource = this.ReferencePPSDataSet;
         this.ntbYearForNumberOfAlcoholicHandRubConsumption.AllowDecimalPoints = true;
         this.ntbYearForNumberOfAlcoholicHandRubConsumption.AllowSpace = false;
         this.ntbYearForNumberOfAlcoholicHandRubConsumption.AllowSpecialChars = true;
@@ -577,11 +570,9 @@ namespace QuareDor.Net {
         this.cmbSpecificationForNumberOfAlcoholicHandRubConsumption.TabIndex = 46;
         this.cmbSpecificationForNumberOfAlcoholicHandRubConsumption.ValueMember = "ID";
         this.TblhospdatahalcspecBindingSource.DataMember = "tbl_hosp_data_h_alc_spec";
-        this.TblhospdatahalcspecBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.TblhospdatahalcspecBindingSource.Sort = "ID";
+        this.TblhospdatahalcspecBindingSource.DataSource = this.ReferencePPSDataSet;
         this.TblhospdatahroomsBindingSource.DataMember = "tbl_hosp_data_h_rooms";
-        this.TblhospdatahroomsBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.TblhospdatahroomsBindingSource.Sort = "ID";
+        this.TblhospdatahroomsBindingSource.DataSource = this.ReferencePPSDataSet;
         this.ntbYearForInfectionControlStaff.AllowDecimalPoints = true;
         this.ntbYearForInfectionControlStaff.AllowSpace = false;
         this.ntbYearForInfectionControlStaff.AllowSpecialChars = true;
@@ -621,8 +612,7 @@ namespace QuareDor.Net {
         this.cmbSpecificationForNumberOfInfectionControlStaff.TabIndex = 66;
         this.cmbSpecificationForNumberOfInfectionControlStaff.ValueMember = "ID";
         this.TblhospdatahfteicspecBindingSource.DataMember = "tbl_hosp_data_h_fte_ic_spec";
-        this.TblhospdatahfteicspecBindingSource.DataSource = this.ReferencePPSDataSetBindingSource;
-        this.TblhospdatahfteicspecBindingSource.Sort = "ID";
+        this.TblhospdatahfteicspecBindingSource.DataSource = this.ReferencePPSDataSet;
         this.Tbl_hosp_data_hc_ward_exclTableAdapter.ClearBeforeFill = true;
         this.Tbl_hosp_data_h_typeTableAdapter.ClearBeforeFill = true;
         this.Tbl_hosp_data_h_dis_specTableAdapter.ClearBeforeFill = true;

@@ -275,7 +275,7 @@ namespace QuareDor.Net.Helpers
                 {
                     Encoding = Encoding.UTF8,
                     // Update file dynamically
-                    File = init.file.logFolder + Files.MakeValidFileName($"{{0}}-{init.app}-{init.instance}-ALL.log"),
+                    File = init.file.logFolder + Files.MakeValidFileName($"{ToCanonicalCondensedDateFileString(Time.UTCNow)}-{init.app}-{init.instance}-ALL.log"),
                     LockingModel = new FileAppender.MinimalLock(),
                     Layout = new PatternLayout(patternLayout)
                     {
@@ -300,7 +300,7 @@ namespace QuareDor.Net.Helpers
                 {
                     Encoding = Encoding.UTF8,
                     // Update file dynamically
-                    File = init.file.logFolder + Files.MakeValidFileName($"{{0}}-{init.app}-{init.instance}-INFO.log"),
+                    File = init.file.logFolder + Files.MakeValidFileName($"{ToCanonicalCondensedDateFileString(Time.UTCNow)}-{init.app}-{init.instance}-INFO.log"),
                     LockingModel = new FileAppender.MinimalLock(),
                     Layout = new PatternLayout(patternLayout)
                     {
@@ -325,7 +325,7 @@ namespace QuareDor.Net.Helpers
                 {
                     Encoding = Encoding.UTF8,
                     // Update file dynamically
-                    File = init.file.logFolder + Files.MakeValidFileName($"{{0}}-{init.app}-{init.instance}-WARN.log"),
+                    File = init.file.logFolder + Files.MakeValidFileName($"{ToCanonicalCondensedDateFileString(Time.UTCNow)}-{init.app}-{init.instance}-WARN.log"),
                     LockingModel = new FileAppender.MinimalLock(),
                     Layout = new PatternLayout(patternLayout)
                     {
@@ -350,7 +350,7 @@ namespace QuareDor.Net.Helpers
                 {
                     Encoding = Encoding.UTF8,
                     // Update file dynamically
-                    File = init.file.logFolder + Files.MakeValidFileName($"{{0}}-{init.app}-{init.instance}-ERR.log"),
+                    File = init.file.logFolder + Files.MakeValidFileName($"{ToCanonicalCondensedDateFileString(Time.UTCNow)}-{init.app}-{init.instance}-ERR.log"),
                     LockingModel = new FileAppender.MinimalLock(),
                     Layout = new PatternLayout(patternLayout)
                     {

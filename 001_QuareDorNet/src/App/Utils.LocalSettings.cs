@@ -45,7 +45,7 @@ namespace QuareDor.Net
             public static string SettingsSortingAmuAtc { get => GetString(nameof(SettingsSortingAmuAtc), "CODE"); set => SetString(nameof(SettingsSortingAmuAtc), value); }
             public static string SettingsSortingHaiCaseDefinitionCode { get => GetString(nameof(SettingsSortingHaiCaseDefinitionCode), "PROTOCOL"); set => SetString(nameof(SettingsSortingHaiCaseDefinitionCode), value); }
             public static string SettingsSortingWardPatientSpecialty { get => GetString(nameof(SettingsSortingWardPatientSpecialty), "CODE"); set => SetString(nameof(SettingsSortingWardPatientSpecialty), value); }
-            public static string SettingsSortingYNUNK { get => GetString(nameof(SettingsSortingYNUNK), "CODE"); set => SetString(nameof(SettingsSortingYNUNK), value); }
+            public static string SettingsSortingYNUNK { get => GetString(nameof(SettingsSortingYNUNK), Common.SortingYNUNK.GetDefaultValue()); set => SetString(nameof(SettingsSortingYNUNK), value); }
             public static bool SettingsLayoutShowMainWindowWatermark { get => GetBool(nameof(SettingsLayoutShowMainWindowWatermark), true); set => SetBool(nameof(SettingsLayoutShowMainWindowWatermark), value); }
             public static bool SettingsLayoutShowStatusBar { get => GetBool(nameof(SettingsLayoutShowStatusBar), true); set => SetBool(nameof(SettingsLayoutShowStatusBar), value); }
             public static bool SettingsLayoutHighlightControlsOnFocus { get => GetBool(nameof(SettingsLayoutHighlightControlsOnFocus), true); set => SetBool(nameof(SettingsLayoutHighlightControlsOnFocus), value); }

@@ -477,7 +477,7 @@ public partial class QuareDorNetSSIDataSet : DataSet {
         public string h_type { get => Get<string>("h_type"); set => Set("h_type", value); }
     }
     public partial class tbl_hosp_indicator_dataDataTable : TypedTable<tbl_hosp_indicator_dataRow> {
-        public tbl_hosp_indicator_dataDataTable() : base("tbl_hosp_indicator_data") { AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("h_dt_st", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("hi_operation_code", typeof(string)); SetKey("h_code", "h_dt_st", "hi_operation_code", "hi_operation_period_start"); }
+        public tbl_hosp_indicator_dataDataTable() : base("tbl_hosp_indicator_data") { AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("h_dt_st", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("hi_operation_code", typeof(string)); for (int i = 1; i <= 6; i++) { AddColumn("hi_code_indicator" + i, typeof(string)); AddColumn("hi_obs_indicator" + i, typeof(int)); AddColumn("hi_compl_indicator" + i, typeof(int)); } SetKey("h_code", "h_dt_st", "hi_operation_code", "hi_operation_period_start"); }
     }
     public partial class tbl_hosp_indicator_dataRow : TypedRow {
         internal tbl_hosp_indicator_dataRow(DataRowBuilder rb) : base(rb) { }

@@ -93,7 +93,7 @@ public partial class ReferenceHEPDataSet : DataSet {
         internal tbl_pats1_hcv_no_patient_in_surveillance_period_reasonRow(DataRowBuilder rb) : base(rb) { }
     }
     public partial class tbl_pats1_injecting_drugs_last_timeDataTable : TypedTable<tbl_pats1_injecting_drugs_last_timeRow> {
-        public tbl_pats1_injecting_drugs_last_timeDataTable() : base("tbl_pats1_injecting_drugs_last_time") { AddColumn("Code", typeof(string)); AddColumn("Entry", typeof(string)); SetKey("Code"); }
+        public tbl_pats1_injecting_drugs_last_timeDataTable() : base("tbl_pats1_injecting_drugs_last_time") { AddColumn("Code", typeof(string)); AddColumn("Description", typeof(string)); SetKey("Code"); }
     }
     public partial class tbl_pats1_injecting_drugs_last_timeRow : TypedRow {
         internal tbl_pats1_injecting_drugs_last_timeRow(DataRowBuilder rb) : base(rb) { }

@@ -181,7 +181,7 @@ namespace QuareDor.Net.Export
                             // Date cells are written as yyyy-MM-dd so the combined text does not
                             // depend on the culture. An empty date adds "" but its separator is
                             // still written.
-                            if (valueCell.ValueType.FullName.Contains("DateTime"))
+                            if (valueCell.ValueType.FullName.Contains("DateTime") || valueCell.Value is DateTime) // Mono leaves a bound column's ValueType unset
                             {
                                 if (!IsEmpty(valueCell))
                                 {
@@ -439,7 +439,7 @@ namespace QuareDor.Net.Export
                     csvValue = "";
                 }
             }
-            else if (cell.ValueType.FullName.Contains("DateTime"))
+            else if (cell.ValueType.FullName.Contains("DateTime") || cell.Value is DateTime) // Mono leaves a bound column's ValueType unset
             {
                 csvValue = ToTESSyDateFormat(cell.GetValueDateTime());
             }

@@ -22,17 +22,21 @@ namespace QuareDorNet.Tests.CDI
 
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
-        [Fact]
-        public void TessyFilesHoldTheInfectionsOfTheChosenPeriod()
+        static readonly DateTime start = new DateTime(2024, 7, 1);
+
+        /// <summary>
+        /// Periods of EX1 and EX2 (clinicians trained, nursing staff not) with one infection each, exported
+        /// for EX1; gives the folder of the files.
+        /// </summary>
+        static string ExportEX1()
         {
             var db = ScriptDatabases.Create("QuareDorNetCDI");
-            var start = new DateTime(2024, 7, 1);
             foreach (var h_code in new[] { "EX1", "EX2" })
             {
                 var ds = new QuareDorNetCDIDataSet();
                 ds.tbl_hosp.Rows.Add(h_code, "Hospital " + h_code);
                 var period = ds.tbl_hosp_data_surveillance.NewTypedRow();
-                period.h_code = h_code; period.h_dt_st = start; period.h_cdi_protocol = "ENH";
+                period.h_code = h_code; period.h_dt_st = start; period.h_cdi_protocol = "ENH"; period.h_cdi_trained_clinicians = true; period.h_cdi_trained_nursing_staff = false;
                 ds.tbl_hosp_data_surveillance.AddRow(period);
                 var infection = ds.tbl_inf.NewTypedRow();
                 infection.h_code = h_code; infection.h_dt_st = start; infection.p_id = "7"; infection.i_ep_id = "1"; infection.i_dt_ons = start.AddDays(2);
@@ -69,11 +73,37 @@ namespace QuareDorNet.Tests.CDI
 
                 Assert.True(tessy.Run(out _));
             }
+            return folder;
+        }
 
+        [Fact]
+        public void TessyFilesHoldTheInfectionsOfTheChosenPeriod()
+        {
+            var folder = ExportEX1();
             var periods = File.ReadAllText(Path.Combine(folder, "1.HAICDI.csv"));
             Assert.Contains("XX-ENH-EX1", periods);
             Assert.DoesNotContain("EX2", periods);
             Assert.Contains("EX1", File.ReadAllText(Path.Combine(folder, "2.HAICDI$INF.csv")));
+        }
+
+        /// <summary>
+        /// The value of a column in the first data row of a TESSy file.
+        /// </summary>
+        static string Value(string file, string column)
+        {
+            var lines = File.ReadAllLines(file);
+            return lines[1].Split(',')[Array.IndexOf(lines[0].Split(','), column)];
+        }
+
+        [Fact]
+        public void TessyFilesGiveDatesAsTessyDatesAndUntrainedStaffAsUnknown()
+        {
+            var folder = ExportEX1();
+            var periods = Path.Combine(folder, "1.HAICDI.csv");
+            Assert.Equal("XX-ENH-EX1-2024-07-01", Value(periods, "RecordId"));
+            Assert.Equal("Y", Value(periods, "CDITrainedCLI"));
+            Assert.Equal("UNK", Value(periods, "CDITrainedNS"));
+            Assert.Equal("2024-07-03", Value(Path.Combine(folder, "2.HAICDI$INF.csv"), "DateOfOnset"));
         }
     }
 }

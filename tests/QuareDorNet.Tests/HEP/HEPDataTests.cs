@@ -49,7 +49,7 @@ namespace QuareDorNet.Tests.HEP
             ds.tbl_sentinels.Rows.Add("HEP02", "S1", 1000, "BE");
             var patient = ds.tbl_pats1.NewTypedRow();
             patient.h_code = "HEP02";
-            patient.p_id = 1;
+            patient.p_id = "1";
             patient["p_s_name_code"] = "S1";
             patient["p_gender"] = "F";
             patient["p_first_attendance_dt"] = new DateTime(2024, 3, 1);
@@ -61,7 +61,7 @@ namespace QuareDorNet.Tests.HEP
             Db(new tbl_pats1TableAdapter()).Fill(read.tbl_pats1);
             Assert.Single(read.tbl_sentinels, s => s.h_code == "HEP02" && s.s_name_code == "S1");
             var saved = read.tbl_pats1.Single(p => p.h_code == "HEP02");
-            Assert.Equal(1, saved.p_id);
+            Assert.Equal("1", saved.p_id);
             Assert.Equal("S1", saved["p_s_name_code"]);
             Assert.Equal(new DateTime(2024, 3, 1), saved["p_first_attendance_dt"]);
         }

@@ -3,8 +3,11 @@ using Xunit;
 
 namespace QuareDorNet.Tests.Shared
 {
+    [Collection("Database")]
     public class SettingsTests
     {
+        static SettingsTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         const string Key = @"Software\QuareDorNet.Tests\Shared";
 
         [Fact]
@@ -28,6 +31,29 @@ namespace QuareDorNet.Tests.Shared
 
             settings.Reset();
             Assert.Equal("x", settings.GetString("B", "x"));
+        }
+
+        [Fact]
+        public void TranslationFormSortsItsEntries()
+        {
+            using (var form = new Form_settings_translation())
+                Assert.Equal("LanguageCode, TranslationType, Category, Entry", form.Tbl_translationBindingSource.Sort);
+        }
+
+        [Fact]
+        public void AboutTabLoadsTheLicenceText()
+        {
+            using (var box = new CustomRichTextBox())
+                box.LoadFile(Utils.LicenseFileRTF);
+        }
+
+        [Fact]
+        public void DefaultYesNoUnknownOrderIsOneOfTheSettingsList()
+        {
+            var store = Utils.LocalSettings.LocalUserSettings;
+            Utils.LocalSettings.LocalUserSettings = null;
+            try { Assert.Contains(Utils.LocalSettings.SettingsSortingYNUNK, Common.SortingYNUNK.GetAllValues()); }
+            finally { Utils.LocalSettings.LocalUserSettings = store; }
         }
     }
 }

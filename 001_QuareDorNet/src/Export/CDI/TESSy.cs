@@ -162,7 +162,6 @@ namespace QuareDor.Net.Export.CDI
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedCLI");
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedNS");
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedECS");
-                    MapRefColumnYUNK(dgvHAICDI, "CDITrainedNS");
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedOSS");
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedPAT");
                     MapRefColumnYUNK(dgvHAICDI, "CDITrainedVIS");

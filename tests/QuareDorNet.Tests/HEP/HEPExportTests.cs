@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using QuareDor.Net;
+using QuareDor.Net.Export.HEP;
+using QuareDor.Net.QuareDorNetHEPDataSetTableAdapters;
+using Xunit;
+
+namespace QuareDorNet.Tests.HEP
+{
+    /// <summary>
+    /// The HEP TESSy export run over the grid of the export screen, as its export button does, and
+    /// the aggregated data screen's required start date.
+    /// </summary>
+    public class HEPExportTests
+    {
+        // The controls take their default font from the screen, as the program sets it up at start.
+        static HEPExportTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
+        static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
+
+        [Fact]
+        public void TessyFileHoldsThePatientsOfTheChosenHospitals()
+        {
+            var db = ScriptDatabases.Create("QuareDorNetHEP");
+            foreach (var h_code in new[] { "EX1", "EX2" })
+            {
+                var ds = new QuareDorNetHEPDataSet();
+                ds.tbl_hosp.Rows.Add(h_code, "Hospital " + h_code);
+                ds.tbl_sentinels.Rows.Add(h_code, "S1");
+                var patient = ds.tbl_pats1.NewTypedRow();
+                patient.h_code = h_code; patient.p_id = "7"; patient["p_s_name_code"] = "S1"; patient["p_first_attendance_dt"] = new DateTime(2024, 3, 1);
+                ds.tbl_pats1.AddRow(patient);
+                new TableAdapterManager { tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), db), tbl_sentinelsTableAdapter = ScriptDatabases.Connect(new tbl_sentinelsTableAdapter(), db), tbl_pats1TableAdapter = ScriptDatabases.Connect(new tbl_pats1TableAdapter(), db) }.UpdateAll(ds);
+            }
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_hep_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
+
+            using (var form = new HEP_Form_export())
+            {
+                form.CreateControl();
+                var data = Field<QuareDorNetHEPDataSet>(form, "QuareDorNetHEPDataSet");
+                ScriptDatabases.Connect(new tbl_pats1TableAdapter(), db).Fill(data.tbl_pats1);
+                // The grid binds as the TESSy tab shows it.
+                var grid = Field<CustomDataGridView>(form, "dgvHepsentinel_tessy");
+                var source = grid.DataSource;
+                grid.DataSource = null;
+                grid.DataSource = source;
+                var tessy = new TESSy
+                {
+                    TessyPath = folder,
+                    hospitals = new Hospitals { new Hospital { HospitalId = "EX1" } },
+                    CountryCode = "XX",
+                    TessyDataSource = "SRC",
+                    QuareDorNetHEPDataSet = data,
+                    dgvHepsentinel_tessy = grid,
+                    bsHepsentinel_tessy = Field<BindingSource>(form, "bsHepsentinel_tessy"),
+                };
+
+                Assert.True(tessy.Run(out _));
+            }
+
+            var patients = File.ReadAllText(Directory.GetFiles(folder, "hepsentinel_tessy_*.csv").Single());
+            Assert.Contains("SRC,HEPSENTINEL,1,EX1", patients);
+            Assert.Contains("2024-03-01", patients);
+            Assert.DoesNotContain("EX2", patients);
+        }
+
+        [Fact]
+        public void AggregatedDataScreenOpensAndCountsItsStartDateOnceSet()
+        {
+            using (var form = new HEP_Form_patsAggr())
+            {
+                var start = Field<CustomDateTimePickerNullable>(form, "dpSurvPeriodStartDate");
+                Assert.True(FormBase.IsEmpty(start));
+                start.ValueNullable = new DateTime(2024, 1, 1);
+                Assert.False(FormBase.IsEmpty(start));
+            }
+        }
+    }
+}
