@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.Export.CDI;
 using QuareDor.Net.Helpers;
@@ -114,9 +115,9 @@ namespace QuareDor.Net
             btnTessyOpenPath = new CustomButton { Name = "btnTessyOpenPath", Text = "Open", Location = new Point(564, 11), Size = new Size(70, 24) };
             txtTessyReportingCountryCode = new CustomTextBox { Name = "txtTessyReportingCountryCode", Location = new Point(12, 44), Size = new Size(200, 22), ReadOnly = true };
             imgTessyReportingCountryFlag = new CustomPictureBox { Name = "imgTessyReportingCountryFlag", Location = new Point(218, 44), Size = new Size(32, 22), SizeMode = PictureBoxSizeMode.Zoom };
-            txtTessyDataSource = new CustomTextBox { Name = "txtTessyDataSource", Location = new Point(12, 72), Size = new Size(200, 22) };
-            txtTessyNetworkId = new CustomTextBox { Name = "txtTessyNetworkId", Location = new Point(218, 72), Size = new Size(200, 22) };
-            cmbTessyCDIProtocol = new CustomComboBox { Name = "cmbTessyCDIProtocol", Location = new Point(424, 72), Size = new Size(210, 24), DropDownStyle = ComboBoxStyle.DropDownList, DataSource = bsTessyCDIProtocol, DisplayMember = "Entry", ValueMember = "Code" };
+            txtTessyDataSource = new CustomTextBox { Name = "txtTessyDataSource", Location = new Point(12, 94), Size = new Size(200, 22) };
+            txtTessyNetworkId = new CustomTextBox { Name = "txtTessyNetworkId", Location = new Point(218, 94), Size = new Size(200, 22) };
+            cmbTessyCDIProtocol = new CustomComboBox { Name = "cmbTessyCDIProtocol", Location = new Point(424, 94), Size = new Size(210, 24), DropDownStyle = ComboBoxStyle.DropDownList, DataSource = bsTessyCDIProtocol, DisplayMember = "Entry", ValueMember = "Code" };
             dgvTessyHospitalSurveillancePeriods = NewPeriodsGrid("dgvTessyHospitalSurveillancePeriods", bsTessyHospitalSurveillancePeriods, new Point(12, 120));
             lnkTessyHospitalSurveillancePeriodsSelectAll = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectAll", Text = "Select all", Location = new Point(12, 384), AutoSize = true };
             lnkTessyHospitalSurveillancePeriodsSelectNone = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectNone", Text = "Select none", Location = new Point(100, 384), AutoSize = true };
@@ -125,6 +126,7 @@ namespace QuareDor.Net
             dgvHAICDIINF = new CustomDataGridView { Name = "dgvHAICDIINF", DataSource = bsHAICDIINF, AutoGenerateColumns = true, Location = new Point(12, 546), Size = new Size(622, 90), ReadOnly = false, AllowUserToAddRows = false };
             dgvHAICDI.DataError += dataGridViewTessy_DataError;
             dgvHAICDIINF.DataError += dataGridViewTessy_DataError;
+            tabPageTessy.Controls.AddRange(new[] { "Data source*", "Network ID*", "Surveillance protocol" }.Select((text, i) => new CustomLabel { Text = text, Location = new Point(12 + 206 * i, 76), AutoSize = true }).ToArray());
             tabPageTessy.Controls.AddRange(new Control[] { txtTessyPath, btnTessySelectPath, btnTessyOpenPath, txtTessyReportingCountryCode, imgTessyReportingCountryFlag, txtTessyDataSource, txtTessyNetworkId, cmbTessyCDIProtocol, dgvTessyHospitalSurveillancePeriods, lnkTessyHospitalSurveillancePeriodsSelectAll, lnkTessyHospitalSurveillancePeriodsSelectNone, btnTessyExport, dgvHAICDI, dgvHAICDIINF });
 
             btnAcessSelectPath.Click += btnAcessSelectPath_Click;
@@ -142,7 +144,7 @@ namespace QuareDor.Net
             ClientSize = new Size(660, 680);
             Controls.Add(tabPages);
             Name = "CDI_Form_export";
-            Text = "CDI_Form_export";
+            Text = "QuareDor.Net - Export";
             StartPosition = FormStartPosition.CenterParent;
             Load += CDI_Form_export_Load;
         }

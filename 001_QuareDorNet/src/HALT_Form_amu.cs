@@ -167,8 +167,8 @@ namespace QuareDor.Net
             // and brand untouched.
             if (Form.Selected)
             {
-                this.cmbAntimicCode.SelectedValue = Utils.UnMapToReference(ReferenceHALTDataSet.tbl_amu_antimic_code, Form.ATCCode);
-                this.cmbAdminRoute.SelectedValue = Utils.UnMapToReference(ReferenceHALTDataSet.tbl_amu_admin_route, Form.RouteCode);
+                this.cmbAntimicCode.SelectedValue = (int)Utils.UnMapToReference(ReferenceHALTDataSet.tbl_amu_antimic_code, Form.ATCCode);
+                this.cmbAdminRoute.SelectedValue = Utils.UnMapToReference(ReferenceHALTDataSet.tbl_amu_admin_route, Form.RouteCode).ToString();
                 // The brand is set after the drug, because changing the drug clears the brand box.
                 this.txtBrandName.Text = Form.Brand;
             }

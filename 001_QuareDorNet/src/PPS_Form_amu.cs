@@ -147,7 +147,7 @@ namespace QuareDor.Net
             }
             else
             {
-                return Utils.MapReference(refTable, cmb.SelectedValue);
+                return Utils.MapReference(refTable, cmb.SelectedValue) ?? ""; // empty like the import text, for the rules' Regex
             }
         }
 
@@ -294,11 +294,11 @@ namespace QuareDor.Net
             if (f.Selected)
             {
                 // Salidas
-                cmbAntimicrobial.SelectedValue = Utils.UnMapToReference(ReferencePPSDataSet.tbl_amu_atc, f.ATCCode);
+                cmbAntimicrobial.SelectedValue = (int)Utils.UnMapToReference(ReferencePPSDataSet.tbl_amu_atc, f.ATCCode);
                 // Drug and route are set before the brand, because setting the drug can fire the
                 // change handler, which would otherwise wipe the brand just returned by the
                 // search.
-                cmbRoute.SelectedValue = Utils.UnMapToReference(ReferencePPSDataSet.tbl_amu_rou, f.RouteCode);
+                cmbRoute.SelectedValue = (int)Utils.UnMapToReference(ReferencePPSDataSet.tbl_amu_rou, f.RouteCode);
                 txtBrand.Text = f.Brand;
             }
         }

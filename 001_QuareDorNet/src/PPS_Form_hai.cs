@@ -181,7 +181,7 @@ namespace QuareDor.Net
             }
             else
             {
-                return Utils.MapReference(refTable, cmb.SelectedValue);
+                return Utils.MapReference(refTable, cmb.SelectedValue) ?? ""; // empty like the import text, for the rules' Regex
             }
         }
 

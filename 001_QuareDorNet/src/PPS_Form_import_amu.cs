@@ -209,10 +209,10 @@ namespace QuareDor.Net
                 {
                     continue;
                 }
-                var antimicrobialCodeId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_atc, antimicrobialCode).ToString();
-                var routeId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_rou, route).ToString();
-                var indicationId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_ind, indication).ToString();
-                var diagnosisId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_dia, diagnosis).ToString();
+                var antimicrobialCodeId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_atc, antimicrobialCode);
+                var routeId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_rou, route);
+                var indicationId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_ind, indication);
+                var diagnosisId = Utils.UnMapToReference(referencePPSDataSet.tbl_amu_dia, diagnosis);
                 // A record is identified by patient, hospital and the four reference ids together.
                 // The same antimicrobial with a different route counts as a different row.
                 QuareDorNetPPSDataSet.tbl_amuRow dataRow = quareDorNetPPSDataSet.tbl_amu.FirstOrDefault(v => v.p_id == patientRow.p_id && v.h_code == Global.SelectedHospitalCode

@@ -204,8 +204,8 @@ namespace QuareDor.Net
                 {
                     var infectionCodeId = Utils.UnMapToReference(referencePPSDataSet.tbl_hai_i_site, infectionCode);
                     // An existing infection is matched on patient id, the selected hospital and
-                    // the reference id of the site, compared as a string.
-                    var hai = quareDorNetPPSDataSet.tbl_hai.FirstOrDefault(v => v.p_id == patientRow.p_id && v.h_code == Global.SelectedHospitalCode && v.i_site == infectionCodeId.ToString());
+                    // the reference id of the site.
+                    var hai = quareDorNetPPSDataSet.tbl_hai.FirstOrDefault(v => v.p_id == patientRow.p_id && v.h_code == Global.SelectedHospitalCode && v.i_site == infectionCodeId);
                     // In existing mode every row must update a matching infection. In new mode a
                     // match is refused, so an infection is never duplicated.
                     if (optExistingHAI.Checked)

@@ -94,7 +94,7 @@ namespace QuareDor.Net
 
                 var index = dgvResistances.Rows.Add(isolate.PatientCode, isolate.Pathogen, isolate.Antibiotic, isolate.SIR, isolate.PDR);
                 var cell = (DataGridViewComboBoxCell)dgvResistances.Rows[index].Cells[ColInfectionSite.Index];
-                var sites = isolate.Patient == null ? new List<string>() : quareDorNetPPSDataSet.tbl_hai.Where(i => i.h_code == isolate.Patient.h_code && i.p_id == isolate.Patient.p_id).Select(i => i.i_site).ToList();
+                var sites = isolate.Patient == null ? new List<string>() : quareDorNetPPSDataSet.tbl_hai.Where(i => i.h_code == isolate.Patient.h_code && i.p_id == isolate.Patient.p_id).Select(i => i.i_site.ToString()).ToList();
                 cell.Items.AddRange(sites.ToArray());
                 if (sites.Count == 1) cell.Value = sites[0];
                 dgvResistances.Rows[index].Cells["ColMessage"].Value =

@@ -331,8 +331,8 @@ namespace QuareDor.Net
             // string literal.
             var result = DBUtils.ExecuteScalar(string.Format("SELECT MAX(CInt(p_id)) FROM tbl_pats WHERE h_code='{0}'", (Global.SelectedHospitalCode ?? string.Empty).Replace("'", "''")));
 
-            // A null result means the hospital has no patients yet, so numbering starts at 1.
-            var counter = result == null ? 1 : Convert.ToInt32(result) + 1;
+            // A (database) null result means the hospital has no patients yet, so numbering starts at 1.
+            var counter = result == null || result == DBNull.Value ? 1 : Convert.ToInt32(result) + 1;
 
             return counter.ToString();
         }

@@ -454,9 +454,9 @@ namespace QuareDor.Net
             // p_id is stored as text, so it is cast to an integer before MAX, so that "10" sorts
             // above "9".
             var maxValue = DBUtils.ExecuteScalar($"SELECT MAX(CInt(p_id)) FROM tbl_pats WHERE h_code='{hospitalCode}'");
-            // With no patients for this hospital, MAX returns null and numbering starts at 1.
+            // With no patients for this hospital, MAX returns a database null and numbering starts at 1.
             // Otherwise the next number is the highest plus one, e.g. 41 -> 42.
-            var newP_id = maxValue == null ? 1 : Convert.ToInt32(maxValue) + 1;
+            var newP_id = maxValue == null || maxValue == DBNull.Value ? 1 : Convert.ToInt32(maxValue) + 1;
             ntbPatientCounter.Text = newP_id.ToString();
         }
 

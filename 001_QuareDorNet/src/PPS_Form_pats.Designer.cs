@@ -660,7 +660,7 @@ namespace QuareDor.Net
             // TblpatspmcBindingSource
             // 
             TblpatspmcBindingSource.DataMember = "tbl_pats_p_mc";
-            TblpatspmcBindingSource.DataSource = ReferencePPSDataSetBindingSource;
+            TblpatspmcBindingSource.DataSource = ReferencePPSDataSet;
             // 
             // ReferencePPSDataSetBindingSource
             // 

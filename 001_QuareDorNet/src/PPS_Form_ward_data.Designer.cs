@@ -428,7 +428,6 @@ namespace QuareDor.Net
             //
             this.TblwardBindingSource.DataMember = "tbl_ward";
             this.TblwardBindingSource.DataSource = this.QuareDorNetPPSDataSet;
-            this.TblwardBindingSource.Sort = "w_code ASC";
             //
             // tabPages
             //
@@ -2128,6 +2127,7 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)(this.bsSearchListWardSurveys)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.tblwardden1BindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Tbl_hosp_data_h_prot_ppsBindingSource)).EndInit();
+            this.TblwardBindingSource.Sort = "w_code ASC"; // after the EndInits: Mono refuses a sort while the source is initialising
             this.ResumeLayout(false);
             this.PerformLayout();
         }

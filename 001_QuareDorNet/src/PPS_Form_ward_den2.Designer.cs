@@ -181,7 +181,7 @@ namespace QuareDor.Net
             // TblwardBindingSource
             // 
             this.TblwardBindingSource.DataMember = "tbl_ward";
-            this.TblwardBindingSource.DataSource = this.QuareDorNetDataSetBindingSource;
+            this.TblwardBindingSource.DataSource = this.QuareDorNetPPSDataSet;
             // 
             // QuareDorNetDataSetBindingSource
             // 

@@ -188,7 +188,7 @@ public partial class QuareDorNetICUDataSet : DataSet {
         public bool Isi_bsi_originNull() => IsNullValue("i_bsi_origin");
     }
     public partial class tbl_hai_resDataTable : TypedTable<tbl_hai_resRow> {
-        public tbl_hai_resDataTable() : base("tbl_hai_res") { AddColumn("res_id", typeof(int), true); AddColumn("h_code", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("i_mo", typeof(string)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("i_site", typeof(string)); AddColumn("ir_ab1", typeof(string)); AddColumn("ir_ab2", typeof(string)); AddColumn("ir_ab3", typeof(string)); AddColumn("ir_ab4", typeof(string)); AddColumn("ir_pdr", typeof(string)); AddColumn("ir_sir1", typeof(string)); AddColumn("ir_sir2", typeof(string)); AddColumn("ir_sir3", typeof(string)); AddColumn("ir_sir4", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("w_code", typeof(string)); AddColumn("w_dt_st", typeof(DateTime)); SetKey("res_id"); }
+        public tbl_hai_resDataTable() : base("tbl_hai_res") { AddColumn("res_id", typeof(int), true); AddColumn("h_code", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("i_mo", typeof(string)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("i_site", typeof(string)); AddColumn("ir_ab1", typeof(string)); AddColumn("ir_ab2", typeof(string)); AddColumn("ir_ab3", typeof(string)); AddColumn("ir_ab4", typeof(string)); AddColumn("ir_pdr", typeof(string)); AddColumn("ir_sir1", typeof(string)); AddColumn("ir_sir2", typeof(string)); AddColumn("ir_sir3", typeof(string)); AddColumn("ir_sir4", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("w_code", typeof(string)); AddColumn("w_dt_st", typeof(DateTime)); SetKey("h_code", "h_year", "w_code", "w_dt_st", "p_id", "i_site", "i_ons_dt", "i_mo", "res_id"); }
     }
     public partial class tbl_hai_resRow : TypedRow {
         internal tbl_hai_resRow(DataRowBuilder rb) : base(rb) { }
@@ -237,7 +237,7 @@ public partial class QuareDorNetICUDataSet : DataSet {
         public bool Isamu_dt_endNull() => IsNullValue("amu_dt_end");
     }
     public partial class tbl_expDataTable : TypedTable<tbl_expRow> {
-        public tbl_expDataTable() : base("tbl_exp") { AddColumn("e_id", typeof(int), true); AddColumn("exp_dt_end", typeof(DateTime)); AddColumn("exp_dt_st", typeof(DateTime)); AddColumn("exp_type", typeof(string)); AddColumn("h_code", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("p_id", typeof(string)); AddColumn("w_code", typeof(string)); AddColumn("w_dt_st", typeof(DateTime)); SetKey("e_id"); }
+        public tbl_expDataTable() : base("tbl_exp") { AddColumn("e_id", typeof(int), true); AddColumn("exp_dt_end", typeof(DateTime)); AddColumn("exp_dt_st", typeof(DateTime)); AddColumn("exp_type", typeof(string)); AddColumn("h_code", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("p_id", typeof(string)); AddColumn("w_code", typeof(string)); AddColumn("w_dt_st", typeof(DateTime)); SetKey("h_code", "h_year", "w_code", "w_dt_st", "p_id", "exp_type", "exp_dt_st", "exp_dt_end", "e_id"); }
     }
     public partial class tbl_expRow : TypedRow {
         internal tbl_expRow(DataRowBuilder rb) : base(rb) { }

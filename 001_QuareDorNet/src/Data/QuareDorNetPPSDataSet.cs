@@ -347,7 +347,7 @@ public partial class QuareDorNetPPSDataSet : DataSet {
         public bool Ish_nameNull() => IsNullValue("h_name");
     }
     public partial class SearchListPatientsDataTable : TypedTable<SearchListPatientsRow> {
-        public SearchListPatientsDataTable() : base("SearchListPatients") { AddColumn("CountAmu", typeof(int)); AddColumn("CountHai", typeof(int)); AddColumn("p_a_dt", typeof(DateTime)); AddColumn("p_age_m1", typeof(string)); AddColumn("p_age_p1", typeof(string)); AddColumn("p_has_amu", typeof(string)); AddColumn("p_has_amu_string", typeof(string)); AddColumn("p_has_hai", typeof(string)); AddColumn("p_has_hai_string", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("p_int_pat_code", typeof(string)); AddColumn("p_sex", typeof(string)); AddColumn("p_sex_string", typeof(string)); AddColumn("s_dt", typeof(DateTime)); AddColumn("w_code", typeof(string)); }
+        public SearchListPatientsDataTable() : base("SearchListPatients") { AddColumn("CountAmu", typeof(int)); AddColumn("CountHai", typeof(int)); AddColumn("h_code", typeof(string)); AddColumn("p_a_dt", typeof(DateTime)); AddColumn("p_age_m1", typeof(string)); AddColumn("p_age_p1", typeof(string)); AddColumn("p_has_amu", typeof(string)); AddColumn("p_has_amu_string", typeof(string)); AddColumn("p_has_hai", typeof(string)); AddColumn("p_has_hai_string", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("p_int_pat_code", typeof(string)); AddColumn("p_sex", typeof(string)); AddColumn("p_sex_string", typeof(string)); AddColumn("s_dt", typeof(DateTime)); AddColumn("w_code", typeof(string)); }
         public DataColumn p_idColumn => Columns["p_id"];
         public DataColumn s_dtColumn => Columns["s_dt"];
         public DataColumn w_codeColumn => Columns["w_code"];
@@ -435,7 +435,7 @@ public partial class QuareDorNetPPSDataSet : DataSet {
         public bool Isw_nameNull() => IsNullValue("w_name");
     }
     public partial class tbl_amuDataTable : TypedTable<tbl_amuRow> {
-        public tbl_amuDataTable() : base("tbl_amu") { AddColumn("amu_atc", typeof(string)); AddColumn("amu_brand", typeof(string)); AddColumn("amu_change", typeof(int)); AddColumn("amu_dia", typeof(string)); AddColumn("amu_ind", typeof(string)); AddColumn("amu_rea", typeof(int)); AddColumn("amu_rou", typeof(string)); AddColumn("amu_u_amuserdate1", typeof(DateTime)); AddColumn("amu_u_amuserdate2", typeof(DateTime)); AddColumn("amu_u_amusernumber", typeof(int)); AddColumn("amu_u_amusertext1", typeof(string)); AddColumn("amu_u_amusertext2", typeof(string)); AddColumn("amu_u_amusertext3", typeof(string)); AddColumn("amu_u_amuseryesno1", typeof(int)); AddColumn("amu_u_amuseryesno2", typeof(int)); AddColumn("amu_u_amuseryesno3", typeof(int)); AddColumn("h_code", typeof(string)); AddColumn("p_id", typeof(string)); SetKey("h_code", "p_id", "amu_atc", "amu_rou"); }
+        public tbl_amuDataTable() : base("tbl_amu") { AddColumn("amu_atc", typeof(int)); AddColumn("amu_brand", typeof(string)); AddColumn("amu_change", typeof(int)); AddColumn("amu_dia", typeof(int)); AddColumn("amu_ind", typeof(int)); AddColumn("amu_rea", typeof(int)); AddColumn("amu_rou", typeof(int)); AddColumn("amu_u_amuserdate1", typeof(DateTime)); AddColumn("amu_u_amuserdate2", typeof(DateTime)); AddColumn("amu_u_amusernumber", typeof(int)); AddColumn("amu_u_amusertext1", typeof(string)); AddColumn("amu_u_amusertext2", typeof(string)); AddColumn("amu_u_amusertext3", typeof(string)); AddColumn("amu_u_amuseryesno1", typeof(int)); AddColumn("amu_u_amuseryesno2", typeof(int)); AddColumn("amu_u_amuseryesno3", typeof(int)); AddColumn("h_code", typeof(string)); AddColumn("p_id", typeof(string)); SetKey("h_code", "p_id", "amu_atc", "amu_rou"); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public DataColumn p_idColumn => Columns["p_id"];
         public tbl_amuRow FindByh_codep_idamu_atcamu_rou(string h_code, string p_id, string amu_atc, string amu_rou) => FindByKey(h_code, p_id, amu_atc, amu_rou);
@@ -444,16 +444,16 @@ public partial class QuareDorNetPPSDataSet : DataSet {
     }
     public partial class tbl_amuRow : TypedRow {
         internal tbl_amuRow(DataRowBuilder rb) : base(rb) { }
-        public string amu_atc { get => Get<string>("amu_atc"); set => Set("amu_atc", value); }
-        public string amu_dia { get => Get<string>("amu_dia"); set => Set("amu_dia", value); }
-        public string amu_ind { get => Get<string>("amu_ind"); set => Set("amu_ind", value); }
+        public int amu_atc { get => Get<int>("amu_atc"); set => Set("amu_atc", value); }
+        public int amu_dia { get => Get<int>("amu_dia"); set => Set("amu_dia", value); }
+        public int amu_ind { get => Get<int>("amu_ind"); set => Set("amu_ind", value); }
         public int amu_rea { get => Get<int>("amu_rea"); set => Set("amu_rea", value); }
-        public string amu_rou { get => Get<string>("amu_rou"); set => Set("amu_rou", value); }
+        public int amu_rou { get => Get<int>("amu_rou"); set => Set("amu_rou", value); }
         public string h_code { get => Get<string>("h_code"); set => Set("h_code", value); }
         public string p_id { get => Get<string>("p_id"); set => Set("p_id", value); }
     }
     public partial class tbl_haiDataTable : TypedTable<tbl_haiRow> {
-        public tbl_haiDataTable() : base("tbl_hai") { AddColumn("h_code", typeof(string)); AddColumn("i_adm", typeof(int)); AddColumn("i_b_ori", typeof(int)); AddColumn("i_currentward", typeof(int)); AddColumn("i_id", typeof(int)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("i_ori", typeof(int)); AddColumn("i_site", typeof(string)); AddColumn("i_u_userdate1", typeof(DateTime)); AddColumn("i_u_userdate2", typeof(DateTime)); AddColumn("i_u_usernumber", typeof(int)); AddColumn("i_u_userradio", typeof(short)); AddColumn("i_u_usertext1", typeof(string)); AddColumn("i_u_usertext2", typeof(string)); AddColumn("i_u_usertext3", typeof(string)); AddColumn("i_u_useryesno1", typeof(int)); AddColumn("i_u_useryesno2", typeof(int)); AddColumn("i_vasopressor", typeof(int)); AddColumn("p_id", typeof(string)); SetKey("h_code", "p_id", "i_site"); }
+        public tbl_haiDataTable() : base("tbl_hai") { AddColumn("h_code", typeof(string)); AddColumn("i_adm", typeof(int)); AddColumn("i_b_ori", typeof(int)); AddColumn("i_currentward", typeof(int)); AddColumn("i_id", typeof(int)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("i_ori", typeof(int)); AddColumn("i_site", typeof(int)); AddColumn("i_u_userdate1", typeof(DateTime)); AddColumn("i_u_userdate2", typeof(DateTime)); AddColumn("i_u_usernumber", typeof(int)); AddColumn("i_u_userradio", typeof(short)); AddColumn("i_u_usertext1", typeof(string)); AddColumn("i_u_usertext2", typeof(string)); AddColumn("i_u_usertext3", typeof(string)); AddColumn("i_u_useryesno1", typeof(int)); AddColumn("i_u_useryesno2", typeof(int)); AddColumn("i_vasopressor", typeof(int)); AddColumn("p_id", typeof(string)); SetKey("h_code", "p_id", "i_site"); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public DataColumn p_idColumn => Columns["p_id"];
         public tbl_haiRow FindByh_codep_idi_site(string h_code, string p_id, string i_site) => FindByKey(h_code, p_id, i_site);
@@ -467,14 +467,14 @@ public partial class QuareDorNetPPSDataSet : DataSet {
         public int i_id { get => Get<int>("i_id"); set => Set("i_id", value); }
         public DateTime i_ons_dt { get => Get<DateTime>("i_ons_dt"); set => Set("i_ons_dt", value); }
         public int i_ori { get => Get<int>("i_ori"); set => Set("i_ori", value); }
-        public string i_site { get => Get<string>("i_site"); set => Set("i_site", value); }
+        public int i_site { get => Get<int>("i_site"); set => Set("i_site", value); }
         public string p_id { get => Get<string>("p_id"); set => Set("p_id", value); }
     }
     public partial class tbl_hai_resDataTable : TypedTable<tbl_hai_resRow> {
-        public tbl_hai_resDataTable() : base("tbl_hai_res") { AddColumn("h_code", typeof(string)); AddColumn("i_mo", typeof(string)); AddColumn("i_site", typeof(string)); AddColumn("ir_ab1", typeof(string)); AddColumn("ir_ab2", typeof(string)); AddColumn("ir_pdr", typeof(string)); AddColumn("ir_sir1", typeof(string)); AddColumn("ir_sir2", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("res_id", typeof(int), true); SetKey("h_code", "p_id", "i_site", "i_mo"); }
+        public tbl_hai_resDataTable() : base("tbl_hai_res") { AddColumn("h_code", typeof(string)); AddColumn("i_mo", typeof(string)); AddColumn("i_site", typeof(string)); AddColumn("ir_ab1", typeof(string)); AddColumn("ir_ab2", typeof(string)); AddColumn("ir_pdr", typeof(string)); AddColumn("ir_sir1", typeof(string)); AddColumn("ir_sir2", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("res_id", typeof(int), true); SetKey("res_id"); }
         public DataColumn h_codeColumn => Columns["h_code"];
         public DataColumn p_idColumn => Columns["p_id"];
-        public tbl_hai_resRow FindByh_codep_idi_sitei_mo(string h_code, string p_id, string i_site, string i_mo) => FindByKey(h_code, p_id, i_site, i_mo);
+        public tbl_hai_resRow FindByres_id(int res_id) => FindByKey(res_id);
         public tbl_hai_resRow Newtbl_hai_resRow() => NewTypedRow();
         public void Addtbl_hai_resRow(tbl_hai_resRow row) => AddRow(row);
     }

@@ -58,7 +58,7 @@ public partial class QuareDorNetSSIDataSet : DataSet {
         public string h_rcanalysis_ssi_spec { get => Get<string>("h_rcanalysis_ssi_spec"); set => Set("h_rcanalysis_ssi_spec", value); }
     }
     public partial class HAISSIINDDataTable : TypedTable<HAISSIINDRow> {
-        public HAISSIINDDataTable() : base("HAISSIIND") { AddColumn("h_code", typeof(string)); AddColumn("hi_operation_code", typeof(string)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("hi_obs_indicator", typeof(string)); AddColumn("hi_compl_indicator", typeof(string)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); }
+        public HAISSIINDDataTable() : base("HAISSIIND") { AddColumn("h_code", typeof(string)); AddColumn("hi_operation_code", typeof(string)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("hi_obs_indicator", typeof(string)); AddColumn("hi_compl_indicator", typeof(string)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); SetKey("h_code", "h_dt_st", "hi_operation_code", "hi_operation_period_start", "hi_code_indicator"); }
     }
     public partial class HAISSIINDRow : TypedRow {
         internal HAISSIINDRow(DataRowBuilder rb) : base(rb) { }
@@ -88,7 +88,7 @@ public partial class QuareDorNetSSIDataSet : DataSet {
         public string h_rcanalysis_ssi_spec { get => Get<string>("h_rcanalysis_ssi_spec"); set => Set("h_rcanalysis_ssi_spec", value); }
     }
     public partial class HAISSILIGHTINDDataTable : TypedTable<HAISSILIGHTINDRow> {
-        public HAISSILIGHTINDDataTable() : base("HAISSILIGHTIND") { AddColumn("hi_operation_code", typeof(string)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("hi_obs_indicator", typeof(string)); AddColumn("hi_compl_indicator", typeof(string)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("h_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); }
+        public HAISSILIGHTINDDataTable() : base("HAISSILIGHTIND") { AddColumn("hi_operation_code", typeof(string)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("hi_operation_period_end", typeof(DateTime)); AddColumn("hi_obs_indicator", typeof(string)); AddColumn("hi_compl_indicator", typeof(string)); AddColumn("hi_operation_period_comments", typeof(string)); AddColumn("h_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); SetKey("h_code", "h_dt_st", "hi_operation_code", "hi_operation_period_start", "hi_code_indicator"); }
     }
     public partial class HAISSILIGHTINDRow : TypedRow {
         internal HAISSILIGHTINDRow(DataRowBuilder rb) : base(rb) { }
@@ -103,7 +103,7 @@ public partial class QuareDorNetSSIDataSet : DataSet {
         public DateTime h_dt_st { get => Get<DateTime>("h_dt_st"); set => Set("h_dt_st", value); }
     }
     public partial class HAISSILIGHTOPCATDataTable : TypedTable<HAISSILIGHTOPCATRow> {
-        public HAISSILIGHTOPCATDataTable() : base("HAISSILIGHTOPCAT") { AddColumn("w_deno_operation_endoscopic", typeof(string)); AddColumn("w_deno_ICD9", typeof(string)); AddColumn("w_deno_non_ICD9", typeof(string)); AddColumn("w_deno_non_ICD9_spec", typeof(string)); AddColumn("w_deno_num_operations", typeof(int)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("w_deno_num_post_op_inhosp_pat_days", typeof(int)); AddColumn("w_deno_operation_code", typeof(string)); AddColumn("w_deno_dt_end", typeof(DateTime)); AddColumn("w_deno_dt_st", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); AddColumn("w_code", typeof(string)); }
+        public HAISSILIGHTOPCATDataTable() : base("HAISSILIGHTOPCAT") { AddColumn("w_deno_operation_endoscopic", typeof(string)); AddColumn("w_deno_ICD9", typeof(string)); AddColumn("w_deno_non_ICD9", typeof(string)); AddColumn("w_deno_non_ICD9_spec", typeof(string)); AddColumn("w_deno_num_operations", typeof(int)); AddColumn("w_deno_num_operations_dis_date", typeof(int)); AddColumn("hi_code_indicator", typeof(string)); AddColumn("w_deno_num_post_op_inhosp_pat_days", typeof(int)); AddColumn("w_deno_operation_code", typeof(string)); AddColumn("w_deno_dt_end", typeof(DateTime)); AddColumn("w_deno_dt_st", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); AddColumn("w_code", typeof(string)); }
     }
     public partial class HAISSILIGHTOPCATRow : TypedRow {
         internal HAISSILIGHTOPCATRow(DataRowBuilder rb) : base(rb) { }
@@ -179,7 +179,7 @@ public partial class QuareDorNetSSIDataSet : DataSet {
         public bool Isir_pdrNull() => IsNullValue("ir_pdr");
     }
     public partial class HAISSILIGHTOPCATINFRESEXPORTDataTable : TypedTable<HAISSILIGHTOPCATINFRESEXPORTRow> {
-        public HAISSILIGHTOPCATINFRESEXPORTDataTable() : base("HAISSILIGHTOPCATINFRESEXPORT") { AddColumn("RecordId", typeof(string)); AddColumn("RecordType", typeof(string)); AddColumn("ParentId", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("SIR", typeof(string)); AddColumn("PDR", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("op_id", typeof(string)); AddColumn("i_type", typeof(string)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("w_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); }
+        public HAISSILIGHTOPCATINFRESEXPORTDataTable() : base("HAISSILIGHTOPCATINFRESEXPORT") { AddColumn("RecordId", typeof(string)); AddColumn("RecordType", typeof(string)); AddColumn("ParentId", typeof(string)); AddColumn("Antibiotic", typeof(string)); AddColumn("ResultIsolate", typeof(string)); AddColumn("hi_operation_period_start", typeof(DateTime)); AddColumn("h_code", typeof(string)); AddColumn("SIR", typeof(string)); AddColumn("PDR", typeof(string)); AddColumn("p_id", typeof(string)); AddColumn("op_id", typeof(string)); AddColumn("i_type", typeof(string)); AddColumn("i_ons_dt", typeof(DateTime)); AddColumn("w_code", typeof(string)); AddColumn("h_dt_st", typeof(DateTime)); }
     }
     public partial class HAISSILIGHTOPCATINFRESEXPORTRow : TypedRow {
         internal HAISSILIGHTOPCATINFRESEXPORTRow(DataRowBuilder rb) : base(rb) { }

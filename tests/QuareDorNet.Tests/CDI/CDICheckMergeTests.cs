@@ -92,5 +92,32 @@ namespace QuareDorNet.Tests.CDI
             ScriptDatabases.Connect(new tbl_infTableAdapter(), master).Fill(merged.tbl_inf);
             Assert.Equal(new[] { "M1", "S1" }, merged.tbl_inf.Select(i => i.h_code).OrderBy(c => c));
         }
+
+        [Fact]
+        public void EpisodeOfARenumberedPatientFollowsItsPatient()
+        {
+            // The merge settings: a colliding patient id gets start + id (100 + 1).
+            var settings = Utils.CDI.LocalSettings;
+            var saved = (settings.MergePatientAutoIncrementPatientId, settings.MergePatientAutoIncrementPatientIdStartFrom, settings.MergePatientAutoIncrementPatientIdStep);
+            settings.MergePatientAutoIncrementPatientId = true; settings.MergePatientAutoIncrementPatientIdStartFrom = 100; settings.MergePatientAutoIncrementPatientIdStep = 100;
+            try
+            {
+                var master = NewDatabase("master", Period("R1", 100, 40));
+                var other = Period("R1", 100, 40);
+                other.tbl_pats[0].p_sex = "M";
+                var slave = NewDatabase("slave", other);
+
+                MergeProcessorsT<MergeContext>.Run(new MergeContext(master), master, slave, out var warnings, out var errors, status => { });
+
+                Assert.Null(errors);
+                var merged = new QuareDorNetCDIDataSet();
+                ScriptDatabases.Connect(new tbl_infTableAdapter(), master).Fill(merged.tbl_inf);
+                Assert.Equal(new[] { "1", "101" }, merged.tbl_inf.Select(i => i.p_id).OrderBy(p => p));
+            }
+            finally
+            {
+                (settings.MergePatientAutoIncrementPatientId, settings.MergePatientAutoIncrementPatientIdStartFrom, settings.MergePatientAutoIncrementPatientIdStep) = saved;
+            }
+        }
     }
 }

@@ -96,5 +96,25 @@ namespace QuareDorNet.Tests.CDI
             Connect(new HAICDIINFTableAdapter()).Fill(ds.HAICDIINF);
             Assert.Equal("1", ds.HAICDIINF.Single(r => r.h_code == "CDI03").i_ep_id);
         }
+
+        [Fact]
+        public void DeletingAPeriodDeletesItsPatientsAndEpisodes()
+        {
+            // As the periods screen deletes, and as the Access export clears the periods not chosen.
+            SavePeriod("CDI04", "ENH");
+            SavePeriod("CDI05", "ENH");
+
+            var ds = new QuareDorNetCDIDataSet();
+            var periods = Connect(new tbl_hosp_data_surveillanceTableAdapter());
+            periods.Fill(ds.tbl_hosp_data_surveillance);
+            ds.tbl_hosp_data_surveillance.FindByh_codeh_dt_st("CDI04", Start).Delete();
+            periods.Update(ds.tbl_hosp_data_surveillance);
+
+            Connect(new tbl_patsTableAdapter()).Fill(ds.tbl_pats);
+            Connect(new tbl_infTableAdapter()).Fill(ds.tbl_inf);
+            Assert.DoesNotContain(ds.tbl_pats, p => p.h_code == "CDI04");
+            Assert.DoesNotContain(ds.tbl_inf, i => i.h_code == "CDI04");
+            Assert.Contains(ds.tbl_inf, i => i.h_code == "CDI05");
+        }
     }
 }

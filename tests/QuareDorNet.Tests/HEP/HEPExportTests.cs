@@ -12,7 +12,7 @@ namespace QuareDorNet.Tests.HEP
 {
     /// <summary>
     /// The HEP TESSy export run over the grid of the export screen, as its export button does, and
-    /// the aggregated data screen's required start date.
+    /// checks of the patient and aggregated data screens.
     /// </summary>
     public class HEPExportTests
     {
@@ -65,6 +65,21 @@ namespace QuareDorNet.Tests.HEP
             Assert.Contains("SRC,HEPSENTINEL,1,EX1", patients);
             Assert.Contains("2024-03-01", patients);
             Assert.DoesNotContain("EX2", patients);
+        }
+
+        [Fact]
+        public void EveryPatientListShowsAColumnOfItsReferenceTable()
+        {
+            using (var form = new HEP_Form_pats1())
+            {
+                foreach (var field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(f => f.FieldType == typeof(CustomComboBox)))
+                {
+                    var combo = (CustomComboBox)field.GetValue(form);
+                    var source = (BindingSource)combo.DataSource;
+                    var table = ((System.Data.DataSet)source.DataSource).Tables[source.DataMember];
+                    Assert.True(table.Columns.Contains(combo.DisplayMember), field.Name);
+                }
+            }
         }
 
         [Fact]

@@ -75,6 +75,9 @@ namespace QuareDorNet.Tests.ICU
                 tbl_ward_dataTableAdapter = ScriptDatabases.Connect(new tbl_ward_dataTableAdapter(), connection),
                 tbl_ward_data_surveillanceTableAdapter = ScriptDatabases.Connect(new tbl_ward_data_surveillanceTableAdapter(), connection),
                 tbl_patsTableAdapter = ScriptDatabases.Connect(new tbl_patsTableAdapter(), connection),
+                tbl_haiTableAdapter = ScriptDatabases.Connect(new tbl_haiTableAdapter(), connection),
+                tbl_hai_resTableAdapter = ScriptDatabases.Connect(new tbl_hai_resTableAdapter(), connection),
+                tbl_expTableAdapter = ScriptDatabases.Connect(new tbl_expTableAdapter(), connection),
             }.UpdateAll(ds);
             return connection;
         }
@@ -91,6 +94,43 @@ namespace QuareDorNet.Tests.ICU
             var merged = new QuareDorNetICUDataSet();
             ScriptDatabases.Connect(new tbl_patsTableAdapter(), master).Fill(merged.tbl_pats);
             Assert.Equal(new[] { "M1", "S1" }, merged.tbl_pats.Select(p => p.h_code).OrderBy(c => c));
+        }
+
+        /// <summary>
+        /// The hospital with one central line exposure and one bloodstream infection with its microorganism.
+        /// </summary>
+        static QuareDorNetICUDataSet WithExposureAndInfection(QuareDorNetICUDataSet ds)
+        {
+            var h_code = ds.tbl_hosp[0].h_code;
+            var exposure = ds.tbl_exp.NewRow();
+            exposure["h_code"] = h_code; exposure["h_year"] = 2024; exposure["w_code"] = "ICU1"; exposure["w_dt_st"] = Start; exposure["p_id"] = "P1";
+            exposure["exp_type"] = "CVC"; exposure["exp_dt_st"] = Start; exposure["exp_dt_end"] = Start.AddDays(3);
+            ds.tbl_exp.Rows.Add(exposure);
+            var infection = ds.tbl_hai.NewRow();
+            infection["h_code"] = h_code; infection["h_year"] = 2024; infection["w_code"] = "ICU1"; infection["w_dt_st"] = Start; infection["p_id"] = "P1";
+            infection["i_site"] = "BSI"; infection["i_ons_dt"] = Start.AddDays(2);
+            ds.tbl_hai.Rows.Add(infection);
+            var resistance = ds.tbl_hai_res.NewRow();
+            foreach (var column in new[] { "h_code", "h_year", "w_code", "w_dt_st", "p_id", "i_site", "i_ons_dt" }) resistance[column] = infection[column];
+            resistance["i_mo"] = "ESCCOL";
+            ds.tbl_hai_res.Rows.Add(resistance);
+            return ds;
+        }
+
+        [Fact]
+        public void ExposuresAndMicroorganismsOfTheSlaveAreMergedBesideTheMasters()
+        {
+            var master = NewDatabase(WithExposureAndInfection(Hospital("M2", 300)));
+            var slave = NewDatabase(WithExposureAndInfection(Hospital("S2", 300)));
+
+            MergeProcessorsT<MergeContext>.Run(new MergeContext(master), master, slave, out var warnings, out var errors, status => { });
+
+            Assert.Null(errors);
+            var merged = new QuareDorNetICUDataSet();
+            ScriptDatabases.Connect(new tbl_expTableAdapter(), master).Fill(merged.tbl_exp);
+            ScriptDatabases.Connect(new tbl_hai_resTableAdapter(), master).Fill(merged.tbl_hai_res);
+            Assert.Equal(new[] { "M2", "S2" }, merged.tbl_exp.Select(e => e.h_code).OrderBy(c => c));
+            Assert.Equal(new[] { "M2", "S2" }, merged.tbl_hai_res.Select(r => r.h_code).OrderBy(c => c));
         }
     }
 }

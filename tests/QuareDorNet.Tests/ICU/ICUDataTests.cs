@@ -168,5 +168,25 @@ namespace QuareDorNet.Tests.ICU
             Db(new tbl_hai_resTableAdapter()).FillResistanceByInfection(read, "ICU09", 2024, "ICU1", PeriodStart, "P1", "BSI", onset);
             Assert.Equal(new[] { "STAAUR", "ESCCOL" }, read.Select(r => r.i_mo));
         }
+
+        [Fact]
+        public void ListsShowTheDescriptionsOfProtocolAndHAICodes()
+        {
+            var cache = new ReferenceCache();
+            cache.SetReferenceConnectionString(ScriptDatabases.Create("ReferenceICU"));
+            cache.AddTableIdCodeDescription("tbl_ward_data_surveillance_ws_icu_protocol");
+            cache.AddTableIdCodeDescription("tbl_pats_p_has_hai");
+            Assert.Equal("Validation", cache.GetTableDescriptionByCode("tbl_ward_data_surveillance_ws_icu_protocol", "VAL"));
+            Assert.Equal("Yes", cache.GetTableDescriptionByCode("tbl_pats_p_has_hai", "Y"));
+        }
+
+        [Fact]
+        public void MicroorganismChosenInTheGridIsKeptAsItsCode()
+        {
+            var organisms = new QuareDor.Net.ReferenceICUDataSet().tbl_hai_res_i_mo;
+            organisms.Rows.Add("ESCCOL", "Escherichia coli");
+            var cell = new CustomComboBoxCell { DataSource = organisms, ValueMember = "Code", DisplayMember = "Entry" };
+            Assert.Equal("ESCCOL", cell.ParseFormattedValue("Escherichia coli", new System.Windows.Forms.DataGridViewCellStyle(), null, null));
+        }
     }
 }

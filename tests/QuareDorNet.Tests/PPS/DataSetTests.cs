@@ -53,7 +53,7 @@ namespace QuareDorNet.Tests.PPS
             DBUtilsCore.ExecuteNonQuery(data, "INSERT INTO tbl_pats (h_code, p_id, w_code, s_dt) VALUES (?, ?, ?, ?)", "H01", "1", "W1", new DateTime(2026, 5, 4));
             var ds = new QuareDorNetPPSDataSet();
             var hai = ds.tbl_hai.Newtbl_haiRow();
-            hai.h_code = "H01"; hai.p_id = "1"; hai.i_site = "BSI";
+            hai.h_code = "H01"; hai.p_id = "1"; hai.i_site = 1;
             ds.tbl_hai.Addtbl_haiRow(hai);
             ScriptDatabases.Connect(new tbl_haiTableAdapter(), data).Update(ds.tbl_hai);
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -230,7 +231,32 @@ namespace QuareDor.Net.Merge.CDI
         }
     }
 
-    public class MergeListINF : MergeListT<QuareDorNetCDIDataSetTableAdapters.tbl_infTableAdapter, QuareDorNetCDIDataSet.tbl_infDataTable, QuareDorNetCDIDataSet.tbl_infRow>
+    /// <summary>
+    /// Rows of a patient (CDI episodes, samples): they follow their patient's id in the merged file,
+    /// which is a new one where the patient's id was incremented on collision.
+    /// </summary>
+    public class MergeListOfPatient<TAdapter, TTable, TRow> : MergeListT<TAdapter, TTable, TRow>
+        where TAdapter : new() where TTable : TypedTableBase<TRow>, new() where TRow : DataRow
+    {
+        public MergeListOfPatient(string name, string friendlyName) : base(name, friendlyName) { }
+
+        public void MergeTable(string slaveConnectionString, MergeListPatients patients, Action<string> fnUpdateStatus)
+        {
+            QueryAll(slaveConnectionString, fnUpdateStatus, row =>
+            {
+                row["p_id"] = patients.GetTransformedPatientId(GetPK(row, new[] { dummyTable.Columns["h_code"], dummyTable.Columns["h_dt_st"], dummyTable.Columns["p_id"] })) ?? row["p_id"];
+                if (!Contains(row))
+                    MergeRow(row);
+                else if (!IsIdentical(row))
+                {
+                    AddWarning(MSG.FORM_MERGE.ProcessCore_found_entry_with_same_key_but_different_details);
+                    AddWarning(GetAsStringDisplaySlave(row));
+                }
+            });
+        }
+    }
+
+    public class MergeListINF : MergeListOfPatient<QuareDorNetCDIDataSetTableAdapters.tbl_infTableAdapter, QuareDorNetCDIDataSet.tbl_infDataTable, QuareDorNetCDIDataSet.tbl_infRow>
     {
         public MergeListINF() : base("INF", MSG.CDI_FORM_MERGE.MergeListFriendlyName_INF) { }
 
@@ -240,7 +266,7 @@ namespace QuareDor.Net.Merge.CDI
         }
     }
 
-    public class MergeListMIC : MergeListT<QuareDorNetCDIDataSetTableAdapters.tbl_micTableAdapter, QuareDorNetCDIDataSet.tbl_micDataTable, QuareDorNetCDIDataSet.tbl_micRow>
+    public class MergeListMIC : MergeListOfPatient<QuareDorNetCDIDataSetTableAdapters.tbl_micTableAdapter, QuareDorNetCDIDataSet.tbl_micDataTable, QuareDorNetCDIDataSet.tbl_micRow>
     {
         public MergeListMIC() : base("MIC", MSG.CDI_FORM_MERGE.MergeListFriendlyName_MIC) { }
 

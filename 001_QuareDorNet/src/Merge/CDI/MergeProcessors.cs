@@ -7,7 +7,7 @@ namespace QuareDor.Net.Merge.CDI
 {
     /// <summary>
     /// Each step merges one table from the slave database into the master. Patients are the only
-    /// table with key-clash handling.
+    /// table with key-clash handling; their CDI episodes and samples follow them.
     /// </summary>
     public abstract class MergeProcessors : MergeProcessorsT<MergeContext>
     {
@@ -208,7 +208,7 @@ namespace QuareDor.Net.Merge.CDI
 
         internal static void ProcessINF(ref bool canContinue, Action<string> fnUpdateStatus)
         {
-            m.tbl_inf.MergeTable(slaveConnectionString, fnUpdateStatus);
+            m.tbl_inf.MergeTable(slaveConnectionString, m.tbl_pats, fnUpdateStatus);
         }
 
         #endregion
@@ -217,7 +217,7 @@ namespace QuareDor.Net.Merge.CDI
 
         internal static void ProcessMIC(ref bool canContinue, Action<string> fnUpdateStatus)
         {
-            m.tbl_mic.MergeTable(slaveConnectionString, fnUpdateStatus);
+            m.tbl_mic.MergeTable(slaveConnectionString, m.tbl_pats, fnUpdateStatus);
         }
 
         #endregion
