@@ -56,12 +56,12 @@ namespace QuareDor.Net
             this.bsTbl_hai_res_i_mo = new System.Windows.Forms.BindingSource(this.components);
             this.i_site_other = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ir_ab1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ir_sir1 = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.ir_sir1 = new CustomDataGridViewComboBoxColumn();
             this.bsTbl_hai_res_ir_sir1 = new System.Windows.Forms.BindingSource(this.components);
             this.ir_ab2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ir_sir2 = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.ir_sir2 = new CustomDataGridViewComboBoxColumn();
             this.bsTbl_hai_res_ir_sir2 = new System.Windows.Forms.BindingSource(this.components);
-            this.ir_pdr = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.ir_pdr = new CustomDataGridViewComboBoxColumn();
             this.bsTbl_hai_res_ir_pdr = new System.Windows.Forms.BindingSource(this.components);
             this.res_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsTbl_hai_res = new System.Windows.Forms.BindingSource(this.components);

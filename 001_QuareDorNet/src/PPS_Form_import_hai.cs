@@ -106,7 +106,7 @@ namespace QuareDor.Net
         /// </summary>
         private void SetUpValidationMessagesGrid()
         {
-            var firstColumn = this.dgvValidationMessages.Columns.GetFirstColumn(DataGridViewElementStates.None);
+            var firstColumn = this.dgvValidationMessages.Columns[0];
             firstColumn.HeaderText = Global.MSG.FORM_IMPORT.Text_internal_patient_code;
             firstColumn.Width = 110;
             firstColumn.ReadOnly = true;
@@ -116,7 +116,7 @@ namespace QuareDor.Net
             secondColumn.Width = 80;
             secondColumn.ReadOnly = true;
 
-            var lastColumn = this.dgvValidationMessages.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var lastColumn = this.dgvValidationMessages.Columns[this.dgvValidationMessages.Columns.Count - 1];
             lastColumn.HeaderText = showWarnings ? Global.MSG.FORM_IMPORT.Text_warning_messages : Global.MSG.FORM_IMPORT.Text_validation_messages;
             lastColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             lastColumn.ReadOnly = true;

@@ -93,7 +93,7 @@ namespace QuareDor.Net
 
         private void SetUpValidationMessagesGrid()
         {
-            var firstColumn = dgvValidationMessages.Columns.GetFirstColumn(DataGridViewElementStates.None);
+            var firstColumn = dgvValidationMessages.Columns[0];
             firstColumn.HeaderText = Global.MSG.FORM_IMPORT.Text_internal_patient_code;
             firstColumn.Width = 110;
             firstColumn.ReadOnly = true;
@@ -103,7 +103,7 @@ namespace QuareDor.Net
             secondColumn.Width = 80;
             secondColumn.ReadOnly = true;
 
-            var lastColumn = dgvValidationMessages.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var lastColumn = dgvValidationMessages.Columns[dgvValidationMessages.Columns.Count - 1];
             lastColumn.HeaderText = showWarnings ? Global.MSG.FORM_IMPORT.Text_warning_messages : Global.MSG.FORM_IMPORT.Text_validation_messages;
             lastColumn.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             lastColumn.ReadOnly = true;

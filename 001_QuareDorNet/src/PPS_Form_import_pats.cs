@@ -136,11 +136,11 @@ namespace QuareDor.Net
 
         private void SetUpValidationMessagesGrid()
         {
-            var columnLeft = this.dgvValidationMessages.Columns.GetFirstColumn(DataGridViewElementStates.None);
+            var columnLeft = this.dgvValidationMessages.Columns[0];
             columnLeft.HeaderText = Global.MSG.FORM_IMPORT.Text_internal_patient_code;
             columnLeft.Width = 130;
             columnLeft.ReadOnly = true;
-            var columnRight = this.dgvValidationMessages.Columns.GetLastColumn(DataGridViewElementStates.None, DataGridViewElementStates.None);
+            var columnRight = this.dgvValidationMessages.Columns[this.dgvValidationMessages.Columns.Count - 1];
             columnRight.HeaderText = showWarnings ? Global.MSG.FORM_IMPORT.Text_warning_messages : Global.MSG.FORM_IMPORT.Text_validation_messages;
             columnRight.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
             columnRight.ReadOnly = true;

@@ -1,3 +1,5 @@
+using System.Data;
+using System.Windows.Forms;
 using QuareDor.Net;
 using Xunit;
 
@@ -16,6 +18,19 @@ namespace QuareDorNet.Tests.HALT
             // The ward list sorts by code; the sort is set once its data source is initialised.
             using (var form = new HALT_Form_ward_data())
                 Assert.Equal("HALT_Form_ward_data", form.Name);
+        }
+
+        [Fact]
+        public void ResistanceResultIsStoredAsItsCode()
+        {
+            // A result picked in the resistance grid is shown by its entry and kept by its code.
+            using (var form = new HALT_Form_hai())
+            {
+                var grid = (DataGridView)form.Controls.Find("dgvResistance", true)[0];
+                var sir = (DataGridViewComboBoxColumn)grid.Columns["ir_sir1"];
+                ((DataSet)((BindingSource)sir.DataSource).DataSource).Tables["tbl_hai_res_ir_sir1"].Rows.Add("R", "Resistant");
+                Assert.Equal("R", sir.CellTemplate.ParseFormattedValue("Resistant", new DataGridViewCellStyle(), null, null));
+            }
         }
     }
 }

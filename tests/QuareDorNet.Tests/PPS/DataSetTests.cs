@@ -74,6 +74,53 @@ namespace QuareDorNet.Tests.PPS
         }
 
         [Fact]
+        public void PatientListFilteredOnTheSelectedHospital()
+        {
+            DBUtilsCore.ExecuteNonQuery(data, "INSERT INTO tbl_pats (h_code, p_id, w_code, s_dt) VALUES (?, ?, ?, ?)", "H01", "1", "W1", new DateTime(2026, 5, 4));
+            DBUtilsCore.ExecuteNonQuery(data, "INSERT INTO tbl_pats (h_code, p_id, w_code, s_dt) VALUES (?, ?, ?, ?)", "H02", "1", "W1", new DateTime(2026, 5, 4));
+            var ds = new QuareDorNetPPSDataSet();
+            // The patients screen sets its hospital filter before it fills the list.
+            var view = new DataView(ds.SearchListPatients) { RowFilter = "(h_code='H01')" };
+
+            ScriptDatabases.Connect(new SearchListPatientsTableAdapter(), data).Fill(ds.SearchListPatients);
+
+            Assert.Equal("H01", view.Cast<DataRowView>().Single()["h_code"]);
+        }
+
+        [Fact]
+        public void AntimicrobialReadBackHoldsTheReferenceIdsOfItsLists()
+        {
+            var reference = new ReferencePPSDataSet();
+            ScriptDatabases.Connect(new tbl_amu_atcTableAdapter(), ScriptDatabases.Create("ReferencePPS")).Fill(reference.tbl_amu_atc);
+            var ds = new QuareDorNetPPSDataSet();
+            var amu = ds.tbl_amu.Newtbl_amuRow();
+            amu.h_code = "H01"; amu.p_id = "1"; amu.amu_atc = reference.tbl_amu_atc.First().ID; amu.amu_rou = 1;
+            ds.tbl_amu.Addtbl_amuRow(amu);
+            ScriptDatabases.Connect(new tbl_amuTableAdapter(), data).Update(ds.tbl_amu);
+
+            var read = new QuareDorNetPPSDataSet();
+            ScriptDatabases.Connect(new tbl_amuTableAdapter(), data).Fill(read.tbl_amu);
+
+            // The antimicrobial list binds its selection by ID, so the value read back must equal it.
+            Assert.Equal((object)reference.tbl_amu_atc.First().ID, read.tbl_amu.Single()["amu_atc"]);
+        }
+
+        [Fact]
+        public void InfectionTakesSeveralMicroorganismRowsStillEmpty()
+        {
+            var ds = new QuareDorNetPPSDataSet();
+            // The infection screen pads its resistance grid with rows whose microorganism is empty.
+            for (var i = 0; i < 2; i++)
+            {
+                var res = ds.tbl_hai_res.Newtbl_hai_resRow();
+                res.h_code = "H01"; res.p_id = "1"; res.i_site = "4"; res.i_mo = "";
+                ds.tbl_hai_res.Addtbl_hai_resRow(res);
+            }
+
+            Assert.Equal(2, ds.tbl_hai_res.Count);
+        }
+
+        [Fact]
         public void SameHospitalCodeTwiceIsRefused()
         {
             var ds = new QuareDorNetPPSDataSet();
