@@ -250,6 +250,7 @@ CREATE TABLE [tbl_hosp_data_h_inf_trained_person_type] (
   [Entry] TEXT,
   PRIMARY KEY ([Code])
 );
+INSERT INTO [tbl_hosp_data_h_inf_trained_person_type] ([Code], [Entry]) VALUES ('', '');
 INSERT INTO [tbl_hosp_data_h_inf_trained_person_type] ([Code], [Entry]) VALUES ('NURSE', 'Nurse');
 INSERT INTO [tbl_hosp_data_h_inf_trained_person_type] ([Code], [Entry]) VALUES ('DOC', 'Physician');
 INSERT INTO [tbl_hosp_data_h_inf_trained_person_type] ([Code], [Entry]) VALUES ('O', 'Other');

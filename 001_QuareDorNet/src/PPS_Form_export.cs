@@ -142,7 +142,9 @@ namespace QuareDor.Net
             new ReferencePPSDataSetTableAdapters.tbl_hosp_data_h_prot_ppsTableAdapter().Fill(ReferencePPSDataSet.tbl_hosp_data_h_prot_pps);
             new tbl_hosp_dataTableAdapter().Fill(QuareDorNetPPSDataSet.tbl_hosp_data);
             foreach (var bs in new[] { bsTessyPPSProtocol, bsAccessPPSProtocol }) { bs.DataSource = ReferencePPSDataSet; bs.DataMember = "tbl_hosp_data_h_prot_pps"; }
+            foreach (var cmb in new[] { cmbTessyPPSProtocol, cmbAccessPPSProtocol }) { var bs = cmb.DataSource; cmb.DataSource = null; cmb.DataSource = bs; cmb.DisplayMember = "Entry"; cmb.ValueMember = "Code"; } // Mono keeps the list it saw when bound
             foreach (var bs in new[] { bsTessyHospitalSurveys, bsAccessHospitalSurveys }) { bs.DataSource = QuareDorNetPPSDataSet; bs.DataMember = "tbl_hosp_data"; }
+            foreach (var dgv in new[] { dgvTessyHospitalSurveys, dgvAccessHospitalSurveys }) { var bs = dgv.DataSource; dgv.DataSource = null; dgv.DataSource = bs; }
             txtTessyPath.Text = Utils.PPS.LocalSettings.ExportTessyPath;
             txtTessyDataSource.Text = Utils.PPS.LocalSettings.ExportDataSource;
             txtTessyNetworkId.Text = Utils.PPS.LocalSettings.ExportNetworkId;

@@ -83,5 +83,20 @@ namespace QuareDorNet.Tests.SSI
             Assert.DoesNotContain(ds.HAISSI, r => r.h_code == "SSI03");
             Assert.Contains(ds.HAISSILIGHT, r => r.h_code == "SSI03");
         }
+
+        [Fact]
+        public void IndicatorCountsAreSavedAndExportedOnePerIndicator()
+        {
+            SaveSurvey("SSI04", "STD");
+            var ds = new QuareDorNetSSIDataSet();
+            var i = ds.tbl_hosp_indicator_data.NewTypedRow();
+            i.h_code = "SSI04"; i.h_dt_st = Start; i.hi_operation_code = "CHOL"; i.hi_operation_period_start = Start;
+            i["hi_code_indicator1"] = "ASTPAP60MIN"; i["hi_obs_indicator1"] = "10"; i["hi_compl_indicator1"] = "8"; i["hi_code_indicator3"] = "NOHAIRREM"; i["hi_obs_indicator3"] = "5";
+            ds.tbl_hosp_indicator_data.AddRow(i);
+            new TableAdapterManager { tbl_hosp_indicator_dataTableAdapter = Connect(new tbl_hosp_indicator_dataTableAdapter()) }.UpdateAll(ds);
+
+            Connect(new HAISSIINDTableAdapter()).Fill(ds.HAISSIIND);
+            Assert.Equal(new[] { "ASTPAP60MIN:10:8", "NOHAIRREM:5:" }, ds.HAISSIIND.Where(r => r.h_code == "SSI04").Select(r => r.hi_code_indicator + ":" + r["hi_obs_indicator"] + ":" + r["hi_compl_indicator"]).ToArray());
+        }
     }
 }

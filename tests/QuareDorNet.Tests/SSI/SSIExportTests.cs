@@ -23,6 +23,42 @@ namespace QuareDorNet.Tests.SSI
 
         static object Field(object form, string name) => form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
+        /// <summary>
+        /// Runs the TESSy export of one survey into a new folder, as the TESSy tab's export button does.
+        /// </summary>
+        static string RunTessy(string db, string h_code, DateTime start, string protocol)
+        {
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_ssi_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
+            using (var form = new SSI_Form_export())
+            {
+                form.CreateControl();
+                var tessy = new TESSy
+                {
+                    TessyPath = folder,
+                    HospitalSurveys = new List<HospitalSurvey> { new HospitalSurvey { HospitalCode = h_code, HospitalSurveyStartDate = start } },
+                    CountryCode = "XX",
+                    SSIProtocol = protocol,
+                    QuareDorNetSSIDataSet = (QuareDorNetSSIDataSet)Field(form, "QuareDorNetSSIDataSet"),
+                };
+                foreach (var field in typeof(TESSy).GetFields())
+                {
+                    if (field.Name.StartsWith("dgvHAISSI") || field.Name.StartsWith("taHAISSI") || field.Name.StartsWith("bsHAISSI"))
+                        field.SetValue(tessy, field.Name.StartsWith("ta") ? ScriptDatabases.Connect(Field(form, field.Name), db) : Field(form, field.Name));
+                    if (field.Name.StartsWith("dgvHAISSI"))
+                    {
+                        // The grids bind as the TESSy tab shows them.
+                        var grid = (CustomDataGridView)Field(form, field.Name);
+                        var source = grid.DataSource;
+                        grid.DataSource = null;
+                        grid.DataSource = source;
+                    }
+                }
+
+                Assert.True(tessy.Run(out _));
+            }
+            return folder;
+        }
+
         [Fact]
         public void TessyFilesHoldTheOperationsOfTheChosenSurvey()
         {
@@ -45,39 +81,47 @@ namespace QuareDorNet.Tests.SSI
                 ds.tbl_op.AddRow(op);
                 new TableAdapterManager { tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), db), tbl_hosp_dataTableAdapter = ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), db), tbl_patsTableAdapter = ScriptDatabases.Connect(new tbl_patsTableAdapter(), db), tbl_opTableAdapter = ScriptDatabases.Connect(new tbl_opTableAdapter(), db) }.UpdateAll(ds);
             }
-            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_ssi_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
-
-            using (var form = new SSI_Form_export())
-            {
-                form.CreateControl();
-                var tessy = new TESSy
-                {
-                    TessyPath = folder,
-                    HospitalSurveys = new List<HospitalSurvey> { new HospitalSurvey { HospitalCode = "EX1", HospitalSurveyStartDate = start } },
-                    CountryCode = "XX",
-                    SSIProtocol = "STD",
-                    QuareDorNetSSIDataSet = (QuareDorNetSSIDataSet)Field(form, "QuareDorNetSSIDataSet"),
-                };
-                foreach (var field in typeof(TESSy).GetFields())
-                {
-                    if (field.Name.StartsWith("dgvHAISSI") || field.Name.StartsWith("taHAISSI") || field.Name.StartsWith("bsHAISSI"))
-                        field.SetValue(tessy, field.Name.StartsWith("ta") ? ScriptDatabases.Connect(Field(form, field.Name), db) : Field(form, field.Name));
-                    if (field.Name.StartsWith("dgvHAISSI"))
-                    {
-                        // The grids bind as the TESSy tab shows them.
-                        var grid = (CustomDataGridView)Field(form, field.Name);
-                        var source = grid.DataSource;
-                        grid.DataSource = null;
-                        grid.DataSource = source;
-                    }
-                }
-
-                Assert.True(tessy.Run(out _));
-            }
+            var folder = RunTessy(db, "EX1", start, "STD");
 
             var operations = File.ReadAllText(Path.Combine(folder, "2.HAISSI$OP.csv"));
             Assert.Contains("EX1", operations);
             Assert.DoesNotContain("EX2", operations);
+        }
+
+        [Fact]
+        public void LightTessyFilesHoldOneResultPerAntibioticAndLinkInfectionsToTheirDenominator()
+        {
+            var db = ScriptDatabases.Create("QuareDorNetSSI");
+            var start = new DateTime(2024, 9, 1);
+            var ds = new QuareDorNetSSIDataSet();
+            var data = ds.tbl_hosp_data.NewTypedRow();
+            data.h_code = "LX1"; data.h_dt_st = start; data.h_protocol = "LIGHT";
+            ds.tbl_hosp_data.AddRow(data);
+            var deno = ds.tbl_ward_deno.NewTypedRow();
+            deno.h_code = "LX1"; deno.h_dt_st = start; deno.w_code = "W1"; deno.w_deno_operation_code = "CHOL"; deno.w_deno_dt_st = start; deno.w_deno_num_operations = 20;
+            ds.tbl_ward_deno.AddRow(deno);
+            var patient = ds.tbl_pats.NewTypedRow();
+            patient.h_code = "LX1"; patient.h_dt_st = start; patient.p_id = "1"; patient.w_code = "W1";
+            ds.tbl_pats.AddRow(patient);
+            var op = ds.tbl_op.NewTypedRow();
+            op.h_code = "LX1"; op.h_dt_st = start; op.p_id = "1"; op.op_id = "1"; op.w_code = "W1"; op.op_code = "CHOL"; op.op_date = start.AddDays(1);
+            ds.tbl_op.AddRow(op);
+            var hai = ds.tbl_hai.NewTypedRow();
+            hai.h_code = "LX1"; hai.h_dt_st = start; hai.w_code = "W1"; hai.p_id = "1"; hai.op_id = "1"; hai.i_type = "D"; hai.i_ons_dt = start.AddDays(5);
+            ds.tbl_hai.AddRow(hai);
+            var res = ds.tbl_hai_res.NewTypedRow();
+            res.h_code = "LX1"; res.h_dt_st = start; res.w_code = "W1"; res.p_id = "1"; res.op_id = "1"; res.i_type = "D"; res.i_ons_dt = start.AddDays(5);
+            res.i_mo = "STAAUR"; res.ir_ab1 = "OXA"; res.ir_sir1 = "S"; res.ir_ab2 = "GLY"; res.ir_sir2 = "R";
+            ds.tbl_hai_res.AddRow(res);
+            new TableAdapterManager { tbl_hosp_dataTableAdapter = ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), db), tbl_ward_denoTableAdapter = ScriptDatabases.Connect(new tbl_ward_denoTableAdapter(), db), tbl_patsTableAdapter = ScriptDatabases.Connect(new tbl_patsTableAdapter(), db), tbl_opTableAdapter = ScriptDatabases.Connect(new tbl_opTableAdapter(), db), tbl_haiTableAdapter = ScriptDatabases.Connect(new tbl_haiTableAdapter(), db), tbl_hai_resTableAdapter = ScriptDatabases.Connect(new tbl_hai_resTableAdapter(), db) }.UpdateAll(ds);
+
+            var folder = RunTessy(db, "LX1", start, "LIGHT");
+
+            var results = File.ReadAllText(Path.Combine(folder, "4.HAISSILIGHT$OPCAT$INF$RES.csv"));
+            Assert.Contains("LX1-20240901-1-1-D-STAAUR-OXA,HAISSILIGHT$OPCAT$INF$RES,LX1-20240901-1-1-D,OXA,STAAUR,S", results);
+            Assert.Contains("-STAAUR-GLY,", results);
+            var denominator = File.ReadAllLines(Path.Combine(folder, "2.HAISSILIGHT$OPCAT.csv"))[1].Split(',')[0];
+            Assert.Contains("," + denominator + ",", File.ReadAllText(Path.Combine(folder, "3.HAISSILIGHT$OPCAT$INF.csv")));
         }
     }
 }

@@ -1,5 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
+using System.Windows.Forms;
+using QuareDor.Net;
 using QuareDor.Net.Import;
 using Xunit;
 
@@ -7,6 +10,8 @@ namespace QuareDorNet.Tests.Shared
 {
     public class ImportTests
     {
+        static ImportTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
         [Fact]
         public void ImportOfSmallFileReportsTheBadRow()
         {
@@ -33,6 +38,24 @@ namespace QuareDorNet.Tests.Shared
             Assert.Null(new ImportHelper().GetFileData(file, messages));
             Assert.Single(messages);
             File.Delete(file);
+        }
+
+        [Fact]
+        public void ImportedCodeIsCheckedAgainstTheListOfTheFormNeverShown()
+        {
+            var sex = new DataTable();
+            sex.Columns.Add("Code");
+            sex.Columns.Add("Entry");
+            sex.Rows.Add("M", "M=Male");
+            var cmb = new CustomComboBox { IsImport = true, DataSource = sex, DisplayMember = "Entry" };
+            new Form().Controls.Add(cmb);
+            var helper = new ImportHelper(new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Sex", "Gender") });
+
+            helper.MapDataColumnToControl(new Dictionary<string, string> { { "Sex", "M" } }, "Gender", cmb);
+            Assert.True(cmb.TextItemExists(cmb.DisplayMember));
+
+            helper.MapDataColumnToControl(new Dictionary<string, string> { { "Sex", "X" } }, "Gender", cmb);
+            Assert.False(cmb.TextItemExists(cmb.DisplayMember));
         }
 
         [Fact]
