@@ -181,6 +181,12 @@ CREATE TABLE settings (
   val TEXT
 );
 INSERT INTO settings (property, val) VALUES ('version', '1');
+-- The relationships of the data file delete related records: a hospital, period, patient, operation or SSI takes its own rows with it.
+CREATE TRIGGER tbl_hosp_delete AFTER DELETE ON tbl_hosp BEGIN DELETE FROM tbl_hosp_data WHERE h_code = OLD.h_code; DELETE FROM tbl_ward WHERE h_code = OLD.h_code; DELETE FROM tbl_ward_deno WHERE h_code = OLD.h_code; DELETE FROM tbl_pats WHERE h_code = OLD.h_code; END;
+CREATE TRIGGER tbl_hosp_data_delete AFTER DELETE ON tbl_hosp_data BEGIN DELETE FROM tbl_hosp_indicator_data WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st; END;
+CREATE TRIGGER tbl_pats_delete AFTER DELETE ON tbl_pats BEGIN DELETE FROM tbl_op WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st AND p_id = OLD.p_id; END;
+CREATE TRIGGER tbl_op_delete AFTER DELETE ON tbl_op BEGIN DELETE FROM tbl_hai WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st AND p_id = OLD.p_id AND op_id = OLD.op_id; END;
+CREATE TRIGGER tbl_hai_delete AFTER DELETE ON tbl_hai BEGIN DELETE FROM tbl_hai_res WHERE h_code = OLD.h_code AND h_dt_st = OLD.h_dt_st AND p_id = OLD.p_id AND op_id = OLD.op_id AND i_type = OLD.i_type AND i_ons_dt = OLD.i_ons_dt; END;
 CREATE VIEW SearchListHospitals AS SELECT h_code, h_name FROM tbl_hosp;
 CREATE VIEW SearchListHospDataSurveillance AS SELECT h_code, h_protocol, h_dt_st, h_dt_end, h_num_surwards_alcohol_handrub, h_num_surwards_patientdays, h_rcanalysis_ssi FROM tbl_hosp_data;
 CREATE VIEW SearchListWards AS SELECT w.h_code, h.h_name, w.w_code, w.w_name FROM tbl_ward w LEFT JOIN tbl_hosp h ON h.h_code = w.h_code;

@@ -789,10 +789,10 @@ namespace QuareDor.Net
             this.i_type = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.i_mo = new QuareDor.Net.CustomDataGridViewComboBoxColumn();
             this.ir_ab1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ir_sir1 = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.ir_sir1 = new QuareDor.Net.CustomDataGridViewComboBoxColumn();
             this.ir_ab2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ir_sir2 = new System.Windows.Forms.DataGridViewComboBoxColumn();
-            this.ir_pdr = new System.Windows.Forms.DataGridViewComboBoxColumn();
+            this.ir_sir2 = new QuareDor.Net.CustomDataGridViewComboBoxColumn();
+            this.ir_pdr = new QuareDor.Net.CustomDataGridViewComboBoxColumn();
             this.res_id = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bsTbl_hai_res_i_mo = new System.Windows.Forms.BindingSource(this.components);
             this.bsTbl_hai_res_ir_sir1 = new System.Windows.Forms.BindingSource(this.components);
@@ -1242,7 +1242,7 @@ namespace QuareDor.Net
             this.ir_sir1.DisplayMember = "Entry";
             this.ir_sir1.HeaderText = "SIR1";
             this.ir_sir1.Name = "ir_sir1";
-            this.ir_sir1.ReadOnly = true;
+            this.ir_sir1.ReadOnly = false;
             this.ir_sir1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.ir_sir1.ValueMember = "Code";
             // 
@@ -1263,7 +1263,7 @@ namespace QuareDor.Net
             this.ir_sir2.DisplayMember = "Entry";
             this.ir_sir2.HeaderText = "SIR2";
             this.ir_sir2.Name = "ir_sir2";
-            this.ir_sir2.ReadOnly = true;
+            this.ir_sir2.ReadOnly = false;
             this.ir_sir2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
             this.ir_sir2.ValueMember = "Code";
             // 

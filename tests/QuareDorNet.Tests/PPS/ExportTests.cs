@@ -18,8 +18,7 @@ namespace QuareDorNet.Tests.PPS
 
         static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
 
-        [Fact]
-        public void ExportHoldsTheHospitalSurveyEntered()
+        static void UseDataFolder()
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_pps_export_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -28,6 +27,35 @@ namespace QuareDorNet.Tests.PPS
             ApplicationContext.DataDirectory = dir;
             // The reference lookups of the export read the module's reference file, as the login sets it.
             Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
+        }
+
+        [Fact]
+        public void ExportHoldsThePatientEntered()
+        {
+            UseDataFolder();
+            var start = new DateTime(2026, 5, 4);
+            var ds = new QuareDorNetPPSDataSet();
+            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
+            survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;
+            ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
+            var ward = ds.tbl_ward_den1.Newtbl_ward_den1Row(); ward["h_code"] = "H01"; ward["w_code"] = "W1"; ward["s_dt"] = start; ward["s_dt_st"] = start;
+            ds.tbl_ward_den1.Addtbl_ward_den1Row(ward);
+            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "1"; patient["w_code"] = "W1"; patient["s_dt"] = start; patient["p_age_p1"] = 67;
+            ds.tbl_pats.Addtbl_patsRow(patient);
+            new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
+            new tbl_ward_den1TableAdapter().Update(ds.tbl_ward_den1);
+            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+
+            // The age cleanup of the patient records reads the age columns.
+            Assert.True(new PPS_Form_export().ExportForAnalysis(out var context));
+
+            Assert.Equal(1, context.dtHAIPPSPT.Rows.Count);
+        }
+
+        [Fact]
+        public void ExportHoldsTheHospitalSurveyEntered()
+        {
+            UseDataFolder();
             var ds = new QuareDorNetPPSDataSet();
             var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
             survey.h_code = "H01"; survey.s_dt_st = new DateTime(2026, 5, 4); survey.h_type_pps = 1;

@@ -98,5 +98,37 @@ namespace QuareDorNet.Tests.SSI
             Connect(new HAISSIINDTableAdapter()).Fill(ds.HAISSIIND);
             Assert.Equal(new[] { "ASTPAP60MIN:10:8", "NOHAIRREM:5:" }, ds.HAISSIIND.Where(r => r.h_code == "SSI04").Select(r => r.hi_code_indicator + ":" + r["hi_obs_indicator"] + ":" + r["hi_compl_indicator"]).ToArray());
         }
+
+        [Fact]
+        public void DeletedPatientTakesItsOperationsSsisAndResistanceWithIt()
+        {
+            SaveSurvey("SSI05", "STD");
+            var ds = new QuareDorNetSSIDataSet();
+            var patient = ds.tbl_pats.NewTypedRow();
+            patient.h_code = "SSI05"; patient.h_dt_st = Start; patient.p_id = "1"; patient.w_code = "W1";
+            ds.tbl_pats.AddRow(patient);
+            var op = ds.tbl_op.NewTypedRow();
+            op.h_code = "SSI05"; op.h_dt_st = Start; op.p_id = "1"; op.op_id = "1"; op.w_code = "W1"; op.op_code = "CHOL";
+            ds.tbl_op.AddRow(op);
+            var hai = ds.tbl_hai.NewTypedRow();
+            hai.h_code = "SSI05"; hai.h_dt_st = Start; hai.w_code = "W1"; hai.p_id = "1"; hai.op_id = "1"; hai.i_type = "D"; hai.i_ons_dt = Start.AddDays(5);
+            ds.tbl_hai.AddRow(hai);
+            var res = ds.tbl_hai_res.NewTypedRow();
+            res.h_code = "SSI05"; res.h_dt_st = Start; res.w_code = "W1"; res.p_id = "1"; res.op_id = "1"; res.i_type = "D"; res.i_ons_dt = Start.AddDays(5); res.i_mo = "STAAUR";
+            ds.tbl_hai_res.AddRow(res);
+            var manager = new TableAdapterManager { tbl_patsTableAdapter = Connect(new tbl_patsTableAdapter()), tbl_opTableAdapter = Connect(new tbl_opTableAdapter()), tbl_haiTableAdapter = Connect(new tbl_haiTableAdapter()), tbl_hai_resTableAdapter = Connect(new tbl_hai_resTableAdapter()) };
+            manager.UpdateAll(ds);
+
+            patient.Delete();
+            Connect(new tbl_patsTableAdapter()).Update(ds.tbl_pats);
+
+            var read = new QuareDorNetSSIDataSet();
+            Connect(new tbl_opTableAdapter()).Fill(read.tbl_op);
+            Connect(new tbl_haiTableAdapter()).Fill(read.tbl_hai);
+            Connect(new tbl_hai_resTableAdapter()).Fill(read.tbl_hai_res);
+            Assert.DoesNotContain(read.tbl_op, r => r.h_code == "SSI05");
+            Assert.DoesNotContain(read.tbl_hai, r => r.h_code == "SSI05");
+            Assert.DoesNotContain(read.tbl_hai_res, r => r.h_code == "SSI05");
+        }
     }
 }
