@@ -553,7 +553,6 @@ namespace QuareDor.Net
         private void UpdateAnalysisTemplate()
         {
             bsAnalysisTemplate.DataSource = Templates.GetTemplatesForProtocol(Utils.PPS.LocalSettings.AnalysisPPSProtocol);
-            Console.WriteLine("DBGPPS " + Utils.PPS.LocalSettings.AnalysisPPSProtocol + " " + bsAnalysisTemplate.Count + " " + cmbAnalysisTemplate.Items.Count);
             cmbAnalysisTemplate.DisplayMember = "NameDisplay";
             cmbAnalysisTemplate.ValueMember = "Value";
             cmbAnalysisTemplate.SelectedValue = Utils.PPS.LocalSettings.AnalysisTemplate;

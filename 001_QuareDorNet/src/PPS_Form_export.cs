@@ -259,8 +259,6 @@ namespace QuareDor.Net
                 foreach (var field in typeof(Analysis.PPS.AnalysisContext).GetFields().Where(f => f.FieldType == typeof(System.Data.DataTable)))
                     if (field.GetValue(protocolContext) != null) field.SetValue(context, field.GetValue(protocolContext));
             }
-            // As the ICU export: the combined tables are prepared on the merged context of all protocols.
-            context.UpdateExistingSources(); context.PrepareAdditionalSources(); context.FixEmptyTables(); context.OutputAnalysisSummary();
             return true;
         }
 
