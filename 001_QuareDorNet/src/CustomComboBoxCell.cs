@@ -48,6 +48,8 @@ namespace QuareDor.Net
                 ctlEditing.Text = (String) DefaultNewRowValue;
             else
                 ctlEditing.Text = (String) Value;
+            // Mono's base leaves the first item of a bound list selected: select the cell's own item, or none.
+            ctlEditing.SelectedIndex = ctlEditing.FindStringExact(Convert.ToString(initialFormattedValue));
 
             // Removing before adding keeps exactly one handler when the same editor is reused for
             // many cells.

@@ -11,18 +11,18 @@ namespace QuareDorNet.Tests.Core
         static CustomComboBoxCellTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
         /// <summary>
-        /// A resistance grid as the HAI screens build it: an empty microorganism cell stays empty
-        /// when editing starts and when it ends without a choice.
+        /// A resistance grid as the HAI screens build it: editing starts on the cell's own
+        /// microorganism, or on none for an empty cell, and ends without a choice unchanged.
         /// </summary>
         [Fact]
-        public void EditingAnEmptyCellPicksNoItem()
+        public void EditingStartsOnTheCellsOwnItem()
         {
             var organisms = new DataTable();
             organisms.Columns.Add("Code"); organisms.Columns.Add("Entry");
             organisms.Rows.Add("STAAUR", "Staphylococcus aureus"); organisms.Rows.Add("ESCCOL", "Escherichia coli");
             var resistances = new DataTable();
             resistances.Columns.Add("i_mo");
-            resistances.Rows.Add(DBNull.Value);
+            resistances.Rows.Add(DBNull.Value); resistances.Rows.Add("ESCCOL");
             var column = new CustomDataGridViewComboBoxColumn { Name = "i_mo", DataPropertyName = "i_mo", DataSource = organisms, ValueMember = "Code", DisplayMember = "Entry" };
             using (var form = new Form())
             {
@@ -35,7 +35,12 @@ namespace QuareDorNet.Tests.Core
                 Assert.True(grid.BeginEdit(true));
                 Assert.Equal(-1, ((ComboBox)grid.EditingControl).SelectedIndex);
                 grid.EndEdit();
-                Assert.Equal(DBNull.Value, resistances.Rows[0]["i_mo"]);
+                Assert.True(string.IsNullOrEmpty(resistances.Rows[0]["i_mo"] as string));
+                grid.CurrentCell = grid.Rows[1].Cells["i_mo"];
+                Assert.True(grid.BeginEdit(true));
+                Assert.Equal("Escherichia coli", grid.EditingControl.Text);
+                grid.EndEdit();
+                Assert.Equal("ESCCOL", resistances.Rows[1]["i_mo"]);
             }
         }
     }
