@@ -1293,7 +1293,12 @@ namespace QuareDor.Net
             /// </summary>
             public bool LoadAnalysisData()
             {
-                return FormBaseT<PPS_Form_export>.Default.ExportForAnalysis(out analysisContext);
+                if (!FormBaseT<PPS_Form_export>.Default.ExportForAnalysis(out analysisContext)) return false;
+                // The mixed tables and the added columns are built on the merged context, as the ICU export does.
+                analysisContext.UpdateExistingSources();
+                analysisContext.PrepareAdditionalSources();
+                analysisContext.FixEmptyTables();
+                return true;
             }
 
             public AnalysisContext GetAnalysisContext()

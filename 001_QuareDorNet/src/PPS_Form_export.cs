@@ -73,12 +73,13 @@ namespace QuareDor.Net
             CustomDataGridView Grid(string table, out BindingSource bs)
             {
                 bs = new BindingSource { DataSource = QuareDorNetPPSDataSet, DataMember = table };
-                var dgv = new CustomDataGridView { Name = "dgv" + table, AutoGenerateColumns = true, AllowUserToAddRows = false, BindingContext = BindingContext, DataSource = bs };
+                var dgv = new CustomDataGridView { Name = "dgv" + table, AutoGenerateColumns = true, AllowUserToAddRows = false, BindingContext = BindingContext };
                 // Only the TESSy variables (capitalised) are exported; the data columns behind them stay hidden.
                 dgv.DataBindingComplete += (s, e) => { foreach (DataGridViewColumn c in dgv.Columns) c.Visible = char.IsUpper(c.DataPropertyName[0]); };
                 dgv.DataError += Export.Form_export_base.dataGridViewTessy_DataError;
                 // The export tables take their columns from the first Fill; the grid binds again to show them.
                 QuareDorNetPPSDataSet.Tables[table].Columns.CollectionChanged += (s, e) => { var source = dgv.DataSource; dgv.DataSource = null; dgv.DataSource = source; };
+                dgv.DataSource = bs; // bound after the handlers: the *RESEXPORT tables have their columns already
                 pnlExportGrids.Controls.Add(dgv);
                 return dgv;
             }

@@ -68,5 +68,18 @@ namespace QuareDorNet.Tests.PPS
             Assert.Equal("HAIPPS", record["RecordType"]);
             Assert.StartsWith("H01-", (string)record["RecordId"]);
         }
+
+        [Fact]
+        public void ResistanceExportGridShowsOnlyTheTessyVariables()
+        {
+            UseDataFolder();
+            var form = new PPS_Form_export();
+            Assert.True(form.ExportForAnalysis(out _));
+
+            var columns = form.dgvHAIPPSPTINFRESEXPORT.Columns.Cast<System.Windows.Forms.DataGridViewColumn>().ToList();
+
+            Assert.Contains(columns, c => c.DataPropertyName == "Antibiotic" && c.Visible);
+            Assert.Contains(columns, c => c.DataPropertyName == "h_code" && !c.Visible);
+        }
     }
 }

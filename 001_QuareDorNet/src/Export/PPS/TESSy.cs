@@ -893,6 +893,10 @@ namespace QuareDor.Net.Export.PPS
                   dgvHAIPPSPT,
                   "UnitSpecialtyShort",
                   "tbl_ward_den1_w_spec");
+                MapRefColumn(
+                  dgvHAIPPSPT,
+                  "UnitSpecialty",
+                  "tbl_ward_den1_w_spec");
                 ReMapToValue(
                   dgvHAIPPSPT,
                   "UnitSpecialtyShort",
@@ -1676,6 +1680,10 @@ namespace QuareDor.Net.Export.PPS
                   dgvHAIPPSVALPT,
                   "UnitSpecialtyShort",
                   "tbl_ward_den1_w_spec");
+                MapRefColumn(
+                  dgvHAIPPSVALPT,
+                  "UnitSpecialty",
+                  "tbl_ward_den1_w_spec");
                 ReMapToValue(
                   dgvHAIPPSVALPT,
                   "UnitSpecialtyShort",
@@ -2336,6 +2344,10 @@ namespace QuareDor.Net.Export.PPS
                 MapRefColumn(
                   dgvHAIPPSLIGHTDENO,
                   "UnitSpecialtyShort",
+                  "tbl_ward_den1_w_spec");
+                MapRefColumn(
+                  dgvHAIPPSLIGHTDENO,
+                  "UnitSpecialty",
                   "tbl_ward_den1_w_spec");
                 ReMapToValue(
                   dgvHAIPPSLIGHTDENO,

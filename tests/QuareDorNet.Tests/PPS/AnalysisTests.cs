@@ -1,0 +1,59 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using QuareDor.Net;
+using QuareDor.Net.Analysis.PPS;
+using QuareDor.Net.QuareDorNetPPSDataSetTableAdapters;
+using Xunit;
+
+namespace QuareDorNet.Tests.PPS
+{
+    /// <summary>
+    /// The analysis screen's data loader over a survey entered through the adapters: its context holds the mixed tables and the columns the templates read.
+    /// </summary>
+    public class AnalysisTests
+    {
+        static AnalysisTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+
+        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
+
+        [Fact]
+        public void AnalysisContextHoldsMixedTablesAndTemplateColumns()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "qd_pps_analysis_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
+            File.Copy(FileOf(ScriptDatabases.Create("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
+            ApplicationContext.DataDirectory = dir;
+            Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
+            var start = new DateTime(2026, 5, 4);
+            var ds = new QuareDorNetPPSDataSet();
+            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow(); survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;
+            ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
+            var ward = ds.tbl_ward_den1.Newtbl_ward_den1Row(); ward["h_code"] = "H01"; ward["w_code"] = "W1"; ward["s_dt"] = start; ward["s_dt_st"] = start; ward["w_spec"] = 2;
+            ds.tbl_ward_den1.Addtbl_ward_den1Row(ward);
+            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "1"; patient["w_code"] = "W1"; patient["s_dt"] = start; patient["p_age_p1"] = 67;
+            ds.tbl_pats.Addtbl_patsRow(patient);
+            new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
+            new tbl_ward_den1TableAdapter().Update(ds.tbl_ward_den1);
+            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+
+            // The screen loads through its private loader, on the export form the source tables read their grids from.
+            var loaderType = typeof(PPS_Form_analysis).GetNestedType("AnalysisDataLoader", BindingFlags.NonPublic);
+            var loader = Activator.CreateInstance(loaderType, true);
+            Assert.True((bool)loaderType.GetMethod("LoadAnalysisData").Invoke(loader, null));
+            var context = (AnalysisContext)loaderType.GetMethod("GetAnalysisContext").Invoke(loader, null);
+
+            // The mixed tables are prepared (SourceTables.Init reads them) and the patient record carries its ward's specialty code.
+            Assert.Equal("MIX_HAIPPS_PT_AM", context.dtMIX_HAIPPS_PT_AM.TableName);
+            Assert.Equal("MED", context.dtHAIPPSPT.Rows[0]["UnitSpecialty"]);
+            // The columns the default templates read, checked first since a missing one would stop Templates.Init with a message box.
+            var columns = context.dtHAIPPSPT.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray();
+            foreach (var column in new[] { "UnitId", "HasHAI", "UnitSpecialty", "CountHai", "MainUnitSpecialty", "ReceivesAntimicrobial", "MainPatientSpecialty", "CountAmu" }) Assert.Contains(column, columns);
+            Assert.Contains("2-UnitId", context.dtMIX_HAIPPSLIGHT_DENO_AM.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+            Templates.Init(context);
+            Assert.Equal(5, Templates.GetTemplatesForProtocol("STD").Length);
+        }
+    }
+}
