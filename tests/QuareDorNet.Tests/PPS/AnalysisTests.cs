@@ -52,6 +52,7 @@ namespace QuareDorNet.Tests.PPS
             var columns = context.dtHAIPPSPT.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray();
             foreach (var column in new[] { "UnitId", "HasHAI", "UnitSpecialty", "CountHai", "MainUnitSpecialty", "ReceivesAntimicrobial", "MainPatientSpecialty", "CountAmu" }) Assert.Contains(column, columns);
             Assert.Contains("2-UnitId", context.dtMIX_HAIPPSLIGHT_DENO_AM.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
+            Assert.NotEmpty(SourceTables.Init(context));
             Templates.Init(context);
             Assert.Equal(5, Templates.GetTemplatesForProtocol("STD").Length);
         }
