@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using QuareDor.Net;
@@ -16,17 +15,10 @@ namespace QuareDorNet.Tests.PPS
     {
         static AnalysisTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         [Fact]
         public void AnalysisContextHoldsMixedTablesAndTemplateColumns()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "qd_pps_analysis_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
-            ApplicationContext.DataDirectory = dir;
-            Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
+            ExportTests.UseDataFolder();
             var start = new DateTime(2026, 5, 4);
             var ds = new QuareDorNetPPSDataSet();
             var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow(); survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;

@@ -18,7 +18,7 @@ namespace QuareDorNet.Tests.PPS
 
         static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
 
-        static void UseDataFolder()
+        internal static void UseDataFolder()
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_pps_export_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
