@@ -83,7 +83,7 @@ namespace QuareDor.Net
 
         public string AnalysisType { get => GetString(nameof(AnalysisType), Analysis.PPS.Core.AnalysisType.GetDefaultValue()); set => Set(nameof(AnalysisType), value); }
 
-        public string AnalysisTemplate { get => GetString(nameof(AnalysisTemplate)); set => Set(nameof(AnalysisTemplate), value); }
+        public string AnalysisTemplate { get => GetString(nameof(AnalysisTemplate), ""); set => Set(nameof(AnalysisTemplate), value); }
 
         public string AnalysisTemplatesList { get => GetString(nameof(AnalysisTemplatesList), ""); set => Set(nameof(AnalysisTemplatesList), value); }
 

@@ -42,7 +42,9 @@ namespace Microsoft.Reporting.WinForms
             foreach (var ds in sources)
             {
                 var page = new TabPage(ds.Name);
-                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = ds.Value, ReadOnly = true, AllowUserToAddRows = false });
+                // A plain enumerable (a report's list of items) is shown through a list the grid can bind.
+                var value = ds.Value is IEnumerable items && !(ds.Value is IList) && !(ds.Value is System.ComponentModel.IListSource) ? new ArrayList(items.Cast<object>().ToArray()) : ds.Value;
+                page.Controls.Add(new DataGridView { Dock = DockStyle.Fill, DataSource = value, ReadOnly = true, AllowUserToAddRows = false });
                 tabs.TabPages.Add(page);
             }
         }
