@@ -1293,12 +1293,7 @@ namespace QuareDor.Net
             /// </summary>
             public bool LoadAnalysisData()
             {
-                if (!FormBaseT<PPS_Form_export>.Default.ExportForAnalysis(out analysisContext)) return false;
-                // The mixed tables and the added columns are built on the merged context, as the ICU export does.
-                analysisContext.UpdateExistingSources();
-                analysisContext.PrepareAdditionalSources();
-                analysisContext.FixEmptyTables();
-                return true;
+                return FormBaseT<PPS_Form_export>.Default.ExportForAnalysis(out analysisContext);
             }
 
             public AnalysisContext GetAnalysisContext()

@@ -74,8 +74,9 @@ namespace QuareDor.Net
             {
                 bs = new BindingSource { DataSource = QuareDorNetPPSDataSet, DataMember = table };
                 var dgv = new CustomDataGridView { Name = "dgv" + table, AutoGenerateColumns = true, AllowUserToAddRows = false, BindingContext = BindingContext };
-                // Only the TESSy variables (capitalised) are exported; the data columns behind them stay hidden.
-                dgv.DataBindingComplete += (s, e) => { foreach (DataGridViewColumn c in dgv.Columns) c.Visible = char.IsUpper(c.DataPropertyName[0]); };
+                // Only the TESSy variables (capitalised) are exported; the data columns behind them stay hidden,
+                // but for the ages, which TESSy cleans up in their data columns and exports under its names.
+                dgv.DataBindingComplete += (s, e) => { foreach (DataGridViewColumn c in dgv.Columns) { c.HeaderText = c.DataPropertyName == "p_age_p1" ? "Age" : c.DataPropertyName == "p_age_m1" ? "AgeMonth" : c.HeaderText; c.Visible = char.IsUpper(c.HeaderText[0]); } };
                 dgv.DataError += Export.Form_export_base.dataGridViewTessy_DataError;
                 // The export tables take their columns from the first Fill; the grid binds again to show them.
                 QuareDorNetPPSDataSet.Tables[table].Columns.CollectionChanged += (s, e) => { var source = dgv.DataSource; dgv.DataSource = null; dgv.DataSource = source; };
@@ -239,8 +240,8 @@ namespace QuareDor.Net
         }
 
         /// <summary>
-        /// The data of the three protocols for the analysis, unfiltered: each protocol fills its own
-        /// tables of one context.
+        /// The data of the three protocols for the analysis and the reports, unfiltered: each protocol
+        /// fills its own tables of one context.
         /// </summary>
         public bool ExportForAnalysis(out Analysis.PPS.AnalysisContext context)
         {
@@ -260,6 +261,10 @@ namespace QuareDor.Net
                 foreach (var field in typeof(Analysis.PPS.AnalysisContext).GetFields().Where(f => f.FieldType == typeof(System.Data.DataTable)))
                     if (field.GetValue(protocolContext) != null) field.SetValue(context, field.GetValue(protocolContext));
             }
+            // The mixed tables and the added columns are built on the merged context, as the ICU export does.
+            context.UpdateExistingSources();
+            context.PrepareAdditionalSources();
+            context.FixEmptyTables();
             return true;
         }
 

@@ -38,7 +38,7 @@ namespace QuareDor.Net
             ClientSize = new Size(900, 560);
             StartPosition = FormStartPosition.CenterParent;
 
-            cmbReportsPPSProtocol = new CustomComboBox { Name = "cmbReportsPPSProtocol", Location = new Point(12, 12), Width = 300, DropDownStyle = ComboBoxStyle.DropDownList, DataSource = bsReportsPPSProtocol, DisplayMember = "Entry", ValueMember = "Code" };
+            cmbReportsPPSProtocol = new CustomComboBox { Name = "cmbReportsPPSProtocol", Location = new Point(12, 12), Width = 300, DropDownStyle = ComboBoxStyle.DropDownList, DisplayMember = "Entry", ValueMember = "Code" };
             cmbReportsPPSProtocol.SelectedIndexChanged += (s, e) => UpdateReportsWardSurveys();
 
             dgvReportsWardSurveys = new CustomDataGridView { Name = "dgvReportsWardSurveys", Location = new Point(12, 45), Size = new Size(500, 500), AutoGenerateColumns = false, AllowUserToAddRows = false, ReadOnly = true, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = true };
@@ -51,7 +51,6 @@ namespace QuareDor.Net
                 new DataGridViewTextBoxColumn { Name = "ColReportsWardCode", HeaderText = "Ward", DataPropertyName = "w_code" },
                 new DataGridViewTextBoxColumn { Name = "ColReportsWardSurveyDate", HeaderText = "Ward survey date", DataPropertyName = "s_dt" },
                 new DataGridViewTextBoxColumn { Name = "ColReportsPatientsCount", HeaderText = "Patients", DataPropertyName = "CountPats" });
-            dgvReportsWardSurveys.DataSource = bsReportsWardSurveys;
 
             lstReports = new ListBox { Name = "lstReports", Location = new Point(525, 12), Size = new Size(360, 500) };
             ReportBasePPS.GenerateReportsListEntries(
@@ -73,8 +72,10 @@ namespace QuareDor.Net
             new QuareDorNetPPSDataSetTableAdapters.SearchListWardSurveysTableAdapter().Fill(QuareDorNetPPSDataSet.SearchListWardSurveys);
             bsReportsWardSurveys.DataSource = QuareDorNetPPSDataSet;
             bsReportsWardSurveys.DataMember = "SearchListWardSurveys";
+            dgvReportsWardSurveys.DataSource = bsReportsWardSurveys; // bound once the list is set: Mono maps the columns' DataPropertyName when bound
             bsReportsPPSProtocol.DataSource = ReferencePPSDataSet;
             bsReportsPPSProtocol.DataMember = "tbl_hosp_data_h_prot_pps";
+            cmbReportsPPSProtocol.DataSource = bsReportsPPSProtocol; // bound once filled, so that Mono selects the first protocol
 
             // The export form is made again so that it reads the data as they are now.
             FormBaseT<PPS_Form_export>.DefaultReset();
@@ -89,6 +90,7 @@ namespace QuareDor.Net
             }
             reportingContext = new ReportingContext(analysisContext);
             reportingContext.Backup();
+            Templates.Init(analysisContext);
             UpdateReportsWardSurveys();
         }
 

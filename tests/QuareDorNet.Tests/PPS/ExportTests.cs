@@ -50,6 +50,7 @@ namespace QuareDorNet.Tests.PPS
             Assert.True(new PPS_Form_export().ExportForAnalysis(out var context));
 
             Assert.Equal(1, context.dtHAIPPSPT.Rows.Count);
+            Assert.Equal("67", context.dtHAIPPSPT.Rows[0]["Age"].ToString());
         }
 
         [Fact]
