@@ -218,7 +218,7 @@ CREATE TABLE [tbl_hai_i_ori] (
   [Entry] TEXT
 );
 INSERT INTO [tbl_hai_i_ori] ([ID], [Code], [Description], [Entry]) VALUES
-(1, 'CUR', 'Current hospital', 'CUR=Current hospital'),
+(1, 'CURR', 'Current hospital', 'CURR=Current hospital'),
 (2, 'OTH', 'Other hospital', 'OTH=Other hospital'),
 (3, 'UNK', 'Unknown', 'UNK=Unknown');
 

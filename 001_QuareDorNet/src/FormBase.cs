@@ -1373,11 +1373,11 @@ namespace QuareDor.Net
         }
 
         /// <summary>
-        /// An imported text that matches no item of the list.
+        /// An imported code that matches no item of the list.
         /// </summary>
         public void EnforceErrorInvalidComboboxValueImport(Control label, CustomComboBox cmb)
         {
-            if (isImport && !cmb.TextItemExists(cmb.DisplayMember)) Add(true, label, cmb, string.Format(FormBase.MSG.FORM_IMPORT.Expected_values_spell_check_advice, FormBase.LabelText(label)));
+            if (isImport && !cmb.TextItemExists("Code")) Add(true, label, cmb, string.Format(FormBase.MSG.FORM_IMPORT.Expected_values_spell_check_advice, FormBase.LabelText(label)));
         }
 
         public void EnforceErrorNumberOutOfBoundsImport(Control label, CustomNumericTextBox ntb)

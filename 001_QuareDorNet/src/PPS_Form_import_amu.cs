@@ -768,14 +768,13 @@ namespace QuareDor.Net
                 // The shared validator is restarted per row, so its Errors and Warnings below hold
                 // only this row's results. It is stopped once, after all rows.
                 FormBase.Validator.Start(true);
+                ppsImportHelper.MapDataColumnToControl(d, "ATCCode", fr.cmbAntimicrobial);
                 ppsImportHelper.MapDataColumnToControl(d, "AntimicrobialRoute", fr.cmbRoute);
                 ppsImportHelper.MapDataColumnToControl(d, "AntimicrobialIndication", fr.cmbIndication);
                 ppsImportHelper.MapDataColumnToControl(d, "AntimicrobialDiagnosis", fr.cmbDiagnosis);
                 ppsImportHelper.MapDataColumnToControl(d, "ReasonInNotes", fr.cmbReason);
                 ppsImportHelper.MapDataColumnToControl(d, "AntimicrobialChanged", fr.cmbChange);
-                // Only route, indication, diagnosis, reason and change are pushed into controls.
-                // The antimicrobial and the patient code reach the rules only through the
-                // patientCode field and are not control values.
+                // The patient code reaches the rules through the patientCode field, not a control.
                 fr.ValidationRules();
                 if (FormBase.Validator.HasErrors)
                 {

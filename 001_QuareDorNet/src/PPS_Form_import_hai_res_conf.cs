@@ -25,6 +25,7 @@ namespace QuareDor.Net
         public string selectedWardCode;
 
         private readonly QuareDorNetPPSDataSet quareDorNetPPSDataSet = new QuareDorNetPPSDataSet();
+        private readonly ReferencePPSDataSet referencePPSDataSet = new ReferencePPSDataSet();
         private readonly CustomDataGridView dgvResistances;
         private readonly DataGridViewComboBoxColumn ColInfectionSite;
         private readonly CustomLabel lblImportSuccess;
@@ -71,6 +72,7 @@ namespace QuareDor.Net
             new QuareDorNetPPSDataSetTableAdapters.tbl_patsTableAdapter().Fill(quareDorNetPPSDataSet.tbl_pats);
             new QuareDorNetPPSDataSetTableAdapters.tbl_haiTableAdapter().Fill(quareDorNetPPSDataSet.tbl_hai);
             new QuareDorNetPPSDataSetTableAdapters.tbl_hai_resTableAdapter().Fill(quareDorNetPPSDataSet.tbl_hai_res);
+            new ReferencePPSDataSetTableAdapters.tbl_hai_i_siteTableAdapter().Fill(referencePPSDataSet.tbl_hai_i_site);
 
             var helper = new ImportHelper(importSettingsMapping) { valueMappings = valueMappings };
             var patients = quareDorNetPPSDataSet.tbl_pats.Where(p => p.h_code == Global.SelectedHospitalCode && !p.Isw_codeNull() && p.w_code == selectedWardCode && !p.Iss_dtNull() && p.s_dt == selectedSurveyStartDate).ToList();
@@ -84,8 +86,8 @@ namespace QuareDor.Net
                 {
                     PatientCode = helper.GetMappedValue(importSettingsMapping, row, "PatientCode"),
                     Pathogen = helper.GetValueMapping("Pathogen", helper.GetMappedValue(importSettingsMapping, row, "Pathogen")),
-                    Antibiotic = helper.GetMappedValue(importSettingsMapping, row, "Antibiotic"),
-                    SIR = helper.GetMappedValue(importSettingsMapping, row, "SIR"),
+                    Antibiotic = helper.GetValueMapping("Antibiotic", helper.GetMappedValue(importSettingsMapping, row, "Antibiotic")),
+                    SIR = helper.GetValueMapping("SIR", helper.GetMappedValue(importSettingsMapping, row, "SIR")),
                     PDR = helper.GetValueMapping("PDR", helper.GetMappedValue(importSettingsMapping, row, "PDR"))
                 };
                 var matches = patients.Where(p => !p.Isp_int_pat_codeNull() && p.p_int_pat_code == isolate.PatientCode).ToList();
@@ -94,7 +96,7 @@ namespace QuareDor.Net
 
                 var index = dgvResistances.Rows.Add(isolate.PatientCode, isolate.Pathogen, isolate.Antibiotic, isolate.SIR, isolate.PDR);
                 var cell = (DataGridViewComboBoxCell)dgvResistances.Rows[index].Cells[ColInfectionSite.Index];
-                var sites = isolate.Patient == null ? new List<string>() : quareDorNetPPSDataSet.tbl_hai.Where(i => i.h_code == isolate.Patient.h_code && i.p_id == isolate.Patient.p_id).Select(i => i.i_site.ToString()).ToList();
+                var sites = isolate.Patient == null ? new List<string>() : quareDorNetPPSDataSet.tbl_hai.Where(i => i.h_code == isolate.Patient.h_code && i.p_id == isolate.Patient.p_id).Select(i => Utils.MapReference(referencePPSDataSet.tbl_hai_i_site, i.i_site)).ToList();
                 cell.Items.AddRange(sites.ToArray());
                 if (sites.Count == 1) cell.Value = sites[0];
                 dgvResistances.Rows[index].Cells["ColMessage"].Value =
@@ -123,6 +125,7 @@ namespace QuareDor.Net
                 }
                 else
                 {
+                    site = Utils.UnMapToReference(referencePPSDataSet.tbl_hai_i_site, site).ToString();
                     var res = table.FirstOrDefault(r => r.RowState != System.Data.DataRowState.Deleted && r.h_code == isolate.Patient.h_code && r.p_id == isolate.Patient.p_id && r.i_site == site && r.i_mo == isolate.Pathogen);
                     if (res != null && !isExisting && !seen.Contains(res))
                     {

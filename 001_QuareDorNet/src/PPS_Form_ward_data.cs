@@ -155,8 +155,19 @@ namespace QuareDor.Net
 
         #region BindingNavigator
 
+        protected override void OnBindingNavigatorBeforeMove()
+        {
+            // Mono raises PositionChanged before it puts the record moved to into the controls, and
+            // throws on a ward survey date outside the picker's limits (the record may lie in another
+            // survey period): the handlers wait and the limits are widened until the move is done.
+            isInitialized = false;
+            dpWardSurveyDate.SetMaxDate(Dates.MaxDate);
+            dpWardSurveyDate.SetMinDate(Dates.MinDate);
+        }
+
         protected override void OnBindingNavigatorAfterMove()
         {
+            isInitialized = true;
             UpdateCurrentRecord();
         }
 

@@ -153,10 +153,8 @@ namespace QuareDor.Net.Import
             {
                 // Mono fills the list of a form never shown only once it has a binding context of its own.
                 if (cmb.Items.Count == 0 && cmb.DataSource != null) { cmb.BindingContext = new BindingContext(); }
-                // The file holds the code (as the data rows take it); the list is checked by its shown text.
-                var code = GetValueMapping(fieldName, value);
-                var item = cmb.Items.OfType<DataRowView>().FirstOrDefault(r => r.Row.Table.Columns.Contains("Code") && code == r["Code"] as string);
-                cmb.Text = item != null ? cmb.GetItemText(item) : code;
+                // The file holds the code (as the data rows take it and the form's rules compare it).
+                cmb.Text = GetValueMapping(fieldName, value);
             }
             else
             {

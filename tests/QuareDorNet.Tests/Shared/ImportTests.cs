@@ -52,10 +52,10 @@ namespace QuareDorNet.Tests.Shared
             var helper = new ImportHelper(new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("Sex", "Gender") });
 
             helper.MapDataColumnToControl(new Dictionary<string, string> { { "Sex", "M" } }, "Gender", cmb);
-            Assert.True(cmb.TextItemExists(cmb.DisplayMember));
+            Assert.True(cmb.TextItemExists("Code"));
 
             helper.MapDataColumnToControl(new Dictionary<string, string> { { "Sex", "X" } }, "Gender", cmb);
-            Assert.False(cmb.TextItemExists(cmb.DisplayMember));
+            Assert.False(cmb.TextItemExists("Code"));
         }
 
         [Fact]
