@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using QuareDor.Net;
 using QuareDor.Net.Analysis.PPS;
-using QuareDor.Net.QuareDorNetPPSDataSetTableAdapters;
 using Xunit;
 
 namespace QuareDorNet.Tests.PPS
@@ -19,17 +18,7 @@ namespace QuareDorNet.Tests.PPS
         public void AnalysisContextHoldsMixedTablesAndTemplateColumns()
         {
             ExportTests.UseDataFolder();
-            var start = new DateTime(2026, 5, 4);
-            var ds = new QuareDorNetPPSDataSet();
-            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow(); survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;
-            ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
-            var ward = ds.tbl_ward_den1.Newtbl_ward_den1Row(); ward["h_code"] = "H01"; ward["w_code"] = "W1"; ward["s_dt"] = start; ward["s_dt_st"] = start; ward["w_spec"] = 2;
-            ds.tbl_ward_den1.Addtbl_ward_den1Row(ward);
-            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "1"; patient["w_code"] = "W1"; patient["s_dt"] = start; patient["p_age_p1"] = 67;
-            ds.tbl_pats.Addtbl_patsRow(patient);
-            new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
-            new tbl_ward_den1TableAdapter().Update(ds.tbl_ward_den1);
-            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+            ExportTests.SaveSurveyWardAndPatient();
 
             // The screen loads through its private loader, on the export form the source tables read their grids from.
             var loaderType = typeof(PPS_Form_analysis).GetNestedType("AnalysisDataLoader", BindingFlags.NonPublic);

@@ -29,22 +29,29 @@ namespace QuareDorNet.Tests.PPS
             Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
         }
 
-        [Fact]
-        public void ExportHoldsThePatientEntered()
+        /// <summary>
+        /// A survey of hospital H01 (standard protocol), its ward W1 (specialty 2) and a patient aged 67, saved through the adapters.
+        /// </summary>
+        internal static void SaveSurveyWardAndPatient()
         {
-            UseDataFolder();
             var start = new DateTime(2026, 5, 4);
             var ds = new QuareDorNetPPSDataSet();
-            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
-            survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;
+            var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow(); survey.h_code = "H01"; survey.s_dt_st = start; survey.h_type_pps = 1;
             ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
-            var ward = ds.tbl_ward_den1.Newtbl_ward_den1Row(); ward["h_code"] = "H01"; ward["w_code"] = "W1"; ward["s_dt"] = start; ward["s_dt_st"] = start;
+            var ward = ds.tbl_ward_den1.Newtbl_ward_den1Row(); ward["h_code"] = "H01"; ward["w_code"] = "W1"; ward["s_dt"] = start; ward["s_dt_st"] = start; ward["w_spec"] = 2;
             ds.tbl_ward_den1.Addtbl_ward_den1Row(ward);
             var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "1"; patient["w_code"] = "W1"; patient["s_dt"] = start; patient["p_age_p1"] = 67;
             ds.tbl_pats.Addtbl_patsRow(patient);
             new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
             new tbl_ward_den1TableAdapter().Update(ds.tbl_ward_den1);
             new tbl_patsTableAdapter().Update(ds.tbl_pats);
+        }
+
+        [Fact]
+        public void ExportHoldsThePatientEntered()
+        {
+            UseDataFolder();
+            SaveSurveyWardAndPatient();
 
             // The age cleanup of the patient records reads the age columns.
             Assert.True(new PPS_Form_export().ExportForAnalysis(out var context));
