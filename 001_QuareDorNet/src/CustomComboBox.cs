@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Data;
 using System.Drawing;
@@ -74,6 +75,14 @@ namespace QuareDor.Net
                     ToolTip = null;
             ControlsHelpers.Focus.SetChanged(this, false, ref backColor);
             base.OnLostFocus(e);
+        }
+
+        protected override void SetItemsCore(IList value)
+        {
+            base.SetItemsCore(value);
+            // Mono's combo drops its selection when its list is refilled or filtered, and would
+            // then write nothing back: the bound record's value is shown again.
+            DataBindings["SelectedValue"]?.ReadValue();
         }
 
         protected override void WndProc(ref Message m)
