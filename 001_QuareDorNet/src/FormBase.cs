@@ -788,7 +788,7 @@ namespace QuareDor.Net
             var row = BindingNavigatorCurrentGetRow()?.Row;
             bs.CancelEdit();
             if (isNew && row != null && row.RowState == DataRowState.Added) row.Table.Rows.Remove(row);
-            else row?.RejectChanges();
+            else if (!isNew) row?.RejectChanges();
             ResetDirty();
             return true;
         }

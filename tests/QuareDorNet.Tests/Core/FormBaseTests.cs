@@ -27,7 +27,7 @@ namespace QuareDorNet.Tests.Core
 
             public RecordsForm()
             {
-                Table.Columns.Add("h_code", typeof(string));
+                Table.Columns.Add("h_code", typeof(string)).AllowDBNull = false;
                 Table.Rows.Add("H1");
                 Table.Rows.Add("H2");
                 Table.AcceptChanges();
@@ -83,6 +83,26 @@ namespace QuareDorNet.Tests.Core
                 Assert.Equal(1, form.Table.Rows.Count);
                 Assert.Equal(1, form.Saves);
                 Assert.Equal("H2", form.Table.Rows[0]["h_code"]);
+            }
+        }
+
+        [Fact]
+        public void DiscardingANewRecordDropsItAndMoves()
+        {
+            using (var form = new RecordsForm())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                form.Show();
+                form.Press(Keys.Control | Keys.N);
+                ((DataRowView)form.Records.Current)["h_code"] = "H3";
+                // "Data has been changed": the user answers Yes.
+                timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) box.DialogResult = DialogResult.Yes; };
+                timer.Start();
+
+                form.Press(Keys.Control | Keys.Shift | Keys.Left);
+
+                Assert.Equal(0, form.Records.Position);
+                Assert.Equal(2, form.Table.Rows.Count);
             }
         }
 
