@@ -468,7 +468,7 @@ private void btnImportTranslations_Click(object sender, EventArgs e)
 						string backupError;
 						// A backup is attempted before any overwrite. If it fails, the import
 						// stops and the existing file is left untouched.
-						if(!BackupDB.BackupImport(filepath, out backupFilepath, out backupError))
+						if(!BackupDB.BackupImport(existingFilepath, out backupFilepath, out backupError))
 						{
 							Utils.MessageBoxError(MSG.FORM_SETTINGS.Translations_Import_Could_not_backup_existing_file, filename, backupError);
 							return;
