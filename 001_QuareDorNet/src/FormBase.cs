@@ -142,12 +142,16 @@ namespace QuareDor.Net
         {
             if (!DesignMode && !Utils.IsDesignMode)
             {
-                if (TranslateForm) TranslateThisForm();
-                navigator?.ApplyTexts();
                 if (SaveWindowState) RestoreWindowState();
                 if (HasDirtyState) AttachDirtyHandlers(this);
             }
             WithoutDirty(() => base.OnLoad(e));
+            // Translated after the Load event, which may choose the language (Form_login).
+            if (!DesignMode && !Utils.IsDesignMode)
+            {
+                if (TranslateForm) TranslateThisForm();
+                navigator?.ApplyTexts();
+            }
             isLoaded = true;
         }
 

@@ -16,8 +16,11 @@ namespace QuareDorNet.Tests.App
     {
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        [Fact]
-        public void StartsAndLogsInToHEPWhichOpensItsHospitalsFirst()
+        /// <summary>
+        /// Program.Main's start over a copy of the data files, for a user who has seen the release
+        /// notes and the usage-tracking notice before.
+        /// </summary>
+        static string StartUp()
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_app_start_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -26,9 +29,15 @@ namespace QuareDorNet.Tests.App
 
             Program.StartUp();
             QuareDor.Net.ApplicationContext.DataDirectory = dir;
-            // A user who has seen the release notes and the usage-tracking notice before.
             Utils.LocalSettings.UpdateLatestExecutedBuildVersion = Utils.BuildVersion;
             Utils.LocalSettings.GoogleAnalyticsShowDisclaimer = false;
+            return dir;
+        }
+
+        [Fact]
+        public void StartsAndLogsInToHEPWhichOpensItsHospitalsFirst()
+        {
+            StartUp();
 
             var main = FormBaseT<Form_main>.Default;
             main.Show();
@@ -45,6 +54,30 @@ namespace QuareDorNet.Tests.App
             Assert.Equal(ModulesTypes.HEP, Global.SelectedModuleCode);
             Assert.Equal("HEP", Utils.LocalSettings.SelectedModuleCode);
             Assert.True(FormBaseT<HEP_Form_hosp>.Default.Visible);
+        }
+
+        [Fact]
+        public void LoginShowsTheLanguageChosenAtTheLastLogin()
+        {
+            var dir = StartUp();
+            DBUtilsCore.ExecuteNonQuery("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(dir, "Translation.mdb"),
+                "INSERT INTO tbl_translation (LanguageCode, TranslationType, Category, Entry, Translation) VALUES (?, ?, ?, ?, ?)", "fr", "Label", "Form_login", "lblPassword", "Mot de passe :");
+            var language = Utils.LocalSettings.SelectedLanguageCode;
+            Utils.LocalSettings.SelectedLanguageCode = "fr";
+            try
+            {
+                // Not disposed: closing the login form closes the application.
+                var login = new Form_login();
+                login.Show();
+                Assert.Equal("Mot de passe :", Find<Label>(login, "lblPassword").Text);
+                login.Hide();
+            }
+            finally
+            {
+                Utils.LocalSettings.SelectedLanguageCode = language;
+                Global.SetSelectedLanguageCode(language);
+                FormBase.ClearTranslationCache();
+            }
         }
     }
 }
