@@ -66,7 +66,7 @@ namespace QuareDorNet.Tests.PPS
             UseDataFolder();
             var ds = new QuareDorNetPPSDataSet();
             var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
-            survey.h_code = "H01"; survey.s_dt_st = new DateTime(2026, 5, 4); survey.h_type_pps = 1;
+            survey.h_code = "H01"; survey.s_dt_st = new DateTime(2026, 5, 4); survey.h_type_pps = 1; survey["h_size"] = 350; survey["h_pat_days"] = 90000;
             ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
             new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
 
@@ -75,6 +75,8 @@ namespace QuareDorNet.Tests.PPS
             var record = context.dtHAIPPS.Rows.Cast<System.Data.DataRow>().Single();
             Assert.Equal("HAIPPS", record["RecordType"]);
             Assert.StartsWith("H01-", (string)record["RecordId"]);
+            Assert.Equal("350", record["HospitalSize"]);
+            Assert.Equal("90000", record["NumPatientDays"]);
         }
 
         [Fact]
