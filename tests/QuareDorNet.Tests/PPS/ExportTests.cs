@@ -80,6 +80,19 @@ namespace QuareDorNet.Tests.PPS
         }
 
         [Fact]
+        public void StrategyAnswersLeftEmptyAreExportedEmpty()
+        {
+            UseDataFolder();
+            SaveSurveyWardAndPatient();
+            // The survey screen saves its infection-control answers so, an empty combo as "".
+            new tbl_hosp_dataTableAdapter().SetExtraData("", "", "", "", "", "", "", "", "", "", "H01", new DateTime(2026, 5, 4));
+
+            Assert.True(new PPS_Form_export().ExportForAnalysis(out var context));
+
+            Assert.Equal("", context.dtHAIPPS.Rows[0]["IPCAFQuestionnaireFull"]);
+        }
+
+        [Fact]
         public void ResistanceExportGridShowsOnlyTheTessyVariables()
         {
             UseDataFolder();
