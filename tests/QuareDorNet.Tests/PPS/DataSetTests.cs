@@ -48,6 +48,18 @@ namespace QuareDorNet.Tests.PPS
         }
 
         [Fact]
+        public void WardSurveysListOfTheReportsGivesTheSpecialtyCode()
+        {
+            ExportTests.UseDataFolder();
+            ExportTests.SaveSurveyWardAndPatient();
+            var ds = new QuareDorNetPPSDataSet();
+
+            new SearchListWardSurveysTableAdapter().Fill(ds.SearchListWardSurveys);
+
+            Assert.Equal("MED", ds.SearchListWardSurveys.Single()["w_spec_string"]);
+        }
+
+        [Fact]
         public void PatientListCountsInfectionsAndPrescriptions()
         {
             DBUtilsCore.ExecuteNonQuery(data, "INSERT INTO tbl_pats (h_code, p_id, w_code, s_dt) VALUES (?, ?, ?, ?)", "H01", "1", "W1", new DateTime(2026, 5, 4));
