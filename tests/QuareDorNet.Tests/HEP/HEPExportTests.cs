@@ -24,7 +24,12 @@ namespace QuareDorNet.Tests.HEP
         [Fact]
         public void TessyFileHoldsThePatientsOfTheChosenHospitals()
         {
+            // The export loads the patients from the data file in the program's data folder.
             var db = ScriptDatabases.Create("QuareDorNetHEP");
+            var file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_hep_data_" + Guid.NewGuid().ToString("N"))).FullName, "QuareDorNetHEP.mdb");
+            File.Move(db.Substring(db.IndexOf("Data Source=") + "Data Source=".Length), file);
+            QuareDor.Net.ApplicationContext.DataDirectory = Path.GetDirectoryName(file);
+            db = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + file;
             foreach (var h_code in new[] { "EX1", "EX2" })
             {
                 var ds = new QuareDorNetHEPDataSet();
@@ -59,10 +64,12 @@ namespace QuareDorNet.Tests.HEP
                 };
 
                 Assert.True(tessy.Run(out _));
+                // A second export from the same open screen starts again from the data as stored.
+                Assert.True(tessy.Run(out _));
             }
 
             var patients = File.ReadAllText(Directory.GetFiles(folder, "hepsentinel_tessy_*.csv").Single());
-            Assert.Contains("SRC,HEPSENTINEL,1,EX1", patients);
+            Assert.Contains("SRC,HEPSENTINEL,1,EX17,", patients);
             Assert.Contains("2024-03-01", patients);
             Assert.DoesNotContain("EX2", patients);
         }

@@ -63,6 +63,8 @@ namespace QuareDor.Net.Export.HEP
                 using (Log.PushContext("LoadData"))
                 {
                     if (Log.CanLogTrace) Log.Trace("Loading the data...");
+
+                    new QuareDorNetHEPDataSetTableAdapters.tbl_pats1TableAdapter().Fill(QuareDorNetHEPDataSet.tbl_pats1);
                 }
             }
         }
