@@ -455,11 +455,8 @@ namespace QuareDor.Net
 
         private void btnPatientCounter_Click(object sender, EventArgs e)
         {
-            object max_candidate = DBUtils.ExecuteScalar(String.Format(
-                    "SELECT MAX(CInt(p_id)) FROM tbl_pats1 WHERE h_code='{0}'"
-                    , (Global.SelectedHospitalCode ?? "").Replace("'", "''")
-                )
-            );
+            object max_candidate = DBUtilsCore.ExecuteScalar(My.Settings.Default.QuareDorNetHEPConnectionString,
+                    "SELECT MAX(CInt(p_id)) FROM tbl_pats1 WHERE h_code = ?", Global.SelectedHospitalCode);
             int candidate = (max_candidate == null || max_candidate == DBNull.Value) ? 1 : Convert.ToInt32(max_candidate) + 1;
             ((Control)ntbPatientCounter).Text = candidate.ToString();
         }
