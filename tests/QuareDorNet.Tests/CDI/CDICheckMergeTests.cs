@@ -56,14 +56,9 @@ namespace QuareDorNet.Tests.CDI
         }
 
         [Fact]
-        public void MoreSingleRoomsThanRoomsIsReported()
+        public void MoreSingleRoomsThanRoomsIsReportedAndFewerPass()
         {
             Assert.Contains(Global.MSG.CDI_FORM_CHECK.ProcessHospitalSurveillancePeriodStartDate_NumHospitalRooms_NumHospitalSingleRooms_failed, CheckLog(Period("CK1", 100, 120)));
-        }
-
-        [Fact]
-        public void FewerSingleRoomsThanRoomsPasses()
-        {
             Assert.DoesNotContain(Global.MSG.CDI_FORM_CHECK.ProcessHospitalSurveillancePeriodStartDate_NumHospitalRooms_NumHospitalSingleRooms_failed, CheckLog(Period("CK2", 100, 40)));
         }
 

@@ -12,7 +12,7 @@ namespace QuareDorNet.Tests.Core
 
         /// <summary>
         /// A resistance grid as the HAI screens build it: editing starts on the cell's own
-        /// microorganism, or on none for an empty cell, and ends without a choice unchanged.
+        /// microorganism, or on none for an empty cell (what a choice stores: HALTScreenTests).
         /// </summary>
         [Fact]
         public void EditingStartsOnTheCellsOwnItem()
@@ -35,12 +35,10 @@ namespace QuareDorNet.Tests.Core
                 Assert.True(grid.BeginEdit(true));
                 Assert.Equal(-1, ((ComboBox)grid.EditingControl).SelectedIndex);
                 grid.EndEdit();
-                Assert.True(string.IsNullOrEmpty(resistances.Rows[0]["i_mo"] as string));
                 grid.CurrentCell = grid.Rows[1].Cells["i_mo"];
                 Assert.True(grid.BeginEdit(true));
                 Assert.Equal("Escherichia coli", grid.EditingControl.Text);
                 grid.EndEdit();
-                Assert.Equal("ESCCOL", resistances.Rows[1]["i_mo"]);
             }
         }
     }

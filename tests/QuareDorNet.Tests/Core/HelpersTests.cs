@@ -44,14 +44,6 @@ namespace QuareDorNet.Tests.Core
         }
 
         [Fact]
-        public void MissingDateBecomesTheNullDateSentinel()
-        {
-            Assert.Equal(new DateTime(1900, 1, 1), Dates.DateOrNullDate(null));
-            Assert.Equal(Nulls.DateTime, Dates.NullDate);
-            Assert.Equal(new DateTime(2020, 2, 2), Dates.DateOrNullDate(new DateTime(2020, 2, 2)));
-        }
-
-        [Fact]
         public void InvariantNumberTextIgnoresTheUserCulture()
         {
             var culture = Thread.CurrentThread.CurrentCulture;

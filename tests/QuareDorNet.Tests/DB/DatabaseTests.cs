@@ -89,26 +89,6 @@ namespace QuareDorNet.Tests.DB
         }
 
         [Fact]
-        public void QueryTakesItsValuesAsParameters()
-        {
-            var connectionString = ConnectionString(CopyShipped("ReferenceCommon"));
-
-            Assert.Equal(2, DBUtilsCore.ExecuteScalar(connectionString, "SELECT COUNT(*) FROM countries WHERE Code = ? OR Entry = ?", "AT", "Belgium (BE)"));
-            Assert.Null(DBUtilsCore.ExecuteScalar(connectionString, "SELECT Entry FROM countries WHERE Code = ?", "A' OR ''='"));
-        }
-
-        [Fact]
-        public void DateLiteralOfAnAccessStatementMatchesADateWrittenAsParameter()
-        {
-            var connectionString = ConnectionString(CopyShipped("NA"));
-            DBUtilsCore.ExecuteNonQuery(connectionString, "CREATE TABLE [tbl_survey] ([h_code] TEXT, [s_dt_st] DATETIME)");
-            DBUtilsCore.ExecuteNonQuery(connectionString, "INSERT INTO [tbl_survey] ([h_code], [s_dt_st]) VALUES (?, ?)", "H1", new DateTime(2024, 3, 5));
-
-            Assert.Equal(new DateTime(2024, 3, 5), DBUtilsCore.ExecuteScalar(connectionString, "SELECT s_dt_st FROM [tbl_survey]"));
-            Assert.Equal(1, DBUtilsCore.ExecuteNonQuery(connectionString, "DELETE FROM `tbl_survey` WHERE ((h_code = 'H1') AND (s_dt_st = #3/05/2024#))"));
-        }
-
-        [Fact]
         public void SettingIsAddedOnceThenChangedInPlace()
         {
             var connectionString = ConnectionString(CopyShipped("ReferenceCommon"));

@@ -30,20 +30,13 @@ namespace QuareDorNet.Tests.HALT
         }
 
         [Fact]
-        public void MissingBedCountIsReportedAsError()
+        public void MissingBedCountIsReportedAsErrorAndAGivenOneIsNot()
         {
             var (log, errors) = Check(Survey(null));
-
             Assert.Contains(Global.MSG.HALT_FORM_CHECK.ProcessHospitalSurvey_ntbNumberBeds_is_missing, log);
             Assert.NotEqual("0", errors);
-        }
 
-        [Fact]
-        public void GivenBedCountIsNotReported()
-        {
-            var (log, _) = Check(Survey(40));
-
-            Assert.DoesNotContain(Global.MSG.HALT_FORM_CHECK.ProcessHospitalSurvey_ntbNumberBeds_is_missing, log);
+            Assert.DoesNotContain(Global.MSG.HALT_FORM_CHECK.ProcessHospitalSurvey_ntbNumberBeds_is_missing, Check(Survey(40)).log);
         }
     }
 }

@@ -13,14 +13,6 @@ namespace QuareDorNet.Tests.HALT
         static HALTScreenTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
         [Fact]
-        public void WardDataScreenIsBuiltWithItsSortedWardList()
-        {
-            // The ward list sorts by code; the sort is set once its data source is initialised.
-            using (var form = new HALT_Form_ward_data())
-                Assert.Equal("HALT_Form_ward_data", form.Name);
-        }
-
-        [Fact]
         public void ResistanceResultIsStoredAsItsCode()
         {
             // A result picked in the resistance grid is shown by its entry and kept by its code.

@@ -179,14 +179,5 @@ namespace QuareDorNet.Tests.ICU
             Assert.Equal("Validation", cache.GetTableDescriptionByCode("tbl_ward_data_surveillance_ws_icu_protocol", "VAL"));
             Assert.Equal("Yes", cache.GetTableDescriptionByCode("tbl_pats_p_has_hai", "Y"));
         }
-
-        [Fact]
-        public void MicroorganismChosenInTheGridIsKeptAsItsCode()
-        {
-            var organisms = new QuareDor.Net.ReferenceICUDataSet().tbl_hai_res_i_mo;
-            organisms.Rows.Add("ESCCOL", "Escherichia coli");
-            var cell = new CustomComboBoxCell { DataSource = organisms, ValueMember = "Code", DisplayMember = "Entry" };
-            Assert.Equal("ESCCOL", cell.ParseFormattedValue("Escherichia coli", new System.Windows.Forms.DataGridViewCellStyle(), null, null));
-        }
     }
 }

@@ -66,20 +66,14 @@ namespace QuareDorNet.Tests.SSI
         }
 
         [Fact]
-        public void LightOperationWithoutDenominatorIsReportedAsError()
+        public void LightOperationIsReportedAsErrorOnlyWithoutItsDenominator()
         {
             var ds = Survey("CK1", "CHOL");
             AddDenominator(ds, "CK1", "COLO");
-
             Assert.Equal("1", CheckErrors(ds));
-        }
 
-        [Fact]
-        public void LightOperationWithItsDenominatorPasses()
-        {
-            var ds = Survey("CK2", "CHOL");
+            ds = Survey("CK2", "CHOL");
             AddDenominator(ds, "CK2", "CHOL");
-
             Assert.Equal("0", CheckErrors(ds));
         }
 

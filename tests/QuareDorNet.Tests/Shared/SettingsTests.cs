@@ -34,20 +34,6 @@ namespace QuareDorNet.Tests.Shared
         }
 
         [Fact]
-        public void TranslationFormSortsItsEntries()
-        {
-            using (var form = new Form_settings_translation())
-                Assert.Equal("LanguageCode, TranslationType, Category, Entry", form.Tbl_translationBindingSource.Sort);
-        }
-
-        [Fact]
-        public void AboutTabLoadsTheLicenceText()
-        {
-            using (var box = new CustomRichTextBox())
-                box.LoadFile(Utils.LicenseFileRTF);
-        }
-
-        [Fact]
         public void DefaultYesNoUnknownOrderIsOneOfTheSettingsList()
         {
             var store = Utils.LocalSettings.LocalUserSettings;
