@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net;
 using QuareDor.Net.App;
@@ -16,8 +17,8 @@ namespace QuareDorNet.Tests.App
     {
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        [Fact]
-        public void StartsAndLogsInToHEPWhichOpensItsHospitalsFirst()
+        /// <summary>The start as Program.Main joins it, for a user who has seen the release notes and the usage-tracking notice before.</summary>
+        static void Start()
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_app_start_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -26,25 +27,59 @@ namespace QuareDorNet.Tests.App
 
             Program.StartUp();
             QuareDor.Net.ApplicationContext.DataDirectory = dir;
-            // A user who has seen the release notes and the usage-tracking notice before.
             Utils.LocalSettings.UpdateLatestExecutedBuildVersion = Utils.BuildVersion;
             Utils.LocalSettings.GoogleAnalyticsShowDisclaimer = false;
+            FormBaseT<Form_main>.Default.Show();
+        }
 
-            var main = FormBaseT<Form_main>.Default;
-            main.Show();
+        static void LogIn(string password)
+        {
             var login = FormBaseT<Form_login>.Default;
-            login.MdiParent = main;
+            login.MdiParent = FormBaseT<Form_main>.Default;
             login.Show();
 
             Find<ComboBox>(login, "cmbModule").SelectedValue = "HEP";
             Find<ComboBox>(login, "cmbCountry").SelectedIndex = 0;
-            Find<TextBox>(login, "txtPassword").Text = Form_login.DefaultPassword;
+            Find<TextBox>(login, "txtPassword").Text = password;
             login.btnLogin_Click(login, EventArgs.Empty);
+        }
+
+        [Fact]
+        public void StartsAndLogsInToHEPWhichOpensItsHospitalsFirst()
+        {
+            Start();
+            LogIn(Form_login.DefaultPassword);
 
             Assert.True(Global.IsLoggedIn);
             Assert.Equal(ModulesTypes.HEP, Global.SelectedModuleCode);
             Assert.Equal("HEP", Utils.LocalSettings.SelectedModuleCode);
             Assert.True(FormBaseT<HEP_Form_hosp>.Default.Visible);
+        }
+
+        [Fact]
+        public void ChangedPasswordLogsInAndTheOldOneIsRefused()
+        {
+            Start();
+            LogIn(Form_login.DefaultPassword);
+            // The message boxes (password changed, login refused) are answered as they show.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close(); };
+            timer.Start();
+            var settings = FormBaseT<Form_settings>.Default;
+            settings.Show();
+            Find<TextBox>(settings, "txtGeneralCurrentPassword").Text = Form_login.DefaultPassword;
+            Find<TextBox>(settings, "txtGeneralNewPassword").Text = "n3w";
+            Find<TextBox>(settings, "txtGeneralNewPasswordRetype").Text = "n3w";
+            Find<Button>(settings, "btnGeneralChangePassword").PerformClick();
+            settings.Close();
+
+            // As at the next start.
+            Global.IsLoggedIn = false;
+            LogIn(Form_login.DefaultPassword);
+            Assert.False(Global.IsLoggedIn);
+            LogIn("n3w");
+            timer.Stop();
+            Assert.True(Global.IsLoggedIn);
         }
     }
 }

@@ -42,17 +42,24 @@ namespace QuareDorNet.Tests.DB
         }
 
         [Fact]
-        public void OlderFileNeedsUpgradeAndNewVersionIsStored()
+        public void OlderICUFileIsBroughtToTheCurrentVersionWithItsData()
         {
-            var db = Shipped("ReferenceCommon", 2);
+            var db = Shipped("QuareDorNetICU", Utils.DatabaseBuildVersion.Datas.Single(d => d.Module == ModulesTypes.ICU).Version);
+            db.Name = "Data"; db.Module = ModulesTypes.ICU;
+            ApplicationContext.DataDirectory = Path.GetDirectoryName(db.File);
+            // The file as version 4 left it (without the column that step 4 -> 5 adds), holding an ICU's year.
+            DBUtilsCore.ExecuteNonQuery(db.ConnectionString, "ALTER TABLE [tbl_ward_data] DROP COLUMN [w_sur_oth]");
+            DBUtilsCore.ExecuteNonQuery(db.ConnectionString, "INSERT INTO [tbl_ward_data] ([h_code], [w_code], [h_year]) VALUES (?, ?, ?)", "H1", "ICU1", 2024);
+            db.SetDatabaseVersion(4);
             bool canContinue = true;
             UpgradeDB.CheckDatabaseVersion(ref canContinue, db);
             Assert.True(db.NeedsUpgrade());
 
-            db.SetDatabaseVersion(2);
-            UpgradeDB.CheckDatabaseVersion(ref canContinue, db);
+            UpgradeDB.UpgradeDatabase(ref canContinue, db);
 
+            UpgradeDB.CheckDatabaseVersion(ref canContinue, db);
             Assert.False(db.NeedsUpgrade());
+            Assert.Equal("ICU1", DBUtilsCore.ExecuteScalar(db.ConnectionString, "SELECT [w_code] FROM [tbl_ward_data] WHERE [h_year] = ? AND [w_sur_oth] IS NULL", 2024));
         }
 
         [Fact]
