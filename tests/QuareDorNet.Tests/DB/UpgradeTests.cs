@@ -9,7 +9,7 @@ using Xunit;
 namespace QuareDorNet.Tests.DB
 {
     /// <summary>
-    /// The version check that runs at login and the backups of the database files, over copies
+    /// The version check that runs at login, an upgrade step and the backups of the database files, over copies
     /// of the files that the build makes from the shipped scripts.
     /// </summary>
     public class UpgradeTests
