@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net;
 using QuareDor.Net.App;
@@ -16,11 +17,8 @@ namespace QuareDorNet.Tests.App
     {
         static T Find<T>(Control parent, string name) where T : Control => (T)parent.Controls.Find(name, true)[0];
 
-        /// <summary>
-        /// Program.Main's start over a copy of the data files, for a user who has seen the release
-        /// notes and the usage-tracking notice before.
-        /// </summary>
-        static string StartUp()
+        /// <summary>The start as Program.Main joins it, for a user who has seen the release notes and the usage-tracking notice before.</summary>
+        static string Start()
         {
             var dir = Path.Combine(Path.GetTempPath(), "qd_app_start_" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -31,24 +29,27 @@ namespace QuareDorNet.Tests.App
             QuareDor.Net.ApplicationContext.DataDirectory = dir;
             Utils.LocalSettings.UpdateLatestExecutedBuildVersion = Utils.BuildVersion;
             Utils.LocalSettings.GoogleAnalyticsShowDisclaimer = false;
+            FormBaseT<Form_main>.Default.Show();
             return dir;
+        }
+
+        static void LogIn(string password)
+        {
+            var login = FormBaseT<Form_login>.Default;
+            login.MdiParent = FormBaseT<Form_main>.Default;
+            login.Show();
+
+            Find<ComboBox>(login, "cmbModule").SelectedValue = "HEP";
+            Find<ComboBox>(login, "cmbCountry").SelectedIndex = 0;
+            Find<TextBox>(login, "txtPassword").Text = password;
+            login.btnLogin_Click(login, EventArgs.Empty);
         }
 
         [Fact]
         public void StartsAndLogsInToHEPWhichOpensItsHospitalsFirst()
         {
-            StartUp();
-
-            var main = FormBaseT<Form_main>.Default;
-            main.Show();
-            var login = FormBaseT<Form_login>.Default;
-            login.MdiParent = main;
-            login.Show();
-
-            Find<ComboBox>(login, "cmbModule").SelectedValue = "HEP";
-            Find<ComboBox>(login, "cmbCountry").SelectedIndex = 0;
-            Find<TextBox>(login, "txtPassword").Text = Form_login.DefaultPassword;
-            login.btnLogin_Click(login, EventArgs.Empty);
+            Start();
+            LogIn(Form_login.DefaultPassword);
 
             Assert.True(Global.IsLoggedIn);
             Assert.Equal(ModulesTypes.HEP, Global.SelectedModuleCode);
@@ -59,7 +60,7 @@ namespace QuareDorNet.Tests.App
         [Fact]
         public void LoginShowsTheLanguageChosenAtTheLastLogin()
         {
-            var dir = StartUp();
+            var dir = Start();
             DBUtilsCore.ExecuteNonQuery("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(dir, "Translation.mdb"),
                 "INSERT INTO tbl_translation (LanguageCode, TranslationType, Category, Entry, Translation) VALUES (?, ?, ?, ?, ?)", "fr", "Label", "Form_login", "lblPassword", "Mot de passe :");
             var language = Utils.LocalSettings.SelectedLanguageCode;
@@ -71,6 +72,7 @@ namespace QuareDorNet.Tests.App
                 login.Show();
                 Assert.Equal("Mot de passe :", Find<Label>(login, "lblPassword").Text);
                 login.Hide();
+                FormBaseT<Form_login>.DefaultClose();
             }
             finally
             {
@@ -78,6 +80,32 @@ namespace QuareDorNet.Tests.App
                 Global.SetSelectedLanguageCode(language);
                 FormBase.ClearTranslationCache();
             }
+        }
+
+        [Fact]
+        public void ChangedPasswordLogsInAndTheOldOneIsRefused()
+        {
+            Start();
+            LogIn(Form_login.DefaultPassword);
+            // The message boxes (password changed, login refused) are answered as they show.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) => { foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList()) box.Close(); };
+            timer.Start();
+            var settings = FormBaseT<Form_settings>.Default;
+            settings.Show();
+            Find<TextBox>(settings, "txtGeneralCurrentPassword").Text = Form_login.DefaultPassword;
+            Find<TextBox>(settings, "txtGeneralNewPassword").Text = "n3w";
+            Find<TextBox>(settings, "txtGeneralNewPasswordRetype").Text = "n3w";
+            Find<Button>(settings, "btnGeneralChangePassword").PerformClick();
+            settings.Close();
+
+            // As at the next start.
+            Global.IsLoggedIn = false;
+            LogIn(Form_login.DefaultPassword);
+            Assert.False(Global.IsLoggedIn);
+            LogIn("n3w");
+            timer.Stop();
+            Assert.True(Global.IsLoggedIn);
         }
     }
 }

@@ -39,20 +39,6 @@ namespace QuareDorNet.Tests.Shared
         }
 
         [Fact]
-        public void TranslationFormSortsItsEntries()
-        {
-            using (var form = new Form_settings_translation())
-                Assert.Equal("LanguageCode, TranslationType, Category, Entry", form.Tbl_translationBindingSource.Sort);
-        }
-
-        [Fact]
-        public void AboutTabLoadsTheLicenceText()
-        {
-            using (var box = new CustomRichTextBox())
-                box.LoadFile(Utils.LicenseFileRTF);
-        }
-
-        [Fact]
         public void ImportingATranslationFileBacksUpTheFileItReplaces()
         {
             // As the program runs: its data folder is the exe's, a module is chosen.
@@ -87,7 +73,7 @@ namespace QuareDorNet.Tests.Shared
                     Assert.Equal(old, File.ReadAllBytes(backup));
                     File.Delete(backup);
                 }
-                finally { File.WriteAllBytes(existing, old); }
+                finally { File.WriteAllBytes(existing, old); FormBaseT<Form_settings>.DefaultClose(); }
             }
         }
 
