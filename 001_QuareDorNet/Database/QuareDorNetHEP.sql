@@ -259,3 +259,5 @@ CREATE TABLE settings (
 INSERT INTO settings (property, val) VALUES ('version', '2');
 -- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
 INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');
+CREATE TRIGGER tbl_hosp_delete AFTER DELETE ON tbl_hosp BEGIN DELETE FROM tbl_sentinels WHERE h_code = OLD.h_code; DELETE FROM tbl_pats1 WHERE h_code = OLD.h_code; DELETE FROM tbl_patsAggr WHERE h_code = OLD.h_code; END;
+CREATE TRIGGER tbl_sentinels_delete AFTER DELETE ON tbl_sentinels BEGIN DELETE FROM tbl_pats1 WHERE h_code = OLD.h_code AND p_s_name_code = OLD.s_name_code; DELETE FROM tbl_patsAggr WHERE h_code = OLD.h_code AND aggr_s_name_code = OLD.s_name_code; END;

@@ -245,3 +245,10 @@ CREATE TABLE settings (
 INSERT INTO settings (property, val) VALUES ('version', '5');
 -- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
 INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');
+CREATE TRIGGER tbl_hosp_delete AFTER DELETE ON tbl_hosp BEGIN DELETE FROM tbl_hosp_data WHERE h_code = OLD.h_code; DELETE FROM tbl_ward WHERE h_code = OLD.h_code; END;
+CREATE TRIGGER tbl_hosp_data_delete AFTER DELETE ON tbl_hosp_data BEGIN DELETE FROM tbl_hosp_data_collectors WHERE h_code = OLD.h_code AND h_year = OLD.h_year; DELETE FROM tbl_ward_data WHERE h_code = OLD.h_code AND h_year = OLD.h_year; END;
+CREATE TRIGGER tbl_ward_delete AFTER DELETE ON tbl_ward BEGIN DELETE FROM tbl_ward_data WHERE h_code = OLD.h_code AND w_code = OLD.w_code; END;
+CREATE TRIGGER tbl_ward_data_delete AFTER DELETE ON tbl_ward_data BEGIN DELETE FROM tbl_ward_data_surveillance WHERE h_code = OLD.h_code AND w_code = OLD.w_code AND h_year = OLD.h_year; END;
+CREATE TRIGGER tbl_ward_data_surveillance_delete AFTER DELETE ON tbl_ward_data_surveillance BEGIN DELETE FROM tbl_pats WHERE h_code = OLD.h_code AND h_year = OLD.h_year AND w_code = OLD.w_code AND w_dt_st = OLD.w_dt_st; END;
+CREATE TRIGGER tbl_pats_delete AFTER DELETE ON tbl_pats BEGIN DELETE FROM tbl_hai WHERE h_code = OLD.h_code AND h_year = OLD.h_year AND w_code = OLD.w_code AND w_dt_st = OLD.w_dt_st AND p_id = OLD.p_id; DELETE FROM tbl_amu WHERE h_code = OLD.h_code AND h_year = OLD.h_year AND w_code = OLD.w_code AND w_dt_st = OLD.w_dt_st AND p_id = OLD.p_id; DELETE FROM tbl_exp WHERE h_code = OLD.h_code AND h_year = OLD.h_year AND w_code = OLD.w_code AND w_dt_st = OLD.w_dt_st AND p_id = OLD.p_id; END;
+CREATE TRIGGER tbl_hai_delete AFTER DELETE ON tbl_hai BEGIN DELETE FROM tbl_hai_res WHERE h_code = OLD.h_code AND h_year = OLD.h_year AND w_code = OLD.w_code AND w_dt_st = OLD.w_dt_st AND p_id = OLD.p_id AND i_site = OLD.i_site AND i_ons_dt = OLD.i_ons_dt; END;

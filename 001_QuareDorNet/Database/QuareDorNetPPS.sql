@@ -383,3 +383,9 @@ CREATE VIEW [HAIPPSLIGHTDENO] AS SELECT n.h_code, d.s_dt_st, n.w_code, n.s_dt, n
 
 -- The default password of the program (Form_login.DefaultPassword), as Crypto hashes it.
 INSERT INTO settings (property, val) VALUES ('password', 'HVRMIY3cVH9MHAKNTd8pGOjiO5vLBkxZyGxgUuQNMgs=');
+CREATE TRIGGER tbl_hosp_delete AFTER DELETE ON tbl_hosp BEGIN DELETE FROM tbl_hosp_data WHERE h_code = OLD.h_code; DELETE FROM tbl_ward WHERE h_code = OLD.h_code; END;
+CREATE TRIGGER tbl_hosp_data_delete AFTER DELETE ON tbl_hosp_data BEGIN DELETE FROM tbl_hosp_data_collectors WHERE h_code = OLD.h_code AND s_dt_st = OLD.s_dt_st; END;
+CREATE TRIGGER tbl_ward_delete AFTER DELETE ON tbl_ward BEGIN DELETE FROM tbl_ward_den1 WHERE h_code = OLD.h_code AND w_code = OLD.w_code; END;
+CREATE TRIGGER tbl_ward_den1_delete AFTER DELETE ON tbl_ward_den1 BEGIN DELETE FROM tbl_ward_den2 WHERE h_code = OLD.h_code AND w_code = OLD.w_code AND s_dt = OLD.s_dt; DELETE FROM tbl_pats WHERE h_code = OLD.h_code AND w_code = OLD.w_code AND s_dt = OLD.s_dt; END;
+CREATE TRIGGER tbl_pats_delete AFTER DELETE ON tbl_pats BEGIN DELETE FROM tbl_amu WHERE h_code = OLD.h_code AND p_id = OLD.p_id; DELETE FROM tbl_hai WHERE h_code = OLD.h_code AND p_id = OLD.p_id; END;
+CREATE TRIGGER tbl_hai_delete AFTER DELETE ON tbl_hai BEGIN DELETE FROM tbl_hai_res WHERE h_code = OLD.h_code AND p_id = OLD.p_id AND i_site = OLD.i_site; END;

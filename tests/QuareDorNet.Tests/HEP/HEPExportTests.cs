@@ -21,8 +21,10 @@ namespace QuareDorNet.Tests.HEP
 
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(form);
 
-        [Fact]
-        public void TessyFileHoldsThePatientsOfTheChosenHospitals()
+        /// <summary>
+        /// Hospitals EX1 and EX2, each with sentinel S1 and patient 7, saved through the adapters.
+        /// </summary>
+        static string TwoHospitals()
         {
             var db = ScriptDatabases.Create("QuareDorNetHEP");
             foreach (var h_code in new[] { "EX1", "EX2" })
@@ -35,6 +37,37 @@ namespace QuareDorNet.Tests.HEP
                 ds.tbl_pats1.AddRow(patient);
                 new TableAdapterManager { tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), db), tbl_sentinelsTableAdapter = ScriptDatabases.Connect(new tbl_sentinelsTableAdapter(), db), tbl_pats1TableAdapter = ScriptDatabases.Connect(new tbl_pats1TableAdapter(), db) }.UpdateAll(ds);
             }
+            return db;
+        }
+
+        [Fact]
+        public void AccessFileHoldsTheChosenHospitalWithItsRowsOnly()
+        {
+            // The export writes its copy beside the program, which is the data folder.
+            QuareDor.Net.ApplicationContext.DataDirectory = Application.StartupPath;
+            Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.HEP);
+            My.Settings.Default["QuareDorNetHEPConnectionString"] = TwoHospitals();
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_hep_access_" + Guid.NewGuid().ToString("N"))).FullName;
+            try
+            {
+                Assert.True(new Access { AccessPath = folder, hospitals = new Hospitals { new Hospital { HospitalId = "EX1" } }, includeHospitalName = true }.Run(out var zip));
+                using (var archive = Ionic.Zip.ZipFile.Read(zip)) archive.ExtractAll(folder);
+            }
+            finally { My.Settings.Default["QuareDorNetHEPConnectionString"] = null; }
+
+            var exported = Utils.GetDatabaseConnectionString(Directory.GetFiles(folder, "*.mdb").Single());
+            foreach (var table in new[] { "tbl_hosp", "tbl_sentinels", "tbl_pats1" })
+            {
+                var codes = new System.Collections.Generic.List<string>();
+                DBUtilsCore.ExecuteReader(exported, "SELECT h_code FROM " + table, dr => codes.Add(dr["h_code"].ToString()));
+                Assert.Equal(new[] { "EX1" }, codes);
+            }
+        }
+
+        [Fact]
+        public void TessyFileHoldsThePatientsOfTheChosenHospitals()
+        {
+            var db = TwoHospitals();
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_hep_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
 
             using (var form = new HEP_Form_export())
