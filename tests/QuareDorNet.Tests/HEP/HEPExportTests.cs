@@ -48,10 +48,10 @@ namespace QuareDorNet.Tests.HEP
         [Fact]
         public void AccessFileHoldsTheChosenHospitalWithItsRowsOnly()
         {
+            My.Settings.Default["QuareDorNetHEPConnectionString"] = TwoHospitals();
             // The export writes its copy beside the program, which is the data folder.
             QuareDor.Net.ApplicationContext.DataDirectory = Application.StartupPath;
             Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.HEP);
-            My.Settings.Default["QuareDorNetHEPConnectionString"] = TwoHospitals();
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_hep_access_" + Guid.NewGuid().ToString("N"))).FullName;
             try
             {
