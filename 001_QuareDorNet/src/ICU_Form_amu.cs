@@ -114,8 +114,13 @@ namespace QuareDor.Net
 
         protected override void OnBindingNavigatorAfterAdd()
         {
-            // Mono's grid raises no RowsAdded for rows added to its data source.
-            dgvAmu_RowsAdded(dgvAmu, null);
+            // Mono's grid raises no RowsAdded for rows added to its data source: the new record gets its keys here.
+            var added = BindingNavigatorCurrentGetRow();
+            added["h_code"] = Global.SelectedHospitalCode;
+            added["w_code"] = Global.ICU.SelectedWardCode;
+            added["h_year"] = Global.ICU.SelectedHospitalSurveillanceYear;
+            added["w_dt_st"] = Global.ICU.SelectedWardSurveillancePeriodStartDate;
+            added["p_id"] = PatientCode;
             UpdateCurrentRecord();
             dgvAmu.SetFocusOn(false); // Place cursor in DGV because it's the only thing to edit
         }
@@ -161,8 +166,9 @@ namespace QuareDor.Net
                        amu.w_dt_st == Global.ICU.SelectedWardSurveillancePeriodStartDate &&
                        amu.p_id == PatientCode);
 
-            // The grid's row edit is ended first, so the text boxes bound to the row show its values.
-            bsTbl_amu.EndEdit();
+            // The text boxes bound to the row read its values first, so they show those edited in the grid.
+            txtAMUATC.DataBindings[0].ReadValue();
+            txtAMUIndicator.DataBindings[0].ReadValue();
 
             // AMU_ATC and AMU_IND are Mandatory
             Validator.EnforceErrorRequired(txtAMUATC, MSG.ICU_FORM_AMU.ValidationRules_Antimicrobial_is_required);

@@ -396,8 +396,10 @@ namespace QuareDor.Net
             this.grpWardSurveillancePeriod.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             this.grpWardSurveillancePeriod.Controls.Add(this.cmbWardProtocol);
             this.grpWardSurveillancePeriod.Controls.Add(this.lblSurvPeriodCannotChange);
-            this.grpWardSurveillancePeriod.Controls.Add(this.dpEndDate);
+            // The start date comes before the end date, so its binding is pushed first on a move: its
+            // Changed handler sets the minimum of the other dates before they are pushed.
             this.grpWardSurveillancePeriod.Controls.Add(this.dpStartDate);
+            this.grpWardSurveillancePeriod.Controls.Add(this.dpEndDate);
             this.grpWardSurveillancePeriod.Controls.Add(this.lblEndDate);
             this.grpWardSurveillancePeriod.Controls.Add(this.lblStartDate);
             this.grpWardSurveillancePeriod.Controls.Add(this.lblHospitalCode);
