@@ -104,8 +104,8 @@ namespace QuareDor.Net
             ckAccessIncludeHospitalName = new CustomCheckBox { Name = "ckAccessIncludeHospitalName", Text = "Include hospital name", Location = new Point(12, 68), AutoSize = true };
             ckAccessIncludeInternalPatientCode = new CustomCheckBox { Name = "ckAccessIncludeInternalPatientCode", Text = "Include internal patient code", Location = new Point(12, 92), AutoSize = true };
             dgvAccessHospitalSurveillancePeriods = NewPeriodsGrid("dgvAccessHospitalSurveillancePeriods", bsAccessHospitalSurveillancePeriods, new Point(12, 120));
-            lnkAccessHospitalSurveillancePeriodsSelectAll = new CustomLinkLabel { Name = "lnkAccessHospitalSurveillancePeriodsSelectAll", Text = "Select all", Location = new Point(12, 384), AutoSize = true };
-            lnkAccessHospitalSurveillancePeriodsSelectNone = new CustomLinkLabel { Name = "lnkAccessHospitalSurveillancePeriodsSelectNone", Text = "Select none", Location = new Point(100, 384), AutoSize = true };
+            lnkAccessHospitalSurveillancePeriodsSelectAll = new CustomLinkLabel { Name = "lnkAccessHospitalSurveillancePeriodsSelectAll", Text = "Select all", Location = new Point(12, 384), AutoSize = true, IsLink = false };
+            lnkAccessHospitalSurveillancePeriodsSelectNone = new CustomLinkLabel { Name = "lnkAccessHospitalSurveillancePeriodsSelectNone", Text = "Select none", Location = new Point(100, 384), AutoSize = true, IsLink = false };
             btnAccessExport = new CustomButton { Name = "btnAccessExport", Text = "Export", Location = new Point(12, 410), Size = new Size(120, 30) };
             tabPageAccess.Controls.AddRange(new Control[] { txtAccessPath, btnAcessSelectPath, btnAccessOpenPath, ckAccessIncludeUserVariables, ckAccessIncludeHospitalName, ckAccessIncludeInternalPatientCode, dgvAccessHospitalSurveillancePeriods, lnkAccessHospitalSurveillancePeriodsSelectAll, lnkAccessHospitalSurveillancePeriodsSelectNone, btnAccessExport });
 
@@ -119,8 +119,8 @@ namespace QuareDor.Net
             txtTessyNetworkId = new CustomTextBox { Name = "txtTessyNetworkId", Location = new Point(218, 94), Size = new Size(200, 22) };
             cmbTessyCDIProtocol = new CustomComboBox { Name = "cmbTessyCDIProtocol", Location = new Point(424, 94), Size = new Size(210, 24), DropDownStyle = ComboBoxStyle.DropDownList, DataSource = bsTessyCDIProtocol, DisplayMember = "Entry", ValueMember = "Code" };
             dgvTessyHospitalSurveillancePeriods = NewPeriodsGrid("dgvTessyHospitalSurveillancePeriods", bsTessyHospitalSurveillancePeriods, new Point(12, 120));
-            lnkTessyHospitalSurveillancePeriodsSelectAll = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectAll", Text = "Select all", Location = new Point(12, 384), AutoSize = true };
-            lnkTessyHospitalSurveillancePeriodsSelectNone = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectNone", Text = "Select none", Location = new Point(100, 384), AutoSize = true };
+            lnkTessyHospitalSurveillancePeriodsSelectAll = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectAll", Text = "Select all", Location = new Point(12, 384), AutoSize = true, IsLink = false };
+            lnkTessyHospitalSurveillancePeriodsSelectNone = new CustomLinkLabel { Name = "lnkTessyHospitalSurveillancePeriodsSelectNone", Text = "Select none", Location = new Point(100, 384), AutoSize = true, IsLink = false };
             btnTessyExport = new CustomButton { Name = "btnTessyExport", Text = "Export", Location = new Point(12, 410), Size = new Size(120, 30) };
             dgvHAICDI = new CustomDataGridView { Name = "dgvHAICDI", DataSource = bsHAICDI, AutoGenerateColumns = true, Location = new Point(12, 450), Size = new Size(622, 90), ReadOnly = false, AllowUserToAddRows = false };
             dgvHAICDIINF = new CustomDataGridView { Name = "dgvHAICDIINF", DataSource = bsHAICDIINF, AutoGenerateColumns = true, Location = new Point(12, 546), Size = new Size(622, 90), ReadOnly = false, AllowUserToAddRows = false };

@@ -379,10 +379,12 @@ public partial class CDI_Form_mic : CDI_Form_mic_T
 	}
 
 	/// <summary>
-	/// Owner is dereferenced, so whoever opens this form must set it.
+	/// Owner is dereferenced, so whoever opens this form must set it. The owner, Form C (Part 2), is
+	/// itself a dialog and is disabled while this one shows (Mono then ignores its Close): setting
+	/// its result closes it.
 	/// </summary>
 	private void btnBackToFormP_Click(object sender, EventArgs e) {
-		Owner.Close();
+		Owner.DialogResult = DialogResult.Cancel;
 		Close();
 	}
 

@@ -66,6 +66,15 @@ namespace QuareDor.Net
         }
 
         /// <summary>
+        /// Typed characters are the picker's input, as the native picker claims them (Mono's does
+        /// not, and a digit went on to a button's access key).
+        /// </summary>
+        protected override bool IsInputChar(char charCode)
+        {
+            return true;
+        }
+
+        /// <summary>
         /// This is not virtual. CustomDatePicker hides it with its own virtual SetEnabled.
         /// </summary>
         public void SetEnabled(bool enabled)

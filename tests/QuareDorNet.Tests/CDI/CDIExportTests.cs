@@ -3,6 +3,7 @@ using System.IO;
 using System.Reflection;
 using QuareDor.Net;
 using QuareDor.Net.Export.CDI;
+using QuareDor.Net.Helpers;
 using QuareDor.Net.QuareDorNetCDIDataSetTableAdapters;
 using Xunit;
 
@@ -104,6 +105,25 @@ namespace QuareDorNet.Tests.CDI
             Assert.Equal("Y", Value(periods, "CDITrainedCLI"));
             Assert.Equal("UNK", Value(periods, "CDITrainedNS"));
             Assert.Equal("2024-07-03", Value(Path.Combine(folder, "2.HAICDI$INF.csv"), "DateOfOnset"));
+        }
+
+        [Fact]
+        public void SelectAllAndSelectNoneLaunchNothing()
+        {
+            var folder = Path.Combine(Path.GetTempPath(), "qd_log_" + Guid.NewGuid().ToString("N"));
+            Log.Initialize(new Log.LoggerInit { app = "app", instance = "test", loggersMask = Log.Logger.FileErrors, file = new Log.LoggerInit.File { logFolder = folder } });
+            using (var form = new CDI_Form_export())
+            {
+                form.CreateControl();
+                foreach (var name in new[] { "lnkAccessHospitalSurveillancePeriodsSelectAll", "lnkAccessHospitalSurveillancePeriodsSelectNone", "lnkTessyHospitalSurveillancePeriodsSelectAll", "lnkTessyHospitalSurveillancePeriodsSelectNone" })
+                {
+                    var link = Field<System.Windows.Forms.LinkLabel>(form, name);
+                    typeof(System.Windows.Forms.LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(link, new object[] { new System.Windows.Forms.LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                }
+            }
+            // The log file is "<folder>\<name>" in the temporary folder, or "<folder>/<name>" where MONO_IOMAP maps the separator.
+            var logs = Directory.Exists(folder) ? Directory.GetFiles(folder) : Directory.GetFiles(Path.GetTempPath(), Path.GetFileName(folder) + "*");
+            Assert.DoesNotContain(logs, file => File.ReadAllText(file).Contains("Launch failed"));
         }
     }
 }
