@@ -53,9 +53,10 @@ namespace QuareDor.Net
             btnSelect = new CustomButton { Anchor = AnchorStyles.Bottom | AnchorStyles.Right, Location = new System.Drawing.Point(588, 414), Size = new System.Drawing.Size(89, 37), Text = "&Select" };
             btnSelect.Click += (s, e) => DoSelect();
             btnClose = new CustomButtonClose { Anchor = AnchorStyles.Bottom | AnchorStyles.Right, DialogResult = DialogResult.Cancel, Location = new System.Drawing.Point(683, 414), Size = new System.Drawing.Size(89, 37), Text = "&Close" };
+            // The size is set first: the anchored grid and buttons keep their places from it.
+            ClientSize = new System.Drawing.Size(784, 461);
             Controls.AddRange(new Control[] { txtSearchBrand, dgvBrand, btnSelect, btnClose });
             CancelButton = btnClose;
-            ClientSize = new System.Drawing.Size(784, 461);
             MaximizeBox = false;
             MinimizeBox = false;
             Name = "HALT_Form_amu_search_brand";

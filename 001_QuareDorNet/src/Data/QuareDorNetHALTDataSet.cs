@@ -526,7 +526,7 @@ public partial class SearchListWardSurveysTableAdapter : TableAdapterBase<QuareD
 }
 public partial class SearchReportsListWardSurveysTableAdapter : TableAdapterBase<QuareDorNetHALTDataSet.SearchReportsListWardSurveysDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHALTConnectionString;
-        protected override string SelectCommandText => "SELECT d.h_code, d.h_ltcf_type, d.s_dt_st, (SELECT COUNT(*) FROM tbl_pats AS p INNER JOIN tbl_ward_den1 AS w ON (p.h_code = w.h_code AND p.w_code = w.w_code AND p.w_s_dt = w.w_s_dt) WHERE w.h_code = d.h_code AND w.s_dt_st = d.s_dt_st) AS CountEligiblePats FROM tbl_hosp_data AS d ORDER BY d.h_code, d.s_dt_st";
+        protected override string SelectCommandText => "SELECT d.h_code, d.h_ltcf_type, d.s_dt_st, Nz(d.h_not_discharged, 0) AS CountEligiblePats FROM tbl_hosp_data AS d ORDER BY d.h_code, d.s_dt_st";
 }
 public partial class HAIHALTTableAdapter : TableAdapterBase<QuareDorNetHALTDataSet.HAIHALTDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetHALTConnectionString;

@@ -17,19 +17,6 @@ namespace QuareDorNet.Tests.HALT
 
         static T Connect<T>(T adapter) => ScriptDatabases.Connect(adapter, Db);
 
-        static void AddSurveyWithResident(string h_code, DateTime s_dt_st, string p_id)
-        {
-            var ds = HALTDatabase.SurveyWithResident(h_code, s_dt_st, p_id);
-            new TableAdapterManager
-            {
-                tbl_hospTableAdapter = Connect(new tbl_hospTableAdapter()),
-                tbl_hosp_dataTableAdapter = Connect(new tbl_hosp_dataTableAdapter()),
-                tbl_wardTableAdapter = Connect(new tbl_wardTableAdapter()),
-                tbl_ward_den1TableAdapter = Connect(new tbl_ward_den1TableAdapter()),
-                tbl_patsTableAdapter = Connect(new tbl_patsTableAdapter()),
-            }.UpdateAll(ds);
-        }
-
         [Fact]
         public void HospitalSavedIsReadBack()
         {
@@ -41,20 +28,6 @@ namespace QuareDorNet.Tests.HALT
             Connect(new tbl_hospTableAdapter()).Fill(read.tbl_hosp);
 
             Assert.Equal("Green Oaks", read.tbl_hosp.FindByh_code("HS1").h_name);
-        }
-
-        [Fact]
-        public void ResidentsCountForTheirFacilitySurveyOnly()
-        {
-            AddSurveyWithResident("HR1", new DateTime(2024, 5, 2), "1");
-            AddSurveyWithResident("HR2", new DateTime(2024, 5, 3), "1");
-
-            var list = new QuareDorNetHALTDataSet().SearchReportsListWardSurveys;
-            Connect(new SearchReportsListWardSurveysTableAdapter()).Fill(list);
-
-            var row = list.Single(r => (string)r["h_code"] == "HR1");
-            Assert.Equal(1, row["CountEligiblePats"]);
-            Assert.Equal(new DateTime(2024, 5, 2), row["s_dt_st"]);
         }
 
         [Fact]

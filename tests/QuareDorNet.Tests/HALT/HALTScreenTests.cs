@@ -32,5 +32,21 @@ namespace QuareDorNet.Tests.HALT
                 Assert.Equal("R", sir.CellTemplate.ParseFormattedValue("Resistant", new DataGridViewCellStyle(), null, null));
             }
         }
+
+        [Fact]
+        public void BrandSearchShowsItsButtonsBelowTheGrid()
+        {
+            HALTDatabase.UseDataFolder();
+            using (var form = new HALT_Form_amu_search_brand())
+            {
+                form.Show();
+                Control Field(string name) => (Control)typeof(HALT_Form_amu_search_brand).GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(form);
+                foreach (var button in new[] { Field("btnSelect"), Field("btnClose") })
+                {
+                    Assert.True(form.ClientRectangle.Contains(button.Bounds));
+                    Assert.False(Field("dgvBrand").Bounds.IntersectsWith(button.Bounds));
+                }
+            }
+        }
     }
 }
