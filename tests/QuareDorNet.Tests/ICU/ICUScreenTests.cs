@@ -54,6 +54,8 @@ namespace QuareDorNet.Tests.ICU
                 tbl_ward_data_surveillanceTableAdapter = new tbl_ward_data_surveillanceTableAdapter(), tbl_patsTableAdapter = new tbl_patsTableAdapter(),
             }.UpdateAll(ds);
             Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.ICU);
+            // As the login sets it for the module chosen.
+            Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.ICU));
             Global.SetSelectedHospitalCode("H1");
             Global.ICU.SetSelectedHospitalSurveillanceYear(2023);
             Global.ICU.SetSelectedWardCode("ICU1");
