@@ -86,19 +86,9 @@ namespace QuareDorNet.Tests.App
         public void TrayMenuAboutShowsTheProgramVersion()
         {
             Start();
-            string shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var about = Application.OpenForms.OfType<Form_about>().FirstOrDefault();
-                if (about == null) return;
-                timer.Stop();
-                shown = string.Join(" ", about.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text));
-                about.Close();
-            };
-            timer.Start();
             var icon = (NotifyIcon)typeof(Form_main).GetField("notifyIcon", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(FormBaseT<Form_main>.Default);
-            icon.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == Global.MSG.FORM_MAIN.NotifyIconContextMenu_About).PerformClick();
+            var shown = Shared.Modal.Read(icon.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == Global.MSG.FORM_MAIN.NotifyIconContextMenu_About).PerformClick,
+                (Form_about about) => string.Join(" ", about.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
 
             Assert.Contains(typeof(Form_main).Assembly.GetName().Version.ToString(), shown);
         }

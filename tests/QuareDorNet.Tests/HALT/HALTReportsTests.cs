@@ -30,23 +30,8 @@ namespace QuareDorNet.Tests.HALT
         /// <summary>
         /// The data sources of the report viewer that generating shows (it is modal: they are read and it is closed once it shows).
         /// </summary>
-        static ReportDataSourcesOf Shown(Action generate)
-        {
-            ReportDataSourcesOf shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.OfType<FormPrintReport>().FirstOrDefault();
-                if (form == null) return;
-                timer.Stop();
-                var viewer = (Microsoft.Reporting.WinForms.ReportViewer)typeof(FormPrintReport).GetField("reportViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                shown = new ReportDataSourcesOf(viewer.LocalReport.DataSources);
-                form.Close();
-            };
-            timer.Start();
-            generate();
-            return shown;
-        }
+        static ReportDataSourcesOf Shown(Action generate) => Shared.Modal.Read(generate, (FormPrintReport form) =>
+            new ReportDataSourcesOf(((Microsoft.Reporting.WinForms.ReportViewer)typeof(FormPrintReport).GetField("reportViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).LocalReport.DataSources));
 
         [Fact]
         public void Report01CountsTheChosenSurveyOnly()

@@ -25,26 +25,17 @@ namespace QuareDorNet.Tests.PPS
             ds.tbl_hai.Addtbl_haiRow(hai);
             new tbl_haiTableAdapter().Update(ds.tbl_hai);
 
-            // The viewer is modal: its rows are read and it is closed once it shows.
-            Report01DataSet1Row[] shown = null;
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var viewer = Application.OpenForms.OfType<FormPrintReport>().FirstOrDefault();
-                if (viewer == null) return;
-                timer.Stop();
-                var report = (Microsoft.Reporting.WinForms.ReportViewer)typeof(FormPrintReport).GetField("reportViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer);
-                shown = ((System.Collections.IEnumerable)report.LocalReport.DataSources.Single(d => d.Name == "DataSet1").Value).Cast<Report01DataSet1Row>().ToArray();
-                viewer.Close();
-            };
+            Report01DataSet1Row[] shown;
             using (var form = new PPS_Form_reports())
             {
                 form.Show();
                 ((DataGridView)form.Controls["dgvReportsWardSurveys"]).Rows[0].Selected = true;
                 var reports = (ListBox)form.Controls["lstReports"];
                 reports.SelectedIndex = reports.Items.Cast<object>().ToList().FindIndex(r => r.ToString().Trim().StartsWith(Report01.Code + " "));
-                timer.Start();
-                ((Button)form.Controls["btnView"]).PerformClick();
+                // The viewer is modal: its rows are read and it is closed once it shows.
+                shown = Shared.Modal.Read(((Button)form.Controls["btnView"]).PerformClick, (FormPrintReport viewer) =>
+                    ((System.Collections.IEnumerable)((Microsoft.Reporting.WinForms.ReportViewer)typeof(FormPrintReport).GetField("reportViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer))
+                        .LocalReport.DataSources.Single(d => d.Name == "DataSet1").Value).Cast<Report01DataSet1Row>().ToArray());
             }
 
             Assert.Equal("1", shown.Single(r => r.ColA1 == Global.MSG.REPORTS_PPS_01.row_Number_of_HAIs).ColA2);
