@@ -67,6 +67,8 @@ namespace QuareDorNet.Tests.PPS
             var ds = new QuareDorNetPPSDataSet();
             var survey = ds.tbl_hosp_data.Newtbl_hosp_dataRow();
             survey.h_code = "H01"; survey.s_dt_st = new DateTime(2026, 5, 4); survey.h_type_pps = 1; survey["h_size"] = 350; survey["h_pat_days"] = 90000;
+            // 150 rooms, specified as 2 = UNK in tbl_hosp_data_h_rooms.
+            survey["h_rooms"] = 150; survey["h_rooms_spec"] = 2;
             ds.tbl_hosp_data.Addtbl_hosp_dataRow(survey);
             new tbl_hosp_dataTableAdapter().Update(ds.tbl_hosp_data);
 
@@ -77,6 +79,7 @@ namespace QuareDorNet.Tests.PPS
             Assert.StartsWith("H01-", (string)record["RecordId"]);
             Assert.Equal("350", record["HospitalSize"]);
             Assert.Equal("90000", record["NumPatientDays"]);
+            Assert.Equal("UNK", record["HospitalRoomsSpec"]);
         }
 
         [Fact]
