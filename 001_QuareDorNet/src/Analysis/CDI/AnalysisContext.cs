@@ -15,7 +15,7 @@ namespace QuareDor.Net.Analysis.CDI
       public DataTable dtHAICDIINF;
       public DataTable dtMIX_HAICDI_INF;
 
-      private static void FixEmptyTable(DataTable dt, string tableName)
+      private static void FixEmptyTable(ref DataTable dt, string tableName)
       {
          if (dt == null)
          {
@@ -33,9 +33,9 @@ namespace QuareDor.Net.Analysis.CDI
 
       public void FixEmptyTables()
       {
-         FixEmptyTable(this.dtHAICDI, "HAICDI");
-         FixEmptyTable(this.dtHAICDIINF, "HAICDIINF");
-         FixEmptyTable(this.dtMIX_HAICDI_INF, "MIX_HAICDI_INF");
+         FixEmptyTable(ref this.dtHAICDI, "HAICDI");
+         FixEmptyTable(ref this.dtHAICDIINF, "HAICDIINF");
+         FixEmptyTable(ref this.dtMIX_HAICDI_INF, "MIX_HAICDI_INF");
       }
 
       /// <summary>
