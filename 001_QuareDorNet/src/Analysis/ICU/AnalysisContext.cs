@@ -48,7 +48,7 @@ namespace QuareDor.Net.Analysis.ICU
       /// name. The name comparison is case-sensitive, so a table named "haiicu" checked against
       /// "HAIICU" is reported.
       /// </summary>
-      private static void FixEmptyTable(DataTable dt, string tableName)
+      private static void FixEmptyTable(ref DataTable dt, string tableName)
       {
          if (dt == null)
          {
@@ -69,25 +69,25 @@ namespace QuareDor.Net.Analysis.ICU
       /// </summary>
       public void FixEmptyTables()
       {
-         FixEmptyTable(this.dtHAIICU, "HAIICU");
-         FixEmptyTable(this.dtHAIICUDENO, "HAIICUDENO");
-         FixEmptyTable(this.dtHAIICUDENOIND, "HAIICUDENOIND");
-         FixEmptyTable(this.dtHAIICUPT, "HAIICUPT");
-         FixEmptyTable(this.dtHAIICUPTAM, "HAIICUPTAM");
-         FixEmptyTable(this.dtHAIICUPTEXP, "HAIICUPTEXP");
-         FixEmptyTable(this.dtHAIICUPTINF, "HAIICUPTINF");
-         FixEmptyTable(this.dtHAIICUPTINFRESEXPORT, "HAIICUPTINFRESEXPORT");
-         FixEmptyTable(this.dtHAIICULIGHT, "HAIICULIGHT");
-         FixEmptyTable(this.dtHAIICULIGHTDENO, "HAIICULIGHTDENO");
-         FixEmptyTable(this.dtHAIICULIGHTDENOIND, "HAIICULIGHTDENOIND");
-         FixEmptyTable(this.dtHAIICULIGHTDENOINF, "HAIICULIGHTDENOINF");
-         FixEmptyTable(this.dtHAIICULIGHTDENOINFRESEXPORT, "HAIICULIGHTDENOINFRESEXPORT");
-         FixEmptyTable(this.dtMIX_HAIICU_PT_AM, "MIX_HAIICU_PT_AM");
-         FixEmptyTable(this.dtMIX_HAIICU_PT_INF, "MIX_HAIICU_PT_INF");
-         FixEmptyTable(this.dtMIX_HAIICU_PT_INF_RES, "MIX_HAIICU_PT_INF_RES");
-         FixEmptyTable(this.dtMIX_HAIICULIGHT_DENO_IND, "MIX_HAIICULIGHT_DENO_IND");
-         FixEmptyTable(this.dtMIX_HAIICULIGHT_DENO_INF, "MIX_HAIICULIGHT_DENO_INF");
-         FixEmptyTable(this.dtMIX_HAIICULIGHT_DENO_INF_RES, "MIX_HAIICULIGHT_DENO_INF_RES");
+         FixEmptyTable(ref this.dtHAIICU, "HAIICU");
+         FixEmptyTable(ref this.dtHAIICUDENO, "HAIICUDENO");
+         FixEmptyTable(ref this.dtHAIICUDENOIND, "HAIICUDENOIND");
+         FixEmptyTable(ref this.dtHAIICUPT, "HAIICUPT");
+         FixEmptyTable(ref this.dtHAIICUPTAM, "HAIICUPTAM");
+         FixEmptyTable(ref this.dtHAIICUPTEXP, "HAIICUPTEXP");
+         FixEmptyTable(ref this.dtHAIICUPTINF, "HAIICUPTINF");
+         FixEmptyTable(ref this.dtHAIICUPTINFRESEXPORT, "HAIICUPTINFRESEXPORT");
+         FixEmptyTable(ref this.dtHAIICULIGHT, "HAIICULIGHT");
+         FixEmptyTable(ref this.dtHAIICULIGHTDENO, "HAIICULIGHTDENO");
+         FixEmptyTable(ref this.dtHAIICULIGHTDENOIND, "HAIICULIGHTDENOIND");
+         FixEmptyTable(ref this.dtHAIICULIGHTDENOINF, "HAIICULIGHTDENOINF");
+         FixEmptyTable(ref this.dtHAIICULIGHTDENOINFRESEXPORT, "HAIICULIGHTDENOINFRESEXPORT");
+         FixEmptyTable(ref this.dtMIX_HAIICU_PT_AM, "MIX_HAIICU_PT_AM");
+         FixEmptyTable(ref this.dtMIX_HAIICU_PT_INF, "MIX_HAIICU_PT_INF");
+         FixEmptyTable(ref this.dtMIX_HAIICU_PT_INF_RES, "MIX_HAIICU_PT_INF_RES");
+         FixEmptyTable(ref this.dtMIX_HAIICULIGHT_DENO_IND, "MIX_HAIICULIGHT_DENO_IND");
+         FixEmptyTable(ref this.dtMIX_HAIICULIGHT_DENO_INF, "MIX_HAIICULIGHT_DENO_INF");
+         FixEmptyTable(ref this.dtMIX_HAIICULIGHT_DENO_INF_RES, "MIX_HAIICULIGHT_DENO_INF_RES");
       }
 
       /// <summary>
