@@ -25,10 +25,10 @@ namespace QuareDor.Net.Analysis.SSI
         public DataTable dtHAISSILIGHTOPCATINFRESEXPORT;
 
         /// <summary>
-        /// Logs a missing table or one whose name differs from the expected name. The new table is
-        /// bound only to the local parameter, so the field keeps its value.
+        /// Replaces a missing table by an empty one with the expected name, and logs it or a table
+        /// whose name differs from the expected name.
         /// </summary>
-        private static void FixEmptyTable(DataTable dt, string tableName)
+        private static void FixEmptyTable(ref DataTable dt, string tableName)
         {
             if (dt == null)
             {
@@ -47,16 +47,16 @@ namespace QuareDor.Net.Analysis.SSI
         /// </summary>
         public void FixEmptyTables()
         {
-            FixEmptyTable(dtHAISSI, AnalysisSourceTable.HAISSI);
-            FixEmptyTable(dtHAISSIOP, "HAISSIPT");
-            FixEmptyTable(dtHAISSIIND, "HAISSIPTAM");
-            FixEmptyTable(dtHAISSIOPINF, "HAISSIPTINF");
-            FixEmptyTable(dtHAISSIOPINFRESEXPORT, AnalysisSourceTable.HAISSIOPINFRES);
-            FixEmptyTable(dtHAISSILIGHT, AnalysisSourceTable.HAISSILIGHT);
-            FixEmptyTable(dtHAISSILIGHTIND, "HAISSILIGHTDENO");
-            FixEmptyTable(dtHAISSILIGHTOPCAT, "HAISSILIGHTDENOAM");
-            FixEmptyTable(dtHAISSILIGHTOPCATINF, "HAISSILIGHTDENOINF");
-            FixEmptyTable(dtHAISSILIGHTOPCATINFRESEXPORT, AnalysisSourceTable.HAISSILIGHTOPCATINFRES);
+            FixEmptyTable(ref dtHAISSI, AnalysisSourceTable.HAISSI);
+            FixEmptyTable(ref dtHAISSIOP, "HAISSIPT");
+            FixEmptyTable(ref dtHAISSIIND, "HAISSIPTAM");
+            FixEmptyTable(ref dtHAISSIOPINF, "HAISSIPTINF");
+            FixEmptyTable(ref dtHAISSIOPINFRESEXPORT, AnalysisSourceTable.HAISSIOPINFRES);
+            FixEmptyTable(ref dtHAISSILIGHT, AnalysisSourceTable.HAISSILIGHT);
+            FixEmptyTable(ref dtHAISSILIGHTIND, "HAISSILIGHTDENO");
+            FixEmptyTable(ref dtHAISSILIGHTOPCAT, "HAISSILIGHTDENOAM");
+            FixEmptyTable(ref dtHAISSILIGHTOPCATINF, "HAISSILIGHTDENOINF");
+            FixEmptyTable(ref dtHAISSILIGHTOPCATINFRESEXPORT, AnalysisSourceTable.HAISSILIGHTOPCATINFRES);
         }
 
         /// <summary>
