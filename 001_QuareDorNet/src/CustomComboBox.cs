@@ -314,8 +314,8 @@ namespace QuareDor.Net
 
         public bool IsEmpty()
         {
-            // Throws when nothing is selected, because SelectedValue is then null.
-            return SelectedValue.ToString() == Global.MSG.FORM_IMPORT.Value_empty;
+            // Returns false when nothing is selected, because SelectedValue is then null.
+            return SelectedValue?.ToString() == Global.MSG.FORM_IMPORT.Value_empty;
         }
 
         #endregion
