@@ -31,10 +31,11 @@ namespace QuareDor.Net
         {
             // The bounds check keeps the column lookup from throwing when the current cell is
             // missing or out of range.
+            dataGridViewEditingControlShowingEventArgs.Control.KeyPress -= CustomDataGridViewNumericColumn.ControlOnKeyPress;
             if (Columns != null && CurrentCell != null && 0 <= CurrentCell.ColumnIndex && CurrentCell.ColumnIndex < Columns.Count && Columns[CurrentCell.ColumnIndex] is CustomDataGridViewNumericColumn)
             {
-                // Adds a handler each time an editor is shown; if the grid reuses the editing
-                // control the handler can be added more than once.
+                // The handler is removed above first, so a reused editing control holds it at
+                // most once and only while editing a numeric column.
                 dataGridViewEditingControlShowingEventArgs.Control.KeyPress += CustomDataGridViewNumericColumn.ControlOnKeyPress;
             }
         }
@@ -74,8 +75,8 @@ namespace QuareDor.Net
 
         public void Clear()
         {
-            // Removes rows one by one from the front until none is left.
-            while (Rows.Count > 0)
+            // Removes rows one by one from the front until none but the new row is left.
+            while (Rows.Count > 0 && !Rows[0].IsNewRow)
                 Rows.RemoveAt(0);
         }
 
