@@ -123,6 +123,11 @@ namespace QuareDor.Net
 
             set
             {
+                if (value == Orientation.Horizontal && this.textOrientation != Orientation.Horizontal)
+                {
+                    base.Text = this.text;
+                }
+
                 this.textOrientation = value;
                 this.Invalidate();
             }
@@ -152,7 +157,7 @@ namespace QuareDor.Net
             get
             {
                 // Text is read from a different store depending on the current orientation.
-                // Switching orientation after setting text can make it return an older value.
+                // Switching to horizontal copies the drawn text back into base.Text.
                 if (this.textOrientation == Orientation.Horizontal)
                 {
                     return base.Text;
@@ -548,9 +553,9 @@ namespace QuareDor.Net
         {
             get
             {
-                // This assumes the label sits on a FormBase. On any other form, or with no form,
-                // it throws NullReferenceException.
-                return (this.FindForm() as FormBase).DragFromBody;
+                // Only a FormBase can be dragged from its body; any other form, or no form, is not.
+                FormBase form = this.FindForm() as FormBase;
+                return form != null && form.DragFromBody;
             }
         }
 

@@ -18,12 +18,11 @@ namespace QuareDor.Net {
 
 
 		/// <summary>
-		/// Assumes the hosting form is a FormBase; FindForm returns null when the panel is not on a
-		/// form.
+		/// Only a FormBase can be dragged from its body; any other form, or no form, is not.
 		/// </summary>
 		bool PassToParentFormMouseDown {
 			get {
-				return ( FindForm ( ) as FormBase ).DragFromBody;
+				return FindForm ( ) is FormBase form && form.DragFromBody;
 			}
 		}
 

@@ -95,7 +95,7 @@ namespace QuareDor.Net {
 
 		private bool PassToParentFormMouseDown {
 			get {
-				return ( FindForm ( ) as FormBase ).DragFromBody;
+				return FindForm ( ) is FormBase form && form.DragFromBody;
 			}
 		}
 
