@@ -103,11 +103,12 @@ namespace QuareDor.Net {
 						}
 					}
 
-					// On an exception this is skipped and updating is never resumed.
+					// On an exception this is skipped and updating is resumed in the catch block.
 					EndUpdate ( );
 				} catch ( Exception ex ) {
 					Log.Exception ( ex, "Unexpected crash in TextHtml!" );
 					this.Text = value;
+					EndUpdate ( );
 				}
 			}
 		}
