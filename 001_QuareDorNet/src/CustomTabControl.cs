@@ -50,9 +50,9 @@ namespace QuareDor.Net {
 
 		private bool hideHeader;
 		protected override void WndProc ( ref Message m ) {
-			// 0x1318 is TCM_ADJUSTRECT; answering it without the base handler stops the header
+			// 0x1328 is TCM_ADJUSTRECT; answering it without the base handler stops the header
 			// area being reserved. The designer still shows tabs.
-			if ( hideHeader && m.Msg == 0x1318 && !DesignMode ) {
+			if ( hideHeader && m.Msg == 0x1328 && !DesignMode ) {
 				m.Result = new IntPtr ( 1 );
 				return;
 			}
