@@ -16,8 +16,8 @@ namespace QuareDor.Net.Export.ICU
     public class TESSy : TESSyBase
     {
         /// <summary>
-        /// Every period in this list adds an OR clause to the filters. An empty list leaves all
-        /// loaded rows visible.
+        /// Every period in this list adds an OR clause to the filters. A null or empty list leaves
+        /// all loaded rows visible.
         /// </summary>
         public List<WardSurveillancePeriod> WardSurveillancePeriods;
         public QuareDorNetICUDataSet QuareDorNetICUDataSet;
@@ -204,10 +204,11 @@ namespace QuareDor.Net.Export.ICU
                 Log.Trace("ICUProtocol='{0}'", ICUProtocol);
             }
 
-            // Unlike Run, this path neither sets filters nor writes files. The tables are handed
-            // over through the returned context instead.
+            // Unlike Run, this path does not write files. The tables are handed over through the
+            // returned context instead.
             bool success = true;
             LoadData(ref success);
+            SetFilters(ref success);
             UpdateData(ref success);
             // If an earlier step failed, ExportDataForAnalysis returns null, so callers must check
             // the result or the context before using it.
@@ -312,9 +313,9 @@ namespace QuareDor.Net.Export.ICU
                     string filterHAIICUVALPTINFRES = "";
 
                     // Each selected ward period adds one clause to each filter, and the clauses
-                    // are ORed together. With an empty list every filter stays "", and an empty
-                    // BindingSource.Filter removes filtering, so all loaded rows show.
-                    for (int i = 0; i < WardSurveillancePeriods.Count; i++)
+                    // are ORed together. With a null or empty list every filter stays "", and an
+                    // empty BindingSource.Filter removes filtering, so all loaded rows show.
+                    for (int i = 0; i < (WardSurveillancePeriods?.Count ?? 0); i++)
                     {
                         string hospitalCode = WardSurveillancePeriods[i].HospitalCode;
                         int hospitalSurveillanceYear = WardSurveillancePeriods[i].HospitalSurveillanceYear;
@@ -996,8 +997,7 @@ namespace QuareDor.Net.Export.ICU
 
             // The view lists only rows that pass the binding source's current Filter. In Run,
             // SetFilters runs before UpdateData, so only results for the selected ward periods are
-            // expanded. RunForAnalysis does not call SetFilters, so there this sees whatever
-            // Filter the binding source already carries.
+            // expanded. RunForAnalysis calls SetFilters in the same order.
             foreach (object drvAux in ((DataView)bsRes.List))
             {
                 if (Log.CanLogTrace)
