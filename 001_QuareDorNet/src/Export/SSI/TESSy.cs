@@ -147,9 +147,11 @@ namespace QuareDor.Net.Export.SSI
 
             bool success = true;
 
-            // This path never calls SetFilters, so the grids show whatever filter their binding
-            // sources already have.
+            // The same order as Run, so the analysis tables only hold the selected surveys, or all
+            // of them when none are given.
             LoadData(ref success);
+
+            SetFilters(ref success);
 
             UpdateData(ref success);
 
@@ -257,9 +259,9 @@ namespace QuareDor.Net.Export.SSI
 
 
                     // Joins one clause per survey with " OR ". For example, two surveys give "(A)
-                    // OR (B)" with no trailing operator. An empty survey list leaves every filter
-                    // as "", and an empty BindingSource filter shows all rows.
-                    for (int i = 0; i < this.HospitalSurveys.Count; i++)
+                    // OR (B)" with no trailing operator. A null or empty survey list leaves every
+                    // filter as "", and an empty BindingSource filter shows all rows.
+                    for (int i = 0; i < (this.HospitalSurveys?.Count ?? 0); i++)
                     {
                         string hospitalCode = this.HospitalSurveys[i].HospitalCode;
                         DateTime dateStart = this.HospitalSurveys[i].HospitalSurveyStartDate;
@@ -655,7 +657,7 @@ namespace QuareDor.Net.Export.SSI
             int colIrSir2 = Extensions.GetColumnIndexByDataPropertyName(dgvRes, "ir_sir2");
 
             // Works on the rows the grid currently shows, so it depends on the binding-source
-            // filter set before it. On the analysis path that filter is not set by this class.
+            // filter set before it.
             foreach (DataGridViewRow row in dgvRes.Rows)
             {
                 if (Log.CanLogTrace) Log.Trace("TransformINFRES: processing one row...");
