@@ -272,8 +272,8 @@ namespace QuareDor.Net.Export
                 {
                     var cell = dgv[colIdx, i];
                     // Only an exact, case-sensitive match on the text form of the value is
-                    // replaced.
-                    if (cell.Value.ToString() == oldValue) { cell.Value = newValue; }
+                    // replaced. A null value reads as "", like DBNull.
+                    if (Convert.ToString(cell.Value) == oldValue) { cell.Value = newValue; }
                 }
             }
         }
@@ -310,7 +310,7 @@ namespace QuareDor.Net.Export
             int colIdx = dgv.GetColumnIndexByHeader(columnHeader);
             for (var i = 0; i <= dgv.Rows.Count - 1; i++)
             {
-                if (!string.IsNullOrWhiteSpace(dgv[colIdx, i].Value.ToString()))
+                if (!string.IsNullOrWhiteSpace(dgv[colIdx, i].Value?.ToString()))
                 {
                     return false;
                 }
