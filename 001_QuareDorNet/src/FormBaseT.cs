@@ -34,9 +34,10 @@ namespace QuareDor.Net
                 // nothing is registered.
                 if (this is T me)
                 {
-                    // The form is stored here without a FormClosed handler, so closing it leaves
-                    // the stale reference until DefaultReset or DefaultClose runs.
+                    // The form is stored here with a FormClosed handler, so closing it clears
+                    // the reference.
                     defaultInstance = me;
+                    me.FormClosed += defaultInstance_FormClosed;
                     if (Helpers.Log.CanLogTrace)
                     {
                         Helpers.Log.Trace("FormBaseT.Constructor: Instance also set as default for {0}", typeof(T).Name);
@@ -60,9 +61,8 @@ namespace QuareDor.Net
                         Helpers.Log.Trace("FormBaseT.Default: Create defaultInstance for {0}", typeof(T).Name);
                     }
                     defaultInstance = new T();
-                    // The constructor has already stored the new form, so this assignment only
-                    // confirms it. The handler is attached only on this path and in DefaultReset.
-                    defaultInstance.FormClosed += defaultInstance_FormClosed;
+                    // The constructor has already stored the new form and attached the FormClosed
+                    // handler, so this assignment only confirms it.
                 }
 
                 return defaultInstance;
@@ -81,7 +81,6 @@ namespace QuareDor.Net
                 Helpers.Log.Trace("FormBaseT.DefaultReset: Create defaultInstance for {0}", typeof(T).Name);
             }
             defaultInstance = new T();
-            defaultInstance.FormClosed += defaultInstance_FormClosed;
         }
 
         /// <summary>

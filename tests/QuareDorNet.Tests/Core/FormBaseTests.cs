@@ -49,6 +49,24 @@ namespace QuareDorNet.Tests.Core
             protected override bool OnBindingNavigatorBeforeDelete() => AllowDelete;
         }
 
+        private class SingleForm : FormBaseT<SingleForm> { }
+
+        /// <summary>
+        /// A form made with new is also the default; once it is closed, Default is a new form.
+        /// </summary>
+        [Fact]
+        public void DefaultAfterClosingAFormMadeWithNewIsANewForm()
+        {
+            var form = new SingleForm();
+            form.Show();
+            form.Close();
+            using (var fresh = FormBaseT<SingleForm>.Default)
+            {
+                Assert.NotSame(form, fresh);
+                Assert.False(fresh.IsDisposed);
+            }
+        }
+
         [Fact]
         public void AddThenSaveStoresTheNewRecord()
         {
