@@ -59,6 +59,8 @@ namespace QuareDor.Net
                         return false;
                     case App.ModulesTypes.HALT:
                         return false;
+                    case App.ModulesTypes.HEP:
+                        return false;
                     default:
                         throw Modules.ExceptionInvalidModule(Global.SelectedModuleCode);
                     }
@@ -96,8 +98,7 @@ namespace QuareDor.Net
                     break;
                 case App.ModulesTypes.HALT:
                     break;
-                // HEP is accepted here but has no case in CanBeShown, where it would reach the
-                // default and throw.
+                // HEP is accepted here, as in CanBeShown, where it returns false.
                 case App.ModulesTypes.HEP:
                     break;
                 default:
