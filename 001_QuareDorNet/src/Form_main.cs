@@ -306,7 +306,9 @@ namespace QuareDor.Net
                         Rectangle rect = c.ClientRectangle;
                         Graphics g = e.Graphics;
 
-                        g.Clip = new Region(rect);
+                        Region clipRegion = new Region(rect);
+                        g.Clip = clipRegion;
+                        clipRegion.Dispose();
 
                         g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
                         g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
@@ -373,11 +375,13 @@ namespace QuareDor.Net
                         // to free after we are done: font
                         parentFont.Dispose();
                         brush.Dispose();
+                        point.Dispose();
 
                         g.DrawImage(bmpCenterLeft, new Point(0, 0));
 
                         // done
-                        g.Dispose();
+                        gCenterLeft.Dispose();
+                        bmpCenterLeft.Dispose();
                     }
                 }
                 catch (Exception ex)
