@@ -42,7 +42,7 @@ namespace QuareDor.Net
         }
         /// <summary>
         /// Refreshes controls that depend on other controls. This is called from the tray icon
-        /// handler, so it must not set any checkbox's Checked value itself.
+        /// handler, so a Checked value it sets there does not run that checkbox's handler.
         /// </summary>
         private void UpdateLayoutControls()
         {
@@ -57,11 +57,11 @@ namespace QuareDor.Net
             else
             {
                 // Hiding from the taskbar is only offered while the tray icon is shown. Turning
-                // the tray icon off also clears the stored setting, but the checkbox keeps its
-                // Checked state.
+                // the tray icon off also clears the stored setting and the checkbox's Checked
+                // state.
                 ckLayoutHideFromTaskbarWhenMinimized.SetEnabled(false);
                 Utils.LocalSettings.SettingsLayoutHideFromTaskbarWhenMinimized = false;
-                ckLayoutHideFromTaskbarWhenMinimized.SetEnabled(false);
+                ckLayoutHideFromTaskbarWhenMinimized.Checked = false;
             }
         }
 
