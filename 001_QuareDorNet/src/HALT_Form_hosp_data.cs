@@ -223,6 +223,8 @@ namespace QuareDor.Net
         private CustomComboBox cmbUniversalMasking;
         private BindingSource tblhospdatahuniversalmaskingBindingSource;
         private QuareDor.Net.ReferenceHALTDataSetTableAdapters.tbl_hosp_data_h_universal_maskingTableAdapter tbl_hosp_data_h_universal_maskingTableAdapter;
+        private string pendingWardDeleteHospitalCode;
+        private string pendingWardDeleteSurveyDate;
 
         /// <summary>
         ///     Constructor
@@ -348,13 +350,16 @@ namespace QuareDor.Net
 
         /// <summary>
         /// Runs before the navigator removes the current survey. It returns true only when the user
-        /// has confirmed, and on that path it also removes the ward rows that belong to the survey.
+        /// has confirmed, and on that path it also keeps the key of the ward rows that belong to the
+        /// survey, for OnBindingNavigatorAfterDelete to remove them.
         /// </summary>
         protected override bool OnBindingNavigatorBeforeDelete()
         {
             // This stays false whenever either prompt is declined. Returning false cancels the
-            // delete, and the ward delete below is skipped as well.
+            // delete, and the ward delete is skipped as well.
             bool confirmed = false;
+            pendingWardDeleteHospitalCode = null;
+            pendingWardDeleteSurveyDate = null;
 
             if (Utils.MessageBoxConfirmation(
                     MSG.HALT_FORM_HOSP_DATA.Delete_hospital_survey_warning_title,
@@ -376,15 +381,13 @@ namespace QuareDor.Net
 
             if (confirmed)
             {
-                // Ward rows for this survey are deleted before the base class removes the survey
-                // row, and only after both confirmations. If the base delete then fails or is
-                // cancelled, these ward rows are already gone. The match is on the hospital code
-                // plus the survey start date, so the date picker must still show the current
-                // record's date at this point.
-                DBUtils.ExecuteScalarFormat(
-                    "DELETE FROM `tbl_ward_den1` WHERE ((h_code = '{0}') AND (s_dt_st = #{1}#))",
-                    (SelectedHospitalCode ?? string.Empty).Replace("'", "''"),
-                    Dates.ToStringBindingSourceFilterDateFormat(dpHospitalSurveyStartDate.Value));
+                // The key of the ward rows for this survey is kept here, after both confirmations,
+                // and the ward rows are deleted only once the base class has removed the survey
+                // row. The match is on the hospital code plus the survey start date, so the date
+                // picker must still show the current record's date at this point.
+                pendingWardDeleteHospitalCode = (SelectedHospitalCode ?? string.Empty).Replace("'", "''");
+                pendingWardDeleteSurveyDate =
+                    Dates.ToStringBindingSourceFilterDateFormat(dpHospitalSurveyStartDate.Value);
             }
 
             return confirmed;
@@ -396,6 +399,16 @@ namespace QuareDor.Net
         /// </summary>
         protected override void OnBindingNavigatorAfterDelete()
         {
+            if (pendingWardDeleteSurveyDate != null)
+            {
+                DBUtils.ExecuteScalarFormat(
+                    "DELETE FROM `tbl_ward_den1` WHERE ((h_code = '{0}') AND (s_dt_st = #{1}#))",
+                    pendingWardDeleteHospitalCode,
+                    pendingWardDeleteSurveyDate);
+                pendingWardDeleteHospitalCode = null;
+                pendingWardDeleteSurveyDate = null;
+            }
+
             UpdateCurrentRecord();
         }
 

@@ -278,9 +278,14 @@ namespace QuareDor.Net
         #endregion
 
         #region protected override bool OnBindingNavigatorBeforeDelete()
+        private string pendingWardDeleteHospitalCode;
+        private string pendingWardDeleteSurveyDate;
+
         protected override bool OnBindingNavigatorBeforeDelete()
         {
             bool delete = false;
+            pendingWardDeleteHospitalCode = null;
+            pendingWardDeleteSurveyDate = null;
             {
                 if (Utils.MessageBoxConfirmation(FormBase.MSG.PPS_FORM_HOSP_DATA.Delete_hospital_survey_warning_title, FormBase.MSG.PPS_FORM_HOSP_DATA.Delete_hospital_survey_warning))
                 {
@@ -298,15 +303,13 @@ namespace QuareDor.Net
                 }
             }
 
-            // The ward clean-up runs only when the user has confirmed the delete. If it runs and
-            // the base delete then fails, the ward rows are gone while the hospital row remains.
+            // The ward clean-up runs only when the user has confirmed the delete, and only once the
+            // base class has removed the survey row: its key is kept here for
+            // OnBindingNavigatorAfterDelete.
             if (delete)
             {
-                // Clean-Up others
-                DBUtils.ExecuteScalarFormat(
-                    "DELETE FROM `tbl_ward_den1` WHERE ((h_code = '{0}') AND (s_dt_st = #{1}#))",
-                    (Global.SelectedHospitalCode ?? string.Empty).Replace("'", "''"), this.dpHospitalSurveyStartDate.Value.ToStringBindingSourceFilterDateFormat()
-                );
+                pendingWardDeleteHospitalCode = (Global.SelectedHospitalCode ?? string.Empty).Replace("'", "''");
+                pendingWardDeleteSurveyDate = this.dpHospitalSurveyStartDate.Value.ToStringBindingSourceFilterDateFormat();
             }
 
             // Returning false cancels the delete, so the survey row stays in place when either
@@ -319,6 +322,17 @@ namespace QuareDor.Net
         #region protected override void OnBindingNavigatorAfterDelete()
         protected override void OnBindingNavigatorAfterDelete()
         {
+            if (pendingWardDeleteSurveyDate != null)
+            {
+                // Clean-Up others
+                DBUtils.ExecuteScalarFormat(
+                    "DELETE FROM `tbl_ward_den1` WHERE ((h_code = '{0}') AND (s_dt_st = #{1}#))",
+                    pendingWardDeleteHospitalCode, pendingWardDeleteSurveyDate
+                );
+                pendingWardDeleteHospitalCode = null;
+                pendingWardDeleteSurveyDate = null;
+            }
+
             this.UpdateCurrentRecord();
         }
         #endregion

@@ -76,9 +76,14 @@ namespace QuareDor.Net
             Context.ResetLevelHospitalSurveillanceOnly();
         }
 
+        private string pendingDeleteHospitalCode;
+        private string pendingDeletePeriodStartDate;
+
         protected override bool OnBindingNavigatorBeforeDelete()
         {
             bool result = false;
+            pendingDeleteHospitalCode = null;
+            pendingDeletePeriodStartDate = null;
             if (Utils.MessageBoxConfirmation(MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning_title, MSG.SSI_FORM_HOSP_DATA.Delete_hospital_surveillance_period_warning))
             {
                 // A row that was never saved has no child rows in the database, so one
@@ -98,15 +103,13 @@ namespace QuareDor.Net
             if (result)
             {
                 // Single quotes are doubled so a hospital code with an apostrophe still gives a
-                // valid string literal in the DELETE statements below.
-                string hospitalCode = (Global.SelectedHospitalCode ?? string.Empty).Replace("'", "''");
-                // Child rows in tbl_ward_deno and tbl_pats are removed here, before the base
-                // delete runs, and matched on hospital code and period start. They are deleted
-                // only after the user has confirmed, and for a saved row also passed the secure
-                // login check. The statements run straight away, so if the later row delete fails
-                // these child rows are already gone.
-                DBUtils.ExecuteScalarFormat("DELETE FROM `tbl_ward_deno` WHERE ((h_code = '{0}') AND (h_dt_st = #{1}#))", hospitalCode, QuareDor.Net.Helpers.Dates.ToStringBindingSourceFilterDateFormat(dpHospitalSurveillancePeriodStartDate.Value));
-                DBUtils.ExecuteScalarFormat("DELETE FROM `tbl_pats` WHERE ((h_code = '{0}') AND (h_dt_st = #{1}#))", hospitalCode, QuareDor.Net.Helpers.Dates.ToStringBindingSourceFilterDateFormat(dpHospitalSurveillancePeriodStartDate.Value));
+                // valid string literal in the DELETE statements.
+                pendingDeleteHospitalCode = (Global.SelectedHospitalCode ?? string.Empty).Replace("'", "''");
+                // Child rows in tbl_ward_deno and tbl_pats are matched on hospital code and period
+                // start. They are deleted only after the user has confirmed, and for a saved row
+                // also passed the secure login check, and only once the base class has removed
+                // the period row: the key is kept here for OnBindingNavigatorAfterDelete.
+                pendingDeletePeriodStartDate = QuareDor.Net.Helpers.Dates.ToStringBindingSourceFilterDateFormat(dpHospitalSurveillancePeriodStartDate.Value);
             }
 
             return result;
@@ -114,6 +117,14 @@ namespace QuareDor.Net
 
         protected override void OnBindingNavigatorAfterDelete()
         {
+            if (pendingDeletePeriodStartDate != null)
+            {
+                DBUtils.ExecuteScalarFormat("DELETE FROM `tbl_ward_deno` WHERE ((h_code = '{0}') AND (h_dt_st = #{1}#))", pendingDeleteHospitalCode, pendingDeletePeriodStartDate);
+                DBUtils.ExecuteScalarFormat("DELETE FROM `tbl_pats` WHERE ((h_code = '{0}') AND (h_dt_st = #{1}#))", pendingDeleteHospitalCode, pendingDeletePeriodStartDate);
+                pendingDeleteHospitalCode = null;
+                pendingDeletePeriodStartDate = null;
+            }
+
             // The lookup uses the globally selected period, not the row now shown. A null result
             // means the selected period itself was deleted, so the context levels above it must be
             // reset.
