@@ -22,9 +22,9 @@ namespace QuareDor.Net
         {
             InitializeComponent();
 
-            // Single selection matters because CalculateReport01General reads only SelectedRows[0]
+            // Several surveys can be selected; CalculateReport01General reads only SelectedRows[0]
             // for the report header.
-            dgvReportsLTCFAndWardSurveys.MultiSelect = false;
+            dgvReportsLTCFAndWardSurveys.MultiSelect = true;
         }
 
         /// <summary>
@@ -159,9 +159,8 @@ namespace QuareDor.Net
         private void workerLoadData_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // A null result, whether from an exception in DoWork or from no context being created,
-            // shows an error and closes the form. This handler reads only Result; it never checks
-            // e.Error.
-            reportingContext = e.Result as ReportingContext;
+            // shows an error and closes the form. Result is read only when e.Error is not set.
+            reportingContext = e.Error == null ? e.Result as ReportingContext : null;
             if (reportingContext != null)
             {
                 ShowDataLoaded();
