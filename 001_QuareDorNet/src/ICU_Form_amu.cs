@@ -160,7 +160,8 @@ namespace QuareDor.Net
             // Subquery: Antimicrobials overlap constrictions should be defined 
             // between antimicrobials EXCEPT FOR EMPIRIC-MULTIPLE
             var thisRecords = QuareDorNetICUDataSet.tbl_amu.Where(
-                amu => amu.h_code == Global.SelectedHospitalCode &&
+                amu => amu.RowState != DataRowState.Deleted &&
+                       amu.h_code == Global.SelectedHospitalCode &&
                        amu.h_year == Global.ICU.SelectedHospitalSurveillanceYear &&
                        amu.w_code == Global.ICU.SelectedWardCode &&
                        amu.w_dt_st == Global.ICU.SelectedWardSurveillancePeriodStartDate &&
@@ -199,7 +200,7 @@ namespace QuareDor.Net
 
                     // Verify if in overlapping dates there are two rows for the same amu_atc with the same (or empiric/multiple) amu_ind
                     if (amu_atc == amu_atc2)
-                        if ((amu_dt_st2 <= amu_dt_st && amu_dt_st <= amu_dt_end2) || (amu_dt_st2 <= amu_dt_end && amu_dt_end <= amu_dt_end2))
+                        if (amu_dt_st <= amu_dt_end2 && amu_dt_st2 <= amu_dt_end)
                             if (amu_ind == amu_ind2 || (new[] { "E", "M" }.Contains(amu_ind) && new[] { "E", "M" }.Contains(amu_ind2)))
                             {
                                 Validator.DeclareError(dgvAmu, MSG.ICU_FORM_AMU.ValidationRules_Duplicated_antimicrobial_records_are_not_possible);
@@ -239,7 +240,7 @@ namespace QuareDor.Net
                 var amu_dt_end = tbl_amuRow.Isamu_dt_endNull() ? Dates.MaxDate : tbl_amuRow.amu_dt_end;
                 if (DateTime.Today < tbl_amuRow.amu_dt_st)
                     Validator.DeclareWarning(dgvAmu, string.Format(MSG.ICU_FORM_AMU.ValidationRules_Date_for_antimicrobial_treatment_is_in_the_future, tbl_amuRow.amu_dt_st.ToShortDateString()));
-                if (DateTime.Today < amu_dt_end)
+                if (!tbl_amuRow.Isamu_dt_endNull() && DateTime.Today < amu_dt_end)
                     Validator.DeclareWarning(dgvAmu, string.Format(MSG.ICU_FORM_AMU.ValidationRules_Date_for_antimicrobial_treatment_is_in_the_future, amu_dt_end.ToShortDateString()));
             }
         }

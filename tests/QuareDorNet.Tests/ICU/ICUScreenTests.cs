@@ -97,6 +97,35 @@ namespace QuareDorNet.Tests.ICU
         }
 
         [Fact]
+        public void AntimicrobialUseValidatesAfterARowIsDeleted()
+        {
+            UseWardWithTwoPeriods();
+            Global.ICU.SetSelectedWardSurveillancePeriodStartDate(Start1);
+            using (var form = new ICU_Form_amu { PatientCode = "P1" })
+            {
+                form.Show();
+                foreach (var atc in new[] { "J01CA04", "J01DD04" })
+                {
+                    form.BindingNavigatorAdd();
+                    var row = (System.Data.DataRowView)form.bsTbl_amu.Current;
+                    row["amu_atc"] = atc; row["amu_ind"] = "E"; row["amu_dt_st"] = Start1; row["amu_dt_end"] = Start1;
+                    Assert.True(form.BindingNavigatorSave());
+                }
+                ((System.Data.DataRowView)form.bsTbl_amu.Current).Row.Delete();
+                FormBase.Validator.Start(false);
+                try
+                {
+                    form.ValidationRules();
+                    Assert.Empty(FormBase.Validator.Errors);
+                }
+                finally
+                {
+                    FormBase.Validator.Stop();
+                }
+            }
+        }
+
+        [Fact]
         public void AntimicrobialUseAddsASecondRowWithItsKeys()
         {
             UseWardWithTwoPeriods();
