@@ -442,6 +442,16 @@ namespace QuareDor.Net
                 dgvHAIICULIGHTDENOINFRES = dgvHAIICULIGHTDENOINFRES,
                 dgvHAIICULIGHTDENOINFRESEXPORT = dgvHAIICULIGHTDENOINFRESEXPORT,
 
+                dgvHAIICUVAL = dgvHAIICUVAL,
+                dgvHAIICUVALDENO = dgvHAIICUVALDENO,
+                dgvHAIICUVALDENOIND = dgvHAIICUVALDENOIND,
+                dgvHAIICUVALPT = dgvHAIICUVALPT,
+                dgvHAIICUVALPTAM = dgvHAIICUVALPTAM,
+                dgvHAIICUVALPTEXP = dgvHAIICUVALPTEXP,
+                dgvHAIICUVALPTINF = dgvHAIICUVALPTINF,
+                dgvHAIICUVALPTINFRES = dgvHAIICUVALPTINFRES,
+                dgvHAIICUVALPTINFRESEXPORT = dgvHAIICUVALPTINFRESEXPORT,
+
                 taHAIICU = taHAIICU,
                 taHAIICUDENO = taHAIICUDENO,
                 taHAIICUDENOIND = taHAIICUDENOIND,
@@ -456,6 +466,15 @@ namespace QuareDor.Net
                 taHAIICULIGHTDENOIND = taHAIICULIGHTDENOIND,
                 taHAIICULIGHTDENOINF = taHAIICULIGHTDENOINF,
                 taHAIICULIGHTDENOINFRES = taHAIICULIGHTDENOINFRES,
+
+                taHAIICUVAL = taHAIICUVAL,
+                taHAIICUVALDENO = taHAIICUVALDENO,
+                taHAIICUVALDENOIND = taHAIICUVALDENOIND,
+                taHAIICUVALPT = taHAIICUVALPT,
+                taHAIICUVALPTAM = taHAIICUVALPTAM,
+                taHAIICUVALPTEXP = taHAIICUVALPTEXP,
+                taHAIICUVALPTINF = taHAIICUVALPTINF,
+                taHAIICUVALPTINFRES = taHAIICUVALPTINFRES,
 
                 bsHAIICU = bsHAIICU,
                 bsHAIICUDENO = bsHAIICUDENO,
@@ -473,6 +492,16 @@ namespace QuareDor.Net
                 bsHAIICULIGHTDENOINF = bsHAIICULIGHTDENOINF,
                 bsHAIICULIGHTDENOINFRES = bsHAIICULIGHTDENOINFRES,
                 bsHAIICULIGHTDENOINFRESEXPORT = bsHAIICULIGHTDENOINFRESEXPORT,
+
+                bsHAIICUVAL = bsHAIICUVAL,
+                bsHAIICUVALDENO = bsHAIICUVALDENO,
+                bsHAIICUVALDENOIND = bsHAIICUVALDENOIND,
+                bsHAIICUVALPT = bsHAIICUVALPT,
+                bsHAIICUVALPTAM = bsHAIICUVALPTAM,
+                bsHAIICUVALPTEXP = bsHAIICUVALPTEXP,
+                bsHAIICUVALPTINF = bsHAIICUVALPTINF,
+                bsHAIICUVALPTINFRES = bsHAIICUVALPTINFRES,
+                bsHAIICUVALPTINFRESEXPORT = bsHAIICUVALPTINFRESEXPORT,
             };
 
             // The out context is whatever RunForAnalysis returns. Callers must check the result
