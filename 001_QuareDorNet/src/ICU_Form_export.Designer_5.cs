@@ -248,7 +248,7 @@ namespace QuareDor.Net
             this.Col_HAIICULIGHT_UnitSurveillanceUTI.ReadOnly = true;
             this.Col_HAIICULIGHT_UnitSurveillanceUTI.Resizable = System.Windows.Forms.DataGridViewTriState.True;
             this.Col_HAIICULIGHT_UnitSurveillanceUTI.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Col_HAIICULIGHT_UnitSurveillanceCRI.DataPropertyName = "w_sur_uti";
+            this.Col_HAIICULIGHT_UnitSurveillanceCRI.DataPropertyName = "w_sur_cri";
             this.Col_HAIICULIGHT_UnitSurveillanceCRI.HeaderText = "UnitSurveillanceCRI";
             this.Col_HAIICULIGHT_UnitSurveillanceCRI.Name = "Col_HAIICULIGHT_UnitSurveillanceCRI";
             this.Col_HAIICULIGHT_UnitSurveillanceCRI.ReadOnly = true;

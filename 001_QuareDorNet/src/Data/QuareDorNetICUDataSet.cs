@@ -318,7 +318,7 @@ public partial class QuareDorNetICUDataSet : DataSet {
         internal HAIICUDENOINDRow(DataRowBuilder rb) : base(rb) { }
     }
     public partial class HAIICULIGHTDataTable : TypedTable<HAIICULIGHTRow> {
-        public HAIICULIGHTDataTable() : base("HAIICULIGHT") { AddColumn("h_code", typeof(string)); AddColumn("h_size", typeof(int)); AddColumn("h_type", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("w_code", typeof(string)); AddColumn("w_sur_bsi", typeof(string)); AddColumn("w_sur_oth", typeof(string)); AddColumn("w_sur_pn", typeof(string)); AddColumn("w_sur_uti", typeof(string)); AddColumn("w_unit_alc_prevyear", typeof(double)); AddColumn("w_unit_pd_prevyear", typeof(int)); AddColumn("w_unit_percent_intub", typeof(double)); AddColumn("w_unit_size", typeof(int)); AddColumn("w_unit_specialty", typeof(string)); AddColumn("ws_icu_protocol", typeof(string)); }
+        public HAIICULIGHTDataTable() : base("HAIICULIGHT") { AddColumn("h_code", typeof(string)); AddColumn("h_size", typeof(int)); AddColumn("h_type", typeof(string)); AddColumn("h_year", typeof(int)); AddColumn("w_code", typeof(string)); AddColumn("w_sur_bsi", typeof(string)); AddColumn("w_sur_cri", typeof(string)); AddColumn("w_sur_oth", typeof(string)); AddColumn("w_sur_pn", typeof(string)); AddColumn("w_sur_uti", typeof(string)); AddColumn("w_unit_alc_prevyear", typeof(double)); AddColumn("w_unit_pd_prevyear", typeof(int)); AddColumn("w_unit_percent_intub", typeof(double)); AddColumn("w_unit_size", typeof(int)); AddColumn("w_unit_specialty", typeof(string)); AddColumn("ws_icu_protocol", typeof(string)); }
     }
     public partial class HAIICULIGHTRow : TypedRow {
         internal HAIICULIGHTRow(DataRowBuilder rb) : base(rb) { }
@@ -514,7 +514,7 @@ public partial class HAIICUDENOINDTableAdapter : TableAdapterBase<QuareDorNetICU
 }
 public partial class HAIICULIGHTTableAdapter : TableAdapterBase<QuareDorNetICUDataSet.HAIICULIGHTDataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetICUConnectionString;
-    protected override string SelectCommandText => "SELECT DISTINCT h.h_code, h.h_year, h.h_size, h.h_type, w.w_code, w.w_sur_bsi, w.w_sur_oth, w.w_sur_pn, w.w_sur_uti, w.w_unit_alc_prevyear, w.w_unit_pd_prevyear, w.w_unit_percent_intub, w.w_unit_size, w.w_unit_specialty, s.ws_icu_protocol FROM tbl_hosp_data h INNER JOIN (tbl_ward_data w INNER JOIN tbl_ward_data_surveillance s ON (w.h_code = s.h_code AND w.h_year = s.h_year AND w.w_code = s.w_code)) ON (h.h_code = w.h_code AND h.h_year = w.h_year) WHERE s.ws_icu_protocol = 'LIGHT'";
+    protected override string SelectCommandText => "SELECT DISTINCT h.h_code, h.h_year, h.h_size, h.h_type, w.w_code, w.w_sur_bsi, w.w_sur_cri, w.w_sur_oth, w.w_sur_pn, w.w_sur_uti, w.w_unit_alc_prevyear, w.w_unit_pd_prevyear, w.w_unit_percent_intub, w.w_unit_size, w.w_unit_specialty, s.ws_icu_protocol FROM tbl_hosp_data h INNER JOIN (tbl_ward_data w INNER JOIN tbl_ward_data_surveillance s ON (w.h_code = s.h_code AND w.h_year = s.h_year AND w.w_code = s.w_code)) ON (h.h_code = w.h_code AND h.h_year = w.h_year) WHERE s.ws_icu_protocol = 'LIGHT'";
 }
 public partial class HAIICULIGHTDENOTableAdapter : TableAdapterBase<QuareDorNetICUDataSet.HAIICULIGHTDENODataTable> {
     protected override string ConnectionStringDefault => My.Settings.Default.QuareDorNetICUConnectionString;

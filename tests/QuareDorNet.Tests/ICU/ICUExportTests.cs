@@ -92,5 +92,65 @@ namespace QuareDorNet.Tests.ICU
             Assert.Contains("PAT-EX1", patients);
             Assert.DoesNotContain("PAT-EX2", patients);
         }
+
+        [Fact]
+        public void LightTessyFileHoldsTheCatheterFlagOfTheWard()
+        {
+            var db = ScriptDatabases.Create("QuareDorNetICU");
+            var ds = new QuareDorNetICUDataSet();
+            ds.tbl_hosp.Rows.Add("LX1", "Hospital LX1");
+            var year = ds.tbl_hosp_data.NewRow();
+            year["h_code"] = "LX1"; year["h_year"] = 2024; year["h_size"] = 300;
+            ds.tbl_hosp_data.Rows.Add(year);
+            ds.tbl_ward.Rows.Add("LX1", "ICU1", "Intensive care");
+            var ward = ds.tbl_ward_data.NewRow();
+            ward["h_code"] = "LX1"; ward["w_code"] = "ICU1"; ward["h_year"] = 2024; ward["w_sur_cri"] = true; ward["w_sur_uti"] = false;
+            ds.tbl_ward_data.Rows.Add(ward);
+            var period = ds.tbl_ward_data_surveillance.NewRow();
+            period["h_code"] = "LX1"; period["w_code"] = "ICU1"; period["h_year"] = 2024; period["w_dt_st"] = Start; period["ws_icu_protocol"] = "LIGHT";
+            ds.tbl_ward_data_surveillance.Rows.Add(period);
+            new TableAdapterManager
+            {
+                tbl_hospTableAdapter = ScriptDatabases.Connect(new tbl_hospTableAdapter(), db),
+                tbl_hosp_dataTableAdapter = ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), db),
+                tbl_wardTableAdapter = ScriptDatabases.Connect(new tbl_wardTableAdapter(), db),
+                tbl_ward_dataTableAdapter = ScriptDatabases.Connect(new tbl_ward_dataTableAdapter(), db),
+                tbl_ward_data_surveillanceTableAdapter = ScriptDatabases.Connect(new tbl_ward_data_surveillanceTableAdapter(), db),
+            }.UpdateAll(ds);
+            var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_icu_tessy_" + Guid.NewGuid().ToString("N"))).FullName;
+
+            using (var form = new ICU_Form_export())
+            {
+                form.CreateControl();
+                var tessy = new TESSy
+                {
+                    TessyPath = folder,
+                    WardSurveillancePeriods = new WardSurveillancePeriods { new WardSurveillancePeriod { HospitalCode = "LX1", HospitalSurveillanceYear = 2024, WardCode = "ICU1", WardSurveillancePeriodStartDate = Start } },
+                    CountryCode = "XX",
+                    ICUProtocol = "LIGHT",
+                    QuareDorNetICUDataSet = Field<QuareDorNetICUDataSet>(form, "QuareDorNetICUDataSet"),
+                };
+                foreach (var name in new[] { "HAIICULIGHT", "HAIICULIGHTDENO", "HAIICULIGHTDENOIND", "HAIICULIGHTDENOINF", "HAIICULIGHTDENOINFRES", "HAIICULIGHTDENOINFRESEXPORT" })
+                {
+                    // The light grids bind as the TESSy tab shows them.
+                    var grid = Field<CustomDataGridView>(form, "dgv" + name);
+                    var source = grid.DataSource;
+                    grid.DataSource = null;
+                    grid.DataSource = source;
+                    typeof(TESSy).GetField("dgv" + name).SetValue(tessy, grid);
+                    typeof(TESSy).GetField("bs" + name).SetValue(tessy, Field<object>(form, "bs" + name));
+                    if (name != "HAIICULIGHTDENOINFRESEXPORT")
+                        typeof(TESSy).GetField("ta" + name).SetValue(tessy, ScriptDatabases.Connect(Field<object>(form, "ta" + name), db));
+                }
+
+                Assert.True(tessy.Run(out _));
+            }
+
+            var wards = File.ReadAllLines(Path.Combine(folder, "1.HAIICULIGHT.csv"));
+            var header = wards[0].Split(',');
+            var values = wards[1].Split(',');
+            Assert.Equal("N", values[Array.IndexOf(header, "UnitSurveillanceUTI")]);
+            Assert.Equal("Y", values[Array.IndexOf(header, "UnitSurveillanceCRI")]);
+        }
     }
 }
