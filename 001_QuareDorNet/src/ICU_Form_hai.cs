@@ -173,7 +173,7 @@ namespace QuareDor.Net
             // Empty combos give null, so the string tests below guard against null before calling
             // StartsWith.
             string infectionSite = IsEmpty(cmbInfectionSite) ? null : cmbInfectionSite.SelectedValue.ToString();
-            string infectionSiteOther = IsEmpty(cmbInfectionSite) ? null : cmbInfectionSiteOther.SelectedValue.ToString();
+            string infectionSiteOther = IsEmpty(cmbInfectionSiteOther) ? null : cmbInfectionSiteOther.SelectedValue.ToString();
             DateTime infectionOnsetDate = dpInfectionOnsetDate.Value;
             string relevantDevice = IsEmpty(cmbRelevantDevice) ? null : cmbRelevantDevice.SelectedValue.ToString();
             string bsiOrigin = IsEmpty(cmbBSIOrigin) ? null : cmbBSIOrigin.SelectedValue.ToString();
