@@ -94,6 +94,7 @@ namespace QuareDor.Net.Merge
             MergeProcessorsT<MergeContextT>.m = m;
             MergeProcessorsT<MergeContextT>.mergeConnectionString = mergeConnectionString;
             MergeProcessorsT<MergeContextT>.slaveConnectionString = slaveConnectionString;
+            allProcessors = null;
 
             ProcessAllRecords(fnUpdateStatus);
 
@@ -120,8 +121,7 @@ namespace QuareDor.Net.Merge
         }
 
         /// <summary>
-        /// Built on first use and kept for the closed type. Row counts are taken then and reused by
-        /// later runs.
+        /// Built on first use within each run. Row counts are taken then for the current context.
         /// </summary>
         private static List<MergeRecordsProcessor> allProcessors = null;
         private static List<MergeRecordsProcessor> GetAllProcessors()
