@@ -66,5 +66,20 @@ namespace QuareDorNet.Tests.HALT
             Assert.NotNull(errors);
             Assert.Single(Read(master).tbl_pats);
         }
+
+        [Fact]
+        public void NewAmuOfAResidentAlreadyInMasterIsMerged()
+        {
+            var master = NewDatabase("master", HALTDatabase.SurveyWithResident("C1", new DateTime(2024, 4, 1), "5"));
+            var slaveData = HALTDatabase.SurveyWithResident("C1", new DateTime(2024, 4, 1), "5");
+            var amu = slaveData.tbl_amu.NewRow(); amu["h_code"] = "C1"; amu["p_id"] = "5"; amu["amu_antimic_code"] = 2;
+            slaveData.tbl_amu.Rows.Add(amu);
+            var slave = NewDatabase("slave", slaveData);
+
+            var (_, errors) = Merge(master, slave);
+
+            Assert.Null(errors);
+            Assert.Equal(2, Read(master).tbl_amu.Count);
+        }
     }
 }

@@ -72,5 +72,22 @@ namespace QuareDorNet.Tests.PPS
 
             Assert.Equal("W1", Patients(master).Single()["w_code"]);
         }
+
+        [Fact]
+        public void AmuOfAPatientAlreadyInMasterIsMerged()
+        {
+            var master = NewDatabase("H1", "W1", "1");
+            var slave = NewDatabase("H1", "W1", "1");
+            var ds = new QuareDorNetPPSDataSet();
+            var amu = ds.tbl_amu.Newtbl_amuRow(); amu["h_code"] = "H1"; amu["p_id"] = "1"; amu["amu_atc"] = 1; amu["amu_rou"] = 1;
+            ds.tbl_amu.Addtbl_amuRow(amu);
+            ScriptDatabases.Connect(new tbl_amuTableAdapter(), slave).Update(ds.tbl_amu);
+
+            Assert.Null(Merge(master, slave));
+
+            var merged = new QuareDorNetPPSDataSet();
+            ScriptDatabases.Connect(new tbl_amuTableAdapter(), master).Fill(merged.tbl_amu);
+            Assert.Equal("1", merged.tbl_amu.Single()["p_id"]);
+        }
     }
 }

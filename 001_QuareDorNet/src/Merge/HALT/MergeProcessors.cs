@@ -96,7 +96,9 @@ namespace QuareDor.Net.Merge.HALT
                         m.tbl_pats.MergeRow(slavePatient);
                         m.tbl_pats.SetKeepPatientId(slavePatient);
                     }
-                    else if (!m.tbl_pats.IsIdentical(slavePatient))
+                    else if (m.tbl_pats.IsIdentical(slavePatient))
+                        m.tbl_pats.SetKeepPatientId(slavePatient);
+                    else
                     {
                         AddWarning(MSG.FORM_MERGE.ProcessCore_found_entry_with_same_key_but_different_details);
                         AddWarning(m.tbl_pats.GetAsStringDisplaySlave(slavePatient));

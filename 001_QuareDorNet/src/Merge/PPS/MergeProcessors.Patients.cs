@@ -153,8 +153,9 @@ namespace QuareDor.Net.Merge.PPS
                             {
                                 if (m.tbl_pats.IsIdentical(slavePatient))
                                 {
-                                    // If identical, do nothing
+                                    // If identical, only record the kept id
                                     if (Log.CanLogTrace) Log.Trace("The entity is identical to the existing one, so we'll do nothing.");
+                                    m.tbl_pats.SetKeepPatientId(slavePatient);
                                 }
                                 else
                                 {
