@@ -608,7 +608,7 @@ namespace QuareDor.Net
             // 
             // Tblamuvamuseryesno3BindingSource
             // 
-            this.Tblamuvamuseryesno3BindingSource.DataMember = "tbl_amu_u_amuseryesno2";
+            this.Tblamuvamuseryesno3BindingSource.DataMember = "tbl_amu_u_amuseryesno3";
             this.Tblamuvamuseryesno3BindingSource.DataSource = this.ReferencePPSDataSet;
             // 
             // txtAMUserText1
