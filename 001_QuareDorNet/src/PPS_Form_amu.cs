@@ -38,6 +38,7 @@ namespace QuareDor.Net
         /// </summary>
         public PPS_Form_amu(bool isImport = false)
         {
+            this.isImport = isImport;
             InitializeComponent();
             InitBindingNavigator(bindingNavigator, TableAdapterManager, QuareDorNetPPSDataSet);
             if (isImport)

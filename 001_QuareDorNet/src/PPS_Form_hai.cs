@@ -18,6 +18,7 @@ namespace QuareDor.Net
         // Initilization
         public PPS_Form_hai(bool isImport = false)
         {
+            this.isImport = isImport;
             InitializeComponent();
             InitBindingNavigator(bindingNavigator, TableAdapterManager, QuareDorNetPPSDataSet);
             if (isImport)

@@ -745,8 +745,7 @@ namespace QuareDor.Net
         private (List<ImportValidationMessageAmu>, List<ImportValidationMessageAmu>) Validate(List<Dictionary<string, string>> data)
         {
             // The form's Load handler is called by hand because the form is never shown. Its
-            // lookups must be loaded before ValidationRules can run. isImport is set after Load,
-            // so Load itself runs with the flag unset.
+            // lookups must be loaded before ValidationRules can run.
             PPS_Form_amu fr = new PPS_Form_amu(true);
             fr.PPS_Form_amu_Load(this, null);
             fr.isImport = true;
