@@ -225,6 +225,7 @@ namespace QuareDor.Net
                     {
                         validationList.Add(new ImportValidationMessageAmu() { InternalPatientCode = patientCode, Antimicrobial = antimicrobialCode, Route = route, Indication = indication, Diagnosis = diagnosis,
                             ValidationMessage = string.Format(Global.MSG.FORM_IMPORT.Field_has_not_been_found, "Antimicrobial") });
+                        quareDorNetPPSDataSet.tbl_amu.RejectChanges();
                         ShowValidationGrid(validationList);
                         btnImport.Enabled = false;
                         btnImportSettings.Enabled = false;
@@ -238,6 +239,7 @@ namespace QuareDor.Net
                     {
                         validationList.Add(new ImportValidationMessageAmu()
                         { InternalPatientCode = patientCode, Antimicrobial = antimicrobialCode, Route = route, Indication = indication, Diagnosis = diagnosis, ValidationMessage = Global.MSG.FORM_IMPORT.Antimicrobial_exists });
+                        quareDorNetPPSDataSet.tbl_amu.RejectChanges();
                         ShowValidationGrid(validationList);
                         btnImport.Enabled = false;
                         btnImportSettings.Enabled = false;
@@ -425,9 +427,9 @@ namespace QuareDor.Net
             try
             {
                 CsvParser csvParser = new CsvParser(openFileDialog.FileName);
-                // The header row is read from the file, and data[0].Keys below supplies the column
-                // names. A file with headers but no data rows leaves data empty, and the data[0]
-                // index would then throw.
+                // The header row is read from the file, and the first data row's Keys below supplies
+                // the column names. A file with headers but no data rows leaves data empty, and then
+                // no column names are offered.
                 data = csvParser.ReadFile<ImportValidationMessageAmu>(validationList, 1, true);
             }
             catch (Exception ex)
@@ -452,7 +454,7 @@ namespace QuareDor.Net
             // fields also get the Value_empty choice at index 1. For example, headers A,B give
             // ["", A, B] for required fields and ["", Value_empty, A, B] for the optional ones.
             dataColumns.Add(string.Empty);
-            dataColumns.AddRange(data[0].Keys);
+            dataColumns.AddRange(data.FirstOrDefault()?.Keys ?? Enumerable.Empty<string>());
             dataColumnsWithZeroSelection.AddRange(dataColumns);
             dataColumnsWithZeroSelection.Insert(1, Global.MSG.FORM_IMPORT.Value_empty);
             ppsImportHelper.BindComboBoxesToList(comboBoxesForBindingWithEmptyOption, dataColumnsWithZeroSelection);

@@ -458,9 +458,9 @@ namespace QuareDor.Net
 			// A blank first entry lets a field stay unmapped.
 			columnKeys.Add(string.Empty);
 
-			// Header keys are taken from the first data row, so a file with no data rows fails
-			// here.
-			columnKeys.AddRange(fileData.First().Keys);
+			// Header keys are taken from the first data row, so a file with no data rows offers
+			// no column names.
+			columnKeys.AddRange(fileData.FirstOrDefault()?.Keys ?? Enumerable.Empty<string>());
             columnKeysWithEmptyOption.AddRange(columnKeys);
 			// The "empty" choice goes right after the blank entry, giving for example ["",
 			// Value_empty, colA, colB].

@@ -365,10 +365,9 @@ namespace QuareDor.Net
             var comboItemSource = new List<string>();
             var itemsSourceEmpty = new List<string>();
             // The first entry is an empty string, so every dropdown can be left unmapped.
-            // fileValues[0] supplies the column names, which requires at least one data row after
-            // the previous check.
+            // The first row's keys supply the column names; a file with no data rows offers none.
             comboItemSource.Add(string.Empty);
-            comboItemSource.AddRange(fileValues[0].Keys);
+            comboItemSource.AddRange(fileValues.FirstOrDefault()?.Keys ?? Enumerable.Empty<string>());
             itemsSourceEmpty.AddRange(comboItemSource);
             // Only date and type of specimen get an extra "empty value" choice, inserted after the
             // blank entry. For columns A and B the list becomes "", empty, A, B.

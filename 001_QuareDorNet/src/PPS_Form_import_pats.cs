@@ -585,8 +585,8 @@ namespace QuareDor.Net
             // the Value_empty option at index 1. For example, headers A and B give ["", A, B] and
             // ["", Value_empty, A, B].
             options.Add(string.Empty);
-            // data[0] assumes the reader returned at least one row when it reported no errors.
-            options.AddRange(data[0].Keys);
+            // The first row's keys are the column names; a file with no data rows offers none.
+            options.AddRange(data.FirstOrDefault()?.Keys ?? Enumerable.Empty<string>());
             optionsSpecial.AddRange(options);
             optionsSpecial.Insert(1, Global.MSG.FORM_IMPORT.Value_empty);
             var speciaBindingIfExists = new CustomComboBox[] { this.cmbImportConsultantPatientSpecialty, this.cmbImportPatientReceivesAntimicrobial,

@@ -94,6 +94,61 @@ namespace QuareDorNet.Tests.PPS
             Global.ResetSelectedHospitalCode();
         }
 
+        [Fact]
+        public void AbortedAntimicrobialImportLeavesNothingForTheNextImportToSave()
+        {
+            ExportTests.UseDataFolder();
+            Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.PPS);
+            Global.SetSelectedHospitalCode("H01");
+            var survey = new DateTime(2026, 5, 4);
+            var ds = new QuareDorNetPPSDataSet();
+            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "1"; patient["w_code"] = "W1"; patient["s_dt"] = survey; patient["p_int_pat_code"] = "P1"; patient["p_has_amu"] = 1; patient["p_sex"] = 1;
+            ds.tbl_pats.Addtbl_patsRow(patient);
+            var amu = ds.tbl_amu.Newtbl_amuRow(); amu.h_code = "H01"; amu.p_id = "1"; amu["amu_atc"] = 3; amu["amu_rou"] = 1; amu["amu_ind"] = 1; amu["amu_dia"] = 2;
+            ds.tbl_amu.Addtbl_amuRow(amu);
+            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+            new tbl_amuTableAdapter().Update(ds.tbl_amu);
+            var form = new PPS_Form_import_amu();
+            typeof(PPS_Form_import_amu).GetMethod("PPS_Form_import_amu_Load", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            var fields = new[] { "PatientCode", "ATCCode", "AntimicrobialRoute", "AntimicrobialIndication", "AntimicrobialDiagnosis" };
+            ((List<KeyValuePair<string, string>>)Field(form, "importSettingsMapping")).AddRange(fields.Select(f => new KeyValuePair<string, string>(f, f)));
+            SetField(form, "selectedWardCode", "W1");
+            SetField(form, "selectedSurveyStartDate", survey);
+            ((System.Windows.Forms.RadioButton)Field(form, "optNewAmu")).Checked = true;
+            var file = System.IO.Path.Combine(ApplicationContext.DataDirectory, "amu.csv");
+            SetField(form, "openFileDialog", new System.Windows.Forms.OpenFileDialog { FileName = file });
+            var import = typeof(PPS_Form_import_amu).GetMethod("btnImport_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+
+            // The second row is already stored, so the import stops after the first row was added in memory.
+            System.IO.File.WriteAllText(file, string.Join(",", fields) + "\nP1,J01CA04,P,CI,PNEU\nP1,J01DD04,P,CI,PNEU\n");
+            import.Invoke(form, new object[] { null, EventArgs.Empty });
+            typeof(PPS_Form_import_amu).GetMethod("btnRemoveFile_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+            System.IO.File.WriteAllText(file, string.Join(",", fields) + "\nP1,J01MA02,P,CI,PNEU\n");
+            SetField(form, "openFileDialog", new System.Windows.Forms.OpenFileDialog { FileName = file });
+            import.Invoke(form, new object[] { null, EventArgs.Empty });
+
+            Assert.Equal(new[] { 3, 4 }, new tbl_amuTableAdapter().GetData().Select(r => Convert.ToInt32(r["amu_atc"])).OrderBy(a => a));
+            Global.ResetSelectedHospitalCode();
+        }
+
+        [Fact]
+        public void ImportSettingsOfAFileWithOnlyHeadersOfferNoColumns()
+        {
+            ExportTests.UseDataFolder();
+            var file = System.IO.Path.Combine(ApplicationContext.DataDirectory, "headers.csv");
+            System.IO.File.WriteAllText(file, "PatientCode,ATCCode\n");
+            foreach (var form in new System.Windows.Forms.Form[] { new PPS_Form_import_amu(), new PPS_Form_import_hai() })
+            {
+                SetField(form, "openFileDialog", new System.Windows.Forms.OpenFileDialog { FileName = file });
+                if (form is PPS_Form_import_hai) SetField(form, "validationList", new List<ImportValidationMessageHai>());
+                else SetField(form, "validationList", new List<ImportValidationMessageAmu>());
+                form.GetType().GetMethod("btnImportSettings_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { null, EventArgs.Empty });
+                Assert.Equal(new[] { "" }, ((CustomComboBox)Field(form, "cmbImportInternalPatientCode")).DataSource);
+            }
+        }
+
+        static void SetField(object o, string name, object value) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
+
         static object Field(object o, string name) => o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
     }
 }
