@@ -216,6 +216,7 @@ namespace QuareDor.Net
                             ShowValidationGrid(validationList);
                             this.btnImport.Enabled = false;
                             this.btnImportSettings.Enabled = false;
+                            quareDorNetPPSDataSet.tbl_hai.RejectChanges();
                             // Returns before the adapter Update below, so nothing from this run is
                             // written to the database.
                             return;
@@ -227,6 +228,7 @@ namespace QuareDor.Net
                         if (hai != null)
                         {
                             validationList.Add(new ImportValidationMessageHai() { InternalPatientCode = patientRow.p_int_pat_code, InfectionCode = infectionCode, ValidationMessage = Global.MSG.FORM_IMPORT.Infection_patient_exists });
+                            quareDorNetPPSDataSet.tbl_hai.RejectChanges();
                             ShowValidationGrid(validationList);
                             this.btnImport.Enabled = false;
                             this.btnImportSettings.Enabled = false;
