@@ -23,13 +23,14 @@ namespace QuareDor.Net.Analysis
         }
     }
     /// <summary>
-    /// Compares join keys element by element with object.Equals; both arrays are expected to have
-    /// the same length.
+    /// Compares join keys element by element with object.Equals; arrays of different lengths are
+    /// never equal.
     /// </summary>
     internal class ObjectArrayComparer : IEqualityComparer<object[]>
     {
         public bool Equals(object[] x, object[] y)
         {
+            if (x.Length != y.Length) return false;
             for (var i = 0; i < x.Length; i++)
             {
                 if (!object.Equals(x[i], y[i])) return false;
@@ -46,7 +47,7 @@ namespace QuareDor.Net.Analysis
             var hash = 0;
             foreach (var o in objs)
             {
-                hash ^= o.GetHashCode();
+                hash ^= o == null ? 0 : o.GetHashCode();
             }
 
             return hash;

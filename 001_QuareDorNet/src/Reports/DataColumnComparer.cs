@@ -21,13 +21,15 @@ namespace QuareDor.Net.Reports
     }
 
     /// <summary>
-    /// Compares row values position by position. The loop runs over x's length only, so y must be
-    /// at least as long as x.
+    /// Compares row values position by position. Arrays of different lengths are never equal.
     /// </summary>
     class ObjectArrayComparer : IEqualityComparer<Object[]>
     {
         public bool Equals(Object[] x, Object[] y)
         {
+            if (x.Length != y.Length) {
+                return false;
+            }
             for (int i = 0; i < x.Length; ++i) {
                 if (!object.Equals(x[i], y[i])) {
                     return false;
@@ -40,9 +42,9 @@ namespace QuareDor.Net.Reports
         {
             int hash = 0;
             foreach (var o in objs) {
-                // A null element would throw here. XOR ignores order, so {a,b} and {b,a} share a
+                // A null element hashes as 0. XOR ignores order, so {a,b} and {b,a} share a
                 // hash, which is allowed because Equals still tells them apart.
-                hash ^= o.GetHashCode();
+                hash ^= o == null ? 0 : o.GetHashCode();
             }
             return hash;
         }
