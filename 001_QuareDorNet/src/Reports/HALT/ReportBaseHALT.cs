@@ -93,9 +93,8 @@ namespace QuareDor.Net.Reports.HALT
             ComputeSubreportInternal<ReportCommonHeader>(reportingContext, out var commonHeaderParameters);
 
             var reportCommonFooterReportStream    = Helpers.Miscellaneous.GetEmbededResource("Modules/HALT/Reports/ReportCommonFooter.rdlc");
-            // The footer parameters are computed here but are not added to the list passed to
-            // Show, so the footer's generated-on note does not reach the report unless they are
-            // concatenated too.
+            // The footer parameters are computed here and concatenated into the list passed to
+            // Show, so the footer's generated-on note reaches the report.
             ComputeSubreportInternal<ReportCommonFooter>(reportingContext, out var commonFooterParameters);
 
             //
@@ -105,7 +104,7 @@ namespace QuareDor.Net.Reports.HALT
                     reportCode: GetReportFullCode(reportCode),
                     report: $"Modules/HALT/Reports/Report{reportCode}.rdlc",
                     title: $"{string.Format(MSG.HALT_FORM_REPORTS.ReportTitleTemplate, reportCode)} - {reportMenuTitle}",
-                    parameters: parameters.Concat(commonHeaderParameters).ToArray(),         // adding common parameters
+                    parameters: parameters.Concat(commonHeaderParameters).Concat(commonFooterParameters).ToArray(),         // adding common parameters
                     dataSources: dataSources,
                     subReports: new FormPrintReport.Subreport[]
                     {

@@ -179,9 +179,8 @@ namespace QuareDor.Net.Reports.PPS
       string fullCode = GetReportFullCode(reportCode);
       string reportResourceName = string.Format("Modules/PPS/Reports/Report{0}.rdlc", reportCode);
       string fullTitle = string.Format("{0} - {1}", string.Format(MSG.PPS_FORM_REPORTS.ReportTitleTemplate, reportCode), reportMenuTitle);
-      // The footer parameters are not merged into this list; they are computed but only the
-      // report, header and ward-summary parameters reach the viewer.
-      FormPrintReport.Parameter[] allParameters = (from x in parameters.Concat(paramsRes).Concat(params01) select x).ToArray();
+      // The report, header, ward-summary and footer parameters all reach the viewer.
+      FormPrintReport.Parameter[] allParameters = (from x in parameters.Concat(paramsRes).Concat(params01).Concat(paramsF) select x).ToArray();
       FormPrintReport.DataSource[] reportDataSources = dataSources;
       // Each subreport Name must match the subreport name used inside the rdlc files.
       FormPrintReport.Subreport[] subreports = {
