@@ -84,11 +84,11 @@ namespace QuareDor.Net.Reports.PPS
 
             double llValue = 0.0;
             double ulValue = 0.0;
-            // The LIGHT protocol passes 0 as the numerator, so the interval there does not reflect
-            // the infection records. The 1.96 multiplier is the z value for a 95% interval.
+            // The LIGHT protocol passes the distinct infected patients as the numerator, matching
+            // the prevalence row. The 1.96 multiplier is the z value for a 95% interval.
             CalculateCI(
                 (reportingContext.PPSProtocol == "LIGHT")
-                ? 0
+                ? DistinctCount(TableType.PTINF, x => true, x => x["ParentId"].ToString())
                 : Count(ReportBasePPS.TableType.PT, x => Objects.IsStringEqual(x["HasHAI"], "Y")),
                 numberOfPatients,
                 confidenceInterval,
