@@ -41,5 +41,41 @@ namespace QuareDorNet.Tests.PPS
             Assert.Equal("1", shown.Single(r => r.ColA1 == Global.MSG.REPORTS_PPS_01.row_Number_of_HAIs).ColA2);
             Assert.Equal("1", shown.Single(r => r.ColA1 == Global.MSG.REPORTS_PPS_01.row_Number_of_unique_patients_with_HAI__HAI_record_present).ColA2);
         }
+
+        [Fact]
+        public void Report04CountsThePatientsOfASiteGroup()
+        {
+            ExportTests.UseDataFolder();
+            ExportTests.SaveSurveyWardAndPatient();
+            var ds = new QuareDorNetPPSDataSet();
+            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "2"; patient["w_code"] = "W1"; patient["s_dt"] = new System.DateTime(2026, 5, 4);
+            ds.tbl_pats.Addtbl_patsRow(patient);
+            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+            foreach (var p_id in new[] { "1", "2" })
+            {
+                var hai = ds.tbl_hai.Newtbl_haiRow(); hai.h_code = "H01"; hai.p_id = p_id; hai.i_site = 2;
+                ds.tbl_hai.Addtbl_haiRow(hai);
+            }
+            new tbl_haiTableAdapter().Update(ds.tbl_hai);
+
+            var shown = View<Report04DataSet1Row>(Report04.Code, "DataSet1");
+
+            // Two patients with pneumonia (PN1): the group row counts both.
+            Assert.Equal("2", shown.Single(r => r.ColA1 == "Pneumonia").ColA2);
+        }
+
+        static TRow[] View<TRow>(string code, string dataSet)
+        {
+            using (var form = new PPS_Form_reports())
+            {
+                form.Show();
+                ((DataGridView)form.Controls["dgvReportsWardSurveys"]).Rows[0].Selected = true;
+                var reports = (ListBox)form.Controls["lstReports"];
+                reports.SelectedIndex = reports.Items.Cast<object>().ToList().FindIndex(r => r.ToString().Trim().StartsWith(code + " "));
+                return Shared.Modal.Read(((Button)form.Controls["btnView"]).PerformClick, (FormPrintReport viewer) =>
+                    ((System.Collections.IEnumerable)((Microsoft.Reporting.WinForms.ReportViewer)typeof(FormPrintReport).GetField("reportViewer", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(viewer))
+                        .LocalReport.DataSources.Single(d => d.Name == dataSet).Value).Cast<TRow>().ToArray());
+            }
+        }
     }
 }

@@ -121,9 +121,8 @@ namespace QuareDor.Net.Reports.PPS
                     dsResult.Add(this.AddNewRow(MSG.REPORTS_PPS_04.row_Total, k1, tblTotalN, totalHai, totalHai, true));
                     foreach (var data in tblSub.GroupBy(x => new { x.SiteGroupCode, x.SiteGroupCodeDefinition }))
                     {
-                        // This counts sites in the group, not distinct patients, because the Where
-                        // matches every element of the group.
-                        var totalNumberOfPats = data.Count(x => x.SiteGroupCode == data.Key.SiteGroupCode);
+                        // This counts distinct patients with an infection at any site of the group.
+                        var totalNumberOfPats = tblInfection.Rows.Cast<DataRow>().Where(r => data.Any(s => s.Code == r["InfectionSite"].ToString())).Select(r => r["ParentId"].ToString()).Distinct().Count();
                         dsResult.Add(this.AddNewRow(data.Key.SiteGroupCodeDefinition, k1, totalNumberOfPats, data.Sum(x => x.HAICount), totalHai, true));
                         foreach (var hai in data)
                         {
