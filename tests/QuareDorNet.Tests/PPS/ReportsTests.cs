@@ -64,6 +64,31 @@ namespace QuareDorNet.Tests.PPS
             Assert.Equal("2", shown.Single(r => r.ColA1 == "Pneumonia").ColA2);
         }
 
+        [Fact]
+        public void Report06CountsThePossiblePdrIsolatesOfAnOrganism()
+        {
+            ExportTests.UseDataFolder();
+            ExportTests.SaveSurveyWardAndPatient();
+            var ds = new QuareDorNetPPSDataSet();
+            var patient = ds.tbl_pats.Newtbl_patsRow(); patient.h_code = "H01"; patient.p_id = "2"; patient["w_code"] = "W1"; patient["s_dt"] = new System.DateTime(2026, 5, 4);
+            ds.tbl_pats.Addtbl_patsRow(patient);
+            new tbl_patsTableAdapter().Update(ds.tbl_pats);
+            foreach (var p_id in new[] { "1", "2" })
+            {
+                var hai = ds.tbl_hai.Newtbl_haiRow(); hai.h_code = "H01"; hai.p_id = p_id; hai.i_site = 2;
+                ds.tbl_hai.Addtbl_haiRow(hai);
+                var res = ds.tbl_hai_res.Newtbl_hai_resRow(); res["h_code"] = "H01"; res["p_id"] = p_id; res["i_site"] = "2"; res["i_mo"] = "KLEPNE"; res["ir_ab1"] = "CAR"; res["ir_sir1"] = "R"; res["ir_pdr"] = "P";
+                ds.tbl_hai_res.Addtbl_hai_resRow(res);
+            }
+            new tbl_haiTableAdapter().Update(ds.tbl_hai);
+            new tbl_hai_resTableAdapter().Update(ds.tbl_hai_res);
+
+            var shown = View<Report06DataSet2Row>(Report06.Code, "DataSet2");
+
+            // Two possibly pandrug-resistant isolates of K. pneumoniae: its sub-row counts both.
+            Assert.Equal("2", shown.Single(r => r.ColA1 == "KLEPNE").ColA2);
+        }
+
         static TRow[] View<TRow>(string code, string dataSet)
         {
             using (var form = new PPS_Form_reports())

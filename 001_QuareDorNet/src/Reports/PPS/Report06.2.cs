@@ -195,18 +195,18 @@ namespace QuareDor.Net.Reports.PPS
             // The group row reports the isolate count. The sub-rows that follow list each distinct
             // organism code once.
             rows2.Add(AddNewRow2(MSG.REPORTS_PPS_06.row_Possible_PDR, possiblePDR.Count, totalMicroorganisms, true));
-            // Distinct gives each organism a single sub-row. The sub-row count is the fixed value
-            // 1, whatever the number of that organism's isolates in the list.
+            // Distinct gives each organism a single sub-row. The sub-row count is the number of
+            // that organism's isolates in the list.
             foreach (var possiblePdrMo in possiblePDR.Distinct())
             {
-                rows2.Add(AddNewRow2(possiblePdrMo, 1, totalMicroorganisms, false));
+                rows2.Add(AddNewRow2(possiblePdrMo, possiblePDR.Count(mo => mo == possiblePdrMo), totalMicroorganisms, false));
             }
             // The confirmed group follows the same layout as the possible group. The group row
             // always appears, even with zero isolates.
             rows2.Add(AddNewRow2(MSG.REPORTS_PPS_06.row_Confirmed_PDR, confirmedPDR.Count, totalMicroorganisms, true));
             foreach (var confirmedPdrMo in confirmedPDR.Distinct())
             {
-                rows2.Add(AddNewRow2(confirmedPdrMo, 1, totalMicroorganisms, false));
+                rows2.Add(AddNewRow2(confirmedPdrMo, confirmedPDR.Count(mo => mo == confirmedPdrMo), totalMicroorganisms, false));
             }
 
             dsResult2 = new Report06DataSet2(rows2);
