@@ -1032,14 +1032,14 @@ namespace QuareDor.Net
             // 
             // Column28
             // 
-            this.Column28.DataPropertyName = "op_non_ICD9_code_spec";
+            this.Column28.DataPropertyName = "op_non_ICD9_code";
             this.Column28.HeaderText = "NonICD9CodeInf";
             this.Column28.Name = "Column28";
             this.Column28.ReadOnly = true;
             // 
             // op_non_ICD9_code
             // 
-            this.op_non_ICD9_code.DataPropertyName = "op_non_ICD9_code";
+            this.op_non_ICD9_code.DataPropertyName = "op_non_ICD9_code_spec";
             this.op_non_ICD9_code.HeaderText = "NonICD9CodeNameInf";
             this.op_non_ICD9_code.Name = "op_non_ICD9_code";
             this.op_non_ICD9_code.ReadOnly = true;
