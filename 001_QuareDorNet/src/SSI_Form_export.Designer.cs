@@ -276,7 +276,7 @@ namespace QuareDor.Net
                     context.dtHAISSILIGHTIND = context_LIGHT.dtHAISSILIGHTIND;
                     context.dtHAISSILIGHTOPCAT = context_LIGHT.dtHAISSILIGHTOPCAT;
                     context.dtHAISSILIGHTOPCATINF = context_LIGHT.dtHAISSILIGHTOPCATINF;
-                    context.dtHAISSIOPINFRESEXPORT = context_LIGHT.dtHAISSIOPINFRESEXPORT;
+                    context.dtHAISSILIGHTOPCATINFRESEXPORT = context_LIGHT.dtHAISSILIGHTOPCATINFRESEXPORT;
                 }
                 else
                 {

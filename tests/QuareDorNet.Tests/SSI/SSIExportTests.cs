@@ -123,5 +123,54 @@ namespace QuareDorNet.Tests.SSI
             var denominator = File.ReadAllLines(Path.Combine(folder, "2.HAISSILIGHT$OPCAT.csv"))[1].Split(',')[0];
             Assert.Contains("," + denominator + ",", File.ReadAllText(Path.Combine(folder, "3.HAISSILIGHT$OPCAT$INF.csv")));
         }
+
+        [Fact]
+        public void AnalysisHoldsTheResultsOfBothProtocols()
+        {
+            var db = ScriptDatabases.Create("QuareDorNetSSI");
+            var start = new DateTime(2024, 10, 1);
+            var ds = new QuareDorNetSSIDataSet();
+            foreach (var (h_code, protocol, ab) in new[] { ("EX1", "STD", "OXA"), ("LX1", "LIGHT", "GLY") })
+            {
+                var data = ds.tbl_hosp_data.NewTypedRow();
+                data.h_code = h_code; data.h_dt_st = start; data.h_protocol = protocol;
+                ds.tbl_hosp_data.AddRow(data);
+                var patient = ds.tbl_pats.NewTypedRow();
+                patient.h_code = h_code; patient.h_dt_st = start; patient.p_id = "1"; patient.w_code = "W1";
+                ds.tbl_pats.AddRow(patient);
+                var op = ds.tbl_op.NewTypedRow();
+                op.h_code = h_code; op.h_dt_st = start; op.p_id = "1"; op.op_id = "1"; op.w_code = "W1"; op.op_code = "CHOL"; op.op_date = start.AddDays(1);
+                ds.tbl_op.AddRow(op);
+                var hai = ds.tbl_hai.NewTypedRow();
+                hai.h_code = h_code; hai.h_dt_st = start; hai.w_code = "W1"; hai.p_id = "1"; hai.op_id = "1"; hai.i_type = "D"; hai.i_ons_dt = start.AddDays(5);
+                ds.tbl_hai.AddRow(hai);
+                var res = ds.tbl_hai_res.NewTypedRow();
+                res.h_code = h_code; res.h_dt_st = start; res.w_code = "W1"; res.p_id = "1"; res.op_id = "1"; res.i_type = "D"; res.i_ons_dt = start.AddDays(5);
+                res.i_mo = "STAAUR"; res.ir_ab1 = ab; res.ir_sir1 = "S";
+                ds.tbl_hai_res.AddRow(res);
+            }
+            new TableAdapterManager { tbl_hosp_dataTableAdapter = ScriptDatabases.Connect(new tbl_hosp_dataTableAdapter(), db), tbl_patsTableAdapter = ScriptDatabases.Connect(new tbl_patsTableAdapter(), db), tbl_opTableAdapter = ScriptDatabases.Connect(new tbl_opTableAdapter(), db), tbl_haiTableAdapter = ScriptDatabases.Connect(new tbl_haiTableAdapter(), db), tbl_hai_resTableAdapter = ScriptDatabases.Connect(new tbl_hai_resTableAdapter(), db) }.UpdateAll(ds);
+
+            using (var form = new SSI_Form_export())
+            {
+                form.CreateControl();
+                foreach (var field in form.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+                {
+                    if (field.Name.StartsWith("taHAISSI")) ScriptDatabases.Connect(field.GetValue(form), db);
+                    if (field.Name.StartsWith("dgvHAISSI"))
+                    {
+                        var grid = (CustomDataGridView)field.GetValue(form);
+                        var source = grid.DataSource;
+                        grid.DataSource = null;
+                        grid.DataSource = source;
+                    }
+                }
+
+                Assert.True(form.ExportForAnalysis(out var context));
+
+                Assert.Contains("OXA", string.Join(",", context.dtHAISSIOPINFRESEXPORT.Rows[0].ItemArray));
+                Assert.Contains("GLY", string.Join(",", context.dtHAISSILIGHTOPCATINFRESEXPORT.Rows[0].ItemArray));
+            }
+        }
     }
 }
