@@ -2215,8 +2215,11 @@ namespace QuareDor.Net
                 !IsValid(cmbICD9CMCode),
                 cmbNonICD9CodeName, txtNonICD9Code
             );
-            cmbNonICD9CodeName.SelectedValue = "";
-            txtNonICD9Code.Text = "";
+            if (IsValid(cmbICD9CMCode) && cmbICD9CMCode.Focused)
+            {
+                cmbNonICD9CodeName.SelectedValue = "";
+                txtNonICD9Code.Text = "";
+            }
         }
     }
 }

@@ -255,12 +255,15 @@ namespace QuareDor.Net
 
         private void cmbICD9CMCode_SelectedIndexChanged(System.Object sender, System.EventArgs e)
         {
-            // Choosing an ICD-9-CM code disables the non-ICD-9 fields; any change of this
-            // selection clears them, so a record never keeps both kinds of code from an earlier
-            // choice.
+            // Choosing an ICD-9-CM code disables the non-ICD-9 fields; the user's choice of a code
+            // clears them, so a record never keeps both kinds of code from an earlier choice.
+            // Showing a record does not clear them.
             this.SetEnabled(!IsValid(this.cmbICD9CMCode), this.cmbNonICD9CodeName, this.txtNonICD9Code);
-            this.cmbNonICD9CodeName.SelectedValue = "";
-            this.txtNonICD9Code.Text = "";
+            if (IsValid(this.cmbICD9CMCode) && this.cmbICD9CMCode.Focused)
+            {
+                this.cmbNonICD9CodeName.SelectedValue = "";
+                this.txtNonICD9Code.Text = "";
+            }
         }
     }
 }
