@@ -69,7 +69,7 @@ namespace QuareDor.Net
 
         protected Boolean ConfirmAdd()
         {
-            stopCheckboxEvents = true;
+            stopCheckboxEvents = false;
             // Adding goes ahead without asking when real wards are listed or no placeholder
             // exists. Only adding a real ward alongside the placeholder needs confirmation.
             return (BindingNavigatorHasData() || bsTbl_ward_all.Count <= 0 || Utils.MessageBoxNotificationConfirmation(Notifications.SSI_FORM_WARDS_Mixed_Ward_NoWard_Confirm));
@@ -168,7 +168,7 @@ namespace QuareDor.Net
 
         private void ckNoWard_CheckedChanged(object sender, EventArgs e)
         {
-            // ConfirmAdd sets this flag so the next CheckedChanged is swallowed once and does not
+            // When this flag is set, the next CheckedChanged is swallowed once and does not
             // trigger the database change. The flag then clears itself.
             if (this.stopCheckboxEvents)
             {
@@ -220,8 +220,8 @@ namespace QuareDor.Net
             taTbl_ward.Fill(this.QuareDorNetSSIDataSet.tbl_ward);
             bsTbl_ward_all.Filter = GetFilter_HospitalCode_HiddenWards(" ");
             // The refill replaced the local rows with database contents, so no pending edit
-            // remains to warn about.
-            HasDirtyState = false;
+            // remains to warn about. Dirty-state tracking stays on for later edits.
+            ResetDirty();
             UpdateCurrentRecord();
 
             return false;
