@@ -543,9 +543,9 @@ namespace QuareDor.Net.Helpers
             else
                 log.ErrorFormat(message, args);
 
-            // Runs even when no args are given, so a message holding literal braces throws
-            // FormatException here, after it has been logged.
-            var msg = string.Format(message, args);
+            // Formats only when args are given, so a message holding literal braces is kept as
+            // it is.
+            var msg = (args == null || args.Length == 0) ? message : string.Format(message, args);
         }
 
         public static void Exception(Exception ex, string message, params object[] args)
