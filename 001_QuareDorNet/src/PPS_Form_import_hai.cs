@@ -216,6 +216,7 @@ namespace QuareDor.Net
                             ShowValidationGrid(validationList);
                             this.btnImport.Enabled = false;
                             this.btnImportSettings.Enabled = false;
+                            quareDorNetPPSDataSet.tbl_hai.RejectChanges();
                             // Returns before the adapter Update below, so nothing from this run is
                             // written to the database.
                             return;
@@ -227,6 +228,7 @@ namespace QuareDor.Net
                         if (hai != null)
                         {
                             validationList.Add(new ImportValidationMessageHai() { InternalPatientCode = patientRow.p_int_pat_code, InfectionCode = infectionCode, ValidationMessage = Global.MSG.FORM_IMPORT.Infection_patient_exists });
+                            quareDorNetPPSDataSet.tbl_hai.RejectChanges();
                             ShowValidationGrid(validationList);
                             this.btnImport.Enabled = false;
                             this.btnImportSettings.Enabled = false;
@@ -458,9 +460,9 @@ namespace QuareDor.Net
 			// A blank first entry lets a field stay unmapped.
 			columnKeys.Add(string.Empty);
 
-			// Header keys are taken from the first data row, so a file with no data rows fails
-			// here.
-			columnKeys.AddRange(fileData.First().Keys);
+			// Header keys are taken from the first data row, so a file with no data rows offers
+			// no column names.
+			columnKeys.AddRange(fileData.FirstOrDefault()?.Keys ?? Enumerable.Empty<string>());
             columnKeysWithEmptyOption.AddRange(columnKeys);
 			// The "empty" choice goes right after the blank entry, giving for example ["",
 			// Value_empty, colA, colB].
