@@ -257,7 +257,7 @@ namespace QuareDor.Net
             lblMicrobiologyPerformanceScreeningTests = new CustomLabel();
             lblMicrobiologyPerformanceClinicalTests = new CustomLabel();
             lblIPCProgrammeComponents = new CustomLabel();
-            lblStrategiesInclude = new CustomTabPage();
+            tabPageGeneral3 = new CustomTabPage();
             lnkQuestionnaire = new CustomLinkLabel();
             cmbIPCAFFull = new CustomComboBox();
             tblhospdatahipcaffullBindingSource = new System.Windows.Forms.BindingSource(components);
@@ -483,7 +483,7 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)tblhospdatahuniversalmaskingBindingSource).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblhospdatahipcreportBindingSource).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblhospdatahipcplanBindingSource).BeginInit();
-            lblStrategiesInclude.SuspendLayout();
+            tabPageGeneral3.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)tblhospdatahipcaffullBindingSource).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblhospdatahmmsbundlesBindingSource).BeginInit();
             ((System.ComponentModel.ISupportInitialize)tblhospdatahmmslinkqualpatsafetyBindingSource).BeginInit();

@@ -634,7 +634,7 @@ namespace QuareDor.Net {
                         | System.Windows.Forms.AnchorStyles.Right)));
         this.tabPages.Controls.Add(this.tabPageGeneral1);
         this.tabPages.Controls.Add(this.tabPageGeneral2);
-        this.tabPages.Controls.Add(this.lblStrategiesInclude);
+        this.tabPages.Controls.Add(this.tabPageGeneral3);
         this.tabPages.Controls.Add(this.tabPageGeneral4);
         this.tabPages.Controls.Add(this.tabPageValidation);
         this.tabPages.Controls.Add(this.tabPageUser);

@@ -671,38 +671,38 @@ namespace QuareDor.Net
             this.lblIPCProgrammeComponents.TabIndex = 0;
             this.lblIPCProgrammeComponents.Text = "Infection prevention and control (IPC) programme";
             //
-            // lblStrategiesInclude
+            // tabPageGeneral3
             //
-            this.lblStrategiesInclude.Controls.Add(this.lnkQuestionnaire);
-            this.lblStrategiesInclude.Controls.Add(this.cmbIPCAFFull);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSBundles);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSBundles);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSLinkQualPatSafety);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSLinkQualPatSafety);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSMultiDisTeam);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSMultiDisTeam);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSSafetyCultureChange);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSSystemChange);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSEducationTraining);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSMonitoringFeedback);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSCommunication);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSEducationTraining);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSMonitoringFeedback);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSCommunication);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSSafetyCultureChange);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSSystemChange);
-            this.lblStrategiesInclude.Controls.Add(this.lblAnyElements);
-            this.lblStrategiesInclude.Controls.Add(this.cmbMMSUse);
-            this.lblStrategiesInclude.Controls.Add(this.lblMMSUse);
-            this.lblStrategiesInclude.Controls.Add(this.lblIPCAFFull);
-            this.lblStrategiesInclude.Controls.Add(this.txtComments);
-            this.lblStrategiesInclude.Controls.Add(this.lblComments);
-            this.lblStrategiesInclude.Location = new System.Drawing.Point(4, 25);
-            this.lblStrategiesInclude.Name = "lblStrategiesInclude";
-            this.lblStrategiesInclude.Size = new System.Drawing.Size(1455, 610);
-            this.lblStrategiesInclude.TabIndex = 5;
-            this.lblStrategiesInclude.Text = "Form H3";
-            this.lblStrategiesInclude.UseVisualStyleBackColor = true;
+            this.tabPageGeneral3.Controls.Add(this.lnkQuestionnaire);
+            this.tabPageGeneral3.Controls.Add(this.cmbIPCAFFull);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSBundles);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSBundles);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSLinkQualPatSafety);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSLinkQualPatSafety);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSMultiDisTeam);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSMultiDisTeam);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSSafetyCultureChange);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSSystemChange);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSEducationTraining);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSMonitoringFeedback);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSCommunication);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSEducationTraining);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSMonitoringFeedback);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSCommunication);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSSafetyCultureChange);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSSystemChange);
+            this.tabPageGeneral3.Controls.Add(this.lblAnyElements);
+            this.tabPageGeneral3.Controls.Add(this.cmbMMSUse);
+            this.tabPageGeneral3.Controls.Add(this.lblMMSUse);
+            this.tabPageGeneral3.Controls.Add(this.lblIPCAFFull);
+            this.tabPageGeneral3.Controls.Add(this.txtComments);
+            this.tabPageGeneral3.Controls.Add(this.lblComments);
+            this.tabPageGeneral3.Location = new System.Drawing.Point(4, 25);
+            this.tabPageGeneral3.Name = "lblStrategiesInclude";
+            this.tabPageGeneral3.Size = new System.Drawing.Size(1455, 610);
+            this.tabPageGeneral3.TabIndex = 5;
+            this.tabPageGeneral3.Text = "Form H3";
+            this.tabPageGeneral3.UseVisualStyleBackColor = true;
             //
             // lnkQuestionnaire
             //

@@ -443,8 +443,8 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahuniversalmaskingBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahipcreportBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahipcplanBindingSource).EndInit();
-            this.lblStrategiesInclude.ResumeLayout(false);
-            this.lblStrategiesInclude.PerformLayout();
+            this.tabPageGeneral3.ResumeLayout(false);
+            this.tabPageGeneral3.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahipcaffullBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahmmsbundlesBindingSource).EndInit();
             ((System.ComponentModel.ISupportInitialize)this.tblhospdatahmmslinkqualpatsafetyBindingSource).EndInit();

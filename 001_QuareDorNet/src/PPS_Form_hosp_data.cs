@@ -403,7 +403,7 @@ namespace QuareDor.Net
         /// Despite the "lbl" prefix, this field is a CustomTabPage, not a label. Treat it as a page
         /// when adding controls.
         /// </summary>
-        private CustomTabPage lblStrategiesInclude;
+        private CustomTabPage tabPageGeneral3;
         internal CustomTextBox txtComments;
         private CustomLabel lblComments;
         /// <summary>
