@@ -57,7 +57,7 @@ namespace QuareDor.Net
         internal ReferencePPSDataSet ReferencePPSDataSet;
         internal ReferencePPSDataSetTableAdapters.tbl_hosp_data_collectors_hdc_staffidcodeTableAdapter taTbl_hosp_data_collectors_hdc_staffidcode;
         internal ReferencePPSDataSetTableAdapters.tbl_hosp_data_collectors_hdc_taskTableAdapter taTbl_hosp_data_collectors_hdc_task;
-        internal System.Windows.Forms.BindingSource bsTbl_hosp_data_collectorss_hdc_staffidcode;
+        internal System.Windows.Forms.BindingSource bsTbl_hosp_data_collectors_hdc_staffidcode;
         internal System.Windows.Forms.BindingSource bsTbl_hosp_data_collectors_hdc_task;
 
         private void InitializeComponent()
@@ -78,7 +78,7 @@ namespace QuareDor.Net
             this.lblPosition = new QuareDor.Net.CustomLabel();
             this.txtComment = new QuareDor.Net.CustomTextBox();
             this.cmbPosition = new QuareDor.Net.CustomComboBox();
-            this.bsTbl_hosp_data_collectorss_hdc_staffidcode = new System.Windows.Forms.BindingSource(this.components);
+            this.bsTbl_hosp_data_collectors_hdc_staffidcode = new System.Windows.Forms.BindingSource(this.components);
             this.cmbTask = new QuareDor.Net.CustomComboBox();
             this.bsTbl_hosp_data_collectors_hdc_task = new System.Windows.Forms.BindingSource(this.components);
             this.txtHospitalCode = new QuareDor.Net.CustomTextBox();
@@ -92,7 +92,7 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)(this.QuareDorNetPPSDataSet)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.ReferencePPSDataSet)).BeginInit();
             this.pnlData.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectorss_hdc_staffidcode)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectors_hdc_staffidcode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectors_hdc_task)).BeginInit();
             this.SuspendLayout();
             // 
@@ -240,7 +240,7 @@ namespace QuareDor.Net
             this.cmbPosition.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cmbPosition.Cursor = System.Windows.Forms.Cursors.Hand;
             this.cmbPosition.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.bsTbl_hosp_data_collectors, "hdc_position", true));
-            this.cmbPosition.DataSource = this.bsTbl_hosp_data_collectorss_hdc_staffidcode;
+            this.cmbPosition.DataSource = this.bsTbl_hosp_data_collectors_hdc_staffidcode;
             this.cmbPosition.DisplayMember = "Entry";
             this.cmbPosition.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbPosition.FormattingEnabled = true;
@@ -250,10 +250,10 @@ namespace QuareDor.Net
             this.cmbPosition.TabIndex = 3;
             this.cmbPosition.ValueMember = "ID";
             // 
-            // bsTbl_hosp_data_collectorss_hdc_staffidcode
+            // bsTbl_hosp_data_collectors_hdc_staffidcode
             // 
-            this.bsTbl_hosp_data_collectorss_hdc_staffidcode.DataMember = "tbl_hosp_data_collectors_hdc_staffidcode";
-            this.bsTbl_hosp_data_collectorss_hdc_staffidcode.DataSource = this.ReferencePPSDataSet;
+            this.bsTbl_hosp_data_collectors_hdc_staffidcode.DataMember = "tbl_hosp_data_collectors_hdc_staffidcode";
+            this.bsTbl_hosp_data_collectors_hdc_staffidcode.DataSource = this.ReferencePPSDataSet;
             // 
             // cmbTask
             // 
@@ -366,7 +366,7 @@ namespace QuareDor.Net
             ((System.ComponentModel.ISupportInitialize)(this.ReferencePPSDataSet)).EndInit();
             this.pnlData.ResumeLayout(false);
             this.pnlData.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectorss_hdc_staffidcode)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectors_hdc_staffidcode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bsTbl_hosp_data_collectors_hdc_task)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
