@@ -43,7 +43,7 @@ namespace QuareDor.Net {
 			// Text is drawn after the native paint, otherwise the bar would paint over it.
 			base.WndProc ( ref m );
 			if ( showPercentage ) {
-				if ( m.Msg == 0x000F/*WM_PAINT*/ ) {
+				if ( m.Msg == (int)ControlsHelpers.Native.WindowMessages.WM_PAINT ) {
 					using ( var g = Graphics.FromHwnd ( Handle ) ) {
 						DrawPercent ( g );
 					}
