@@ -551,8 +551,7 @@ namespace QuareDor.Net
 
             // The new template is taken to be the one with the highest id after the refill. This
             // relies on ids increasing and on the refill containing the new row.
-            var id = quareDorNetPPSDataSet.tbl_import_template.Max(m => m.template_id);
-			return id;
+            return quareDorNetPPSDataSet.tbl_import_template.Max(m => m.template_id);
         }
 
         private void cmbImportTemplates_SelectedIndexChanged(object sender, EventArgs e)

@@ -586,8 +586,7 @@ namespace QuareDor.Net
             );
             if (null != tbl_ward_hospital_survey_dateRow)
             {
-                var eSTDVALLIGHT = Utils.MapReference(this.ReferencePPSDataSet.tbl_hosp_data_h_prot_pps, tbl_ward_hospital_survey_dateRow.h_type_pps);
-                return eSTDVALLIGHT;
+                return Utils.MapReference(this.ReferencePPSDataSet.tbl_hosp_data_h_prot_pps, tbl_ward_hospital_survey_dateRow.h_type_pps);
             }
             else
             {

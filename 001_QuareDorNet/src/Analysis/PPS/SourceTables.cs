@@ -82,8 +82,7 @@ namespace QuareDor.Net.Analysis.PPS
 				new SourceTable() { NameDisplay = MSG.PPS_FORM_ANALYSIS.SourceTableName_MIX_HAIPPSLIGHT_DENO_INF_RES, Table = analysisContext.dtMIX_HAIPPSLIGHT_DENO_INF_RES, Criterion = getDataGridViewColumns_x4(FormBaseT<PPS_Form_export>.Default.dgvHAIPPSLIGHT, FormBaseT<PPS_Form_export>.Default.dgvHAIPPSLIGHTDENO, FormBaseT<PPS_Form_export>.Default.dgvHAIPPSLIGHTDENOINF, FormBaseT<PPS_Form_export>.Default.dgvHAIPPSLIGHTDENOINFRESEXPORT), DefaultCriteria1 = "4-RecordId", DefaultCriteria2 = "4-RecordType", PPSProtocol = "LIGHT", TableName = "MIX_HAIPPSLIGHT_DENO_INF_RES"},
 			};
 			// Plain tables come first, then combined views. Callers receive them in this order.
-			var resultSourceTables = sourceTables.Concat(mixSourceTables).ToArray();
-			return resultSourceTables;
+			return sourceTables.Concat(mixSourceTables).ToArray();
 		}
 		/// <summary>
 		/// Returns all source tables, and throws ExceptionF if any entry does not match its

@@ -186,8 +186,7 @@ namespace QuareDor.Net.Export.HALT
             // The column name is bracketed and the date sits between # delimiters, as filter
             // expressions need for date literals. The date text comes from the Dates helper, so
             // the format it emits must stay one the filter parser accepts.
-            string filter = string.Format("((h_code='{0}') AND ([{1}] = #{2}#))", escapedCode, colDateStart, Dates.ToStringBindingSourceFilterDateFormat(dateStart));
-            return filter;
+            return string.Format("((h_code='{0}') AND ([{1}] = #{2}#))", escapedCode, colDateStart, Dates.ToStringBindingSourceFilterDateFormat(dateStart));
         }
 
 

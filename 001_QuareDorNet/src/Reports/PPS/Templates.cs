@@ -194,9 +194,7 @@ namespace QuareDor.Net.Reports.PPS
                 return CustomTemplate;
 
             // This gives null when no template has both the protocol and the value.
-            var template = templates.Where(t => t.PPSProtocol == ppsProtocol && t.Value == value).FirstOrDefault();
-
-            return template;
+            return templates.Where(t => t.PPSProtocol == ppsProtocol && t.Value == value).FirstOrDefault();
         }
 
         public static bool AddUserTemplate(ref Template template)
