@@ -250,7 +250,7 @@ namespace QuareDor.Net
                 lblWardValidationTimingOther
                 );
 
-            var eSTDVALLIGHT = GetPPSProtocol(dpHospitalSurveyDate.Value);
+            var ppsProtocol = GetPPSProtocol(dpHospitalSurveyDate.Value);
             var cWardSpecialty = Utils.MapReference(this.ReferencePPSDataSet.tbl_ward_den1_w_spec, cmbWardSpecialty.SelectedValue);
             var iTotalPatients = ntbNumberTotalOfPatientsInWard.IntValueOrDefault;
             var iPatientDays = ntbNumberOfPatientDays.IntValueOrDefault;
@@ -279,7 +279,7 @@ namespace QuareDor.Net
 
             // The total number of patients is required only under the light protocol. This matches
             // the bold label that AdjustPPSProtocol sets.
-            FormBase.Validator.EnforceErrorRequired("LIGHT" == eSTDVALLIGHT, lblNumberTotalOfPatientsInWard, ntbNumberTotalOfPatientsInWard);
+            FormBase.Validator.EnforceErrorRequired("LIGHT" == ppsProtocol, lblNumberTotalOfPatientsInWard, ntbNumberTotalOfPatientsInWard);
 
             // A year field is an error only when it is filled in and later than the current year.
             // For example, 2031 entered in 2030 fails.
@@ -605,11 +605,11 @@ namespace QuareDor.Net
             {
                 TraceEntering();
 
-                var eSTDVALLIGHT = GetPPSProtocol(dpHospitalSurveyDate.Value);
-                Log.Trace("PPS protocol changed to '{0}'", eSTDVALLIGHT);
+                var ppsProtocol = GetPPSProtocol(dpHospitalSurveyDate.Value);
+                Log.Trace("PPS protocol changed to '{0}'", ppsProtocol);
 
                 // show group for light protocol
-                if (("STD" == eSTDVALLIGHT) || ("VAL" == eSTDVALLIGHT))
+                if (("STD" == ppsProtocol) || ("VAL" == ppsProtocol))
                 {
                     SetFontBold(false, lblNumberTotalOfPatientsInWard);
                     grpLightProtocolOnly.Visible = false;
