@@ -129,16 +129,16 @@ namespace QuareDor.Net.Merge.ICU
             }
 
             {
-                var hospitalsSurveillanceYearssList = new List<string>();
+                var hospitalsSurveillanceYearsList = new List<string>();
                 DBUtilsCore.ExecuteReader(slaveDatabaseInfo.ConnectionString, "SELECT h_code, h_year FROM tbl_hosp_data", dr => {
 
                         string h_code = dr["h_code"].ToString();
                         // int.Parse throws on a null or non-numeric year, so one bad row aborts
                         // the analysis.
                         int h_year = int.Parse(dr["h_year"].ToString());
-                        hospitalsSurveillanceYearssList.Add(string.Format("{0} {1}", h_code, h_year));
+                        hospitalsSurveillanceYearsList.Add(string.Format("{0} {1}", h_code, h_year));
                     });
-                info1 = hospitalsSurveillanceYearssList.ListToStringList();
+                info1 = hospitalsSurveillanceYearsList.ListToStringList();
             }
 
             {

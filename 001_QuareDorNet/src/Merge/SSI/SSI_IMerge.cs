@@ -124,7 +124,7 @@ namespace QuareDor.Net.Merge.SSI
             }
             
             {
-                List<string> hospitalsSurveillanceYearssList = new List<string>();
+                List<string> hospitalsSurveillanceYearsList = new List<string>();
                 
                 DBUtilsCore.ExecuteReader(databaseInfo.ConnectionString, "SELECT h_code, h_dt_st FROM tbl_hosp_data", (System.Data.OleDb.OleDbDataReader dr) =>
                 {
@@ -133,10 +133,10 @@ namespace QuareDor.Net.Merge.SSI
                     // unlike the PPS version of this check.
                     string h_dt_st = dr["h_dt_st"].ToString();
 
-                    hospitalsSurveillanceYearssList.Add(string.Format("{0} {1}", h_code, h_dt_st));
+                    hospitalsSurveillanceYearsList.Add(string.Format("{0} {1}", h_code, h_dt_st));
                 });
 
-                info1 = Strings.ListToStringList(hospitalsSurveillanceYearssList);
+                info1 = Strings.ListToStringList(hospitalsSurveillanceYearsList);
             }
 
             {
