@@ -122,7 +122,7 @@ namespace QuareDor.Net.Reports.PPS
                     foreach (var data in tblSub.GroupBy(x => new { x.SiteGroupCode, x.SiteGroupCodeDefinition }))
                     {
                         // This counts distinct patients with an infection at any site of the group.
-                        var totalNumberOfPats = tblInfection.Rows.Cast<DataRow>().Where(r => data.Any(s => s.Code == r["InfectionSite"].ToString())).Select(r => r["ParentId"].ToString()).Distinct().Count();
+                        var totalNumberOfPats = DistinctCount(TableType.PTINF, r => data.Any(s => s.Code == r["InfectionSite"].ToString()), r => r["ParentId"].ToString());
                         dsResult.Add(this.AddNewRow(data.Key.SiteGroupCodeDefinition, k1, totalNumberOfPats, data.Sum(x => x.HAICount), totalHai, true));
                         foreach (var hai in data)
                         {
