@@ -162,19 +162,25 @@ namespace QuareDor.Net
                 // could fire ValueChanged. A single Changed is raised at the end.
                 this.canRaise = false;
 
-                if (this.IsEmpty(value))
+                try
                 {
-                    this.SetCheckBoxState(false);
+                    if (this.IsEmpty(value))
+                    {
+                        this.SetCheckBoxState(false);
+                    }
+                    else
+                    {
+                        // The date is assigned before checking, so the value never appears checked
+                        // with the old date.
+                        base.Value = (DateTime)value;
+                        this.SetCheckBoxState(true);
+                    }
                 }
-                else
+                finally
                 {
-                    // The date is assigned before checking, so the value never appears checked
-                    // with the old date.
-                    base.Value = (DateTime)value;
-                    this.SetCheckBoxState(true);
+                    // Restored also when the date is out of range and the base setter throws.
+                    this.canRaise = true;
                 }
-
-                this.canRaise = true;
                 this.RaiseChanged();
             }
         }
