@@ -86,11 +86,10 @@ namespace QuareDor.Net.Export
                     }
                     catch (Exception vEx)
                     {
-                        // The flag is set before rethrowing, so callers see both the flag and the
-                        // exception.
+                        // The failure is logged and given back only through the flag, which the
+                        // callers read to show their error message.
                         success = false;
                         Log.Exception(vEx, "Failure in ExportTableToCSV");
-                        throw;
                     }
                 }
             }
