@@ -768,6 +768,10 @@ namespace QuareDor.Net
 
 
 
+                    // Cleared once per merge run, not per database. A stop request left over from
+                    // an earlier merge does not carry into this run, and a stop during one
+                    // database stays set for the databases after it.
+                    MergeProcessorsTBase.ShouldAbort = false;
                     try
                     {
                         StartMerge();
@@ -1042,9 +1046,6 @@ namespace QuareDor.Net
             status = null;
             statusLong = null;
             args = null;
-            // Cleared before every database. A stop request left over from an earlier database or
-            // an earlier merge does not carry into this run.
-            MergeProcessorsTBase.ShouldAbort = false;
             iMerge.Run(mergeConnectionString, slaveConnectionString, out var errorsMerge, out var warningsMerge, fnUpdateStatus);
             // The four checks cover every empty/non-empty combination of the two strings. So
             // status is never null once Run returns normally.
