@@ -189,8 +189,7 @@ namespace QuareDor.Net
 			this.cmbUriCultureRight.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbUriCultureRight.FormattingEnabled = true;
 			this.cmbUriCultureRight.Items.AddRange(new object[] {
-			"At least 10⁵ cfu/ml of no more than 2 species of microorganisms in a voided urine sa" + "mple",
-			"At least 10² cfu/ml of any number of organisms in a specimen collected by in-and-out " + "catheter"});
+			"At least 10⁵ cfu/ml of any organism(s) in a urinary catheter specimen"});
 			this.cmbUriCultureRight.Location = new System.Drawing.Point(9, 94);
 			this.cmbUriCultureRight.Margin = new System.Windows.Forms.Padding(4);
 			this.cmbUriCultureRight.Name = "cmbUriCultureRight";
@@ -286,7 +285,8 @@ namespace QuareDor.Net
 			this.cmbUriCultureLeft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cmbUriCultureLeft.FormattingEnabled = true;
 			this.cmbUriCultureLeft.Items.AddRange(new object[] {
-			"At least 10⁵ cfu/ml of any organism(s) in a urinary catheter specimen"});
+			"At least 10⁵ cfu/ml of no more than 2 species of microorganisms in a voided urine sa" + "mple",
+			"At least 10² cfu/ml of any number of organisms in a specimen collected by in-and-out " + "catheter"});
 			this.cmbUriCultureLeft.Location = new System.Drawing.Point(6, 94);
 			this.cmbUriCultureLeft.Margin = new System.Windows.Forms.Padding(4);
 			this.cmbUriCultureLeft.Name = "cmbUriCultureLeft";
@@ -724,7 +724,7 @@ namespace QuareDor.Net
 			this.lblUriCatheter.Name = "lblUriCatheter";
 			this.lblUriCatheter.Size = new System.Drawing.Size(228, 17);
 			this.lblUriCatheter.TabIndex = 136;
-			this.lblUriCatheter.Text = "Resident without a urinary catheter";
+			this.lblUriCatheter.Text = "Resident with a urinary catheter";
 			//
 			//lblFeverExplained
 			//
