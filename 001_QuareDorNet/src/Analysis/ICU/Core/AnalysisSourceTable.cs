@@ -32,10 +32,7 @@ namespace QuareDor.Net.Analysis.ICU.Core
 
         public const string HAIICUVAL = "HAIICUVAL";
 
-        /// <summary>
-        /// This value equals HAIICUDENO, so the two cannot be told apart by value.
-        /// </summary>
-        public const string HAIICUVALDENO = "HAIICUDENO";
+        public const string HAIICUVALDENO = "HAIICUVALDENO";
         public const string HAIICUVALDENOIND = "HAIICUVALDENOIND";
 
         public const string HAIICUVALPT = "HAIICUVALPT";

@@ -24,7 +24,7 @@ namespace QuareDor.Net.Reports.ICU.Core
         public const string HAIICULIGHTDENOINF = "HAIICULIGHTDENOINF";
         public const string HAIICULIGHTDENOINFRES = "HAIICULIGHTDENOINFRESEXPORT";
         public const string HAIICUVAL = "HAIICUVAL";
-        public const string HAIICUVALDENO = "HAIICUDENO";
+        public const string HAIICUVALDENO = "HAIICUVALDENO";
         public const string HAIICUVALDENOIND = "HAIICUVALDENOIND";
         public const string HAIICUVALPT = "HAIICUVALPT";
         public const string HAIICUVALPTAM = "HAIICUVALPTAM";
