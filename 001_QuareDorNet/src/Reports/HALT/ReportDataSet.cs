@@ -12,11 +12,7 @@ namespace QuareDor.Net.Reports.HALT
         /// The given list is stored, not copied, so later changes by the caller show through here.
         /// </summary>
         public ReportDataSet(List<T> l) { list = l; }
-        /// <summary>
-        /// The setter inserts instead of replacing, so assigning an index shifts later items and
-        /// grows the list by one.
-        /// </summary>
-        public T this[int index] { get { return list[index]; } set { list.Insert(index, value); } }
+        public T this[int index] { get { return list[index]; } set { list[index] = value; } }
 
         public IEnumerator<T> GetEnumerator()           { return list.GetEnumerator(); }
         IEnumerator<T> IEnumerable<T>.GetEnumerator()   { return GetEnumerator(); }

@@ -12,10 +12,7 @@ namespace QuareDor.Net.Reports.PPS
     /// The given list is held as it is passed in, so a null argument fails on first use.
     /// </summary>
     public ReportDataSet(List<T> l) { list = l; }
-    /// <summary>
-    /// The setter inserts at the index and shifts the later rows rather than replacing the row.
-    /// </summary>
-    public T this[int index] { get { return list[index]; } set { list.Insert(index, value); } }
+    public T this[int index] { get { return list[index]; } set { list[index] = value; } }
     public IEnumerator<T> GetEnumerator() { return list.GetEnumerator(); } IEnumerator IEnumerable.GetEnumerator() { return GetEnumerator(); }
     private List<T> list = new List<T>();
   }
