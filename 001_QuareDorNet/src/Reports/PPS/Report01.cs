@@ -128,11 +128,12 @@ namespace QuareDor.Net.Reports.PPS
                 Count(TableType.PTINF, x => true))
             );
 
-            // Distinct isolate codes are counted, so the same microorganism reported for several
-            // infections counts once.
+            // Each isolate of each infection is counted once, so the same microorganism reported
+            // for several infections counts for each of them, and the rows of its antibiotics
+            // count once.
             res.Add(AddNewRowAsNumber(
                 MSG.REPORTS_PPS_01.row_Total_number_of_reported_microorganisms,
-                DistinctCount(TableType.INFRESEXPORT, x => !negativeMo.Contains(x["ResultIsolate"].ToString()), x => x["ResultIsolate"].ToString())
+                DistinctCount(TableType.INFRESEXPORT, x => !negativeMo.Contains(x["ResultIsolate"].ToString()), x => x["ParentId"].ToString() + "-" + x["ResultIsolate"].ToString())
             ));
 
             dsResult1 = new Report01DataSet1(res);
