@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using QuareDor.Net.Helpers;
 
@@ -2155,7 +2156,7 @@ namespace QuareDor.Net
             {
                 Key[] Key = MakeKey_HospitalCode_HospitalSurveillancePeriodStartDate_PatientId(
                     dgvSearchListOperations.GetValueAsString("p_id", e.RowIndex)
-                );
+                ).Concat(new[] { new Key() { Name = "op_id", Value = dgvSearchListOperations.GetValueAsString("op_id", e.RowIndex) } }).ToArray();
                 if (BindingNavigatorNavigateTo(Key))
                 {
                     tabGeneral.SetFocusOn();
