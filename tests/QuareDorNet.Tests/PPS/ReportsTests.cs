@@ -32,6 +32,23 @@ namespace QuareDorNet.Tests.PPS
         }
 
         [Fact]
+        public void Report01CountsTheSameMicroorganismOnceForEachInfection()
+        {
+            var ds = SaveTwoPatientsWithPneumonia();
+            foreach (var p_id in new[] { "1", "2" })
+            {
+                var res = ds.tbl_hai_res.Newtbl_hai_resRow(); res["h_code"] = "H01"; res["p_id"] = p_id; res["i_site"] = "2"; res["i_mo"] = "STAAUR"; res["ir_ab1"] = "OXA"; res["ir_sir1"] = "S"; res["ir_ab2"] = "GLY"; res["ir_sir2"] = "S";
+                ds.tbl_hai_res.Addtbl_hai_resRow(res);
+            }
+            new tbl_hai_resTableAdapter().Update(ds.tbl_hai_res);
+
+            var shown = View<Report01DataSet1Row>(Report01.Code, "DataSet1");
+
+            // S. aureus reported for both infections, each tested against two antibiotics: two isolates.
+            Assert.Equal("2", shown.Single(r => r.ColA1 == Global.MSG.REPORTS_PPS_01.row_Total_number_of_reported_microorganisms).ColA2);
+        }
+
+        [Fact]
         public void Report04CountsThePatientsOfASiteGroup()
         {
             SaveTwoPatientsWithPneumonia();
