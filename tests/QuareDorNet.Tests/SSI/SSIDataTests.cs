@@ -1,5 +1,8 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using QuareDor.Net;
 using QuareDor.Net.QuareDorNetSSIDataSetTableAdapters;
 using Xunit;
@@ -129,6 +132,51 @@ namespace QuareDorNet.Tests.SSI
             Assert.DoesNotContain(read.tbl_op, r => r.h_code == "SSI05");
             Assert.DoesNotContain(read.tbl_hai, r => r.h_code == "SSI05");
             Assert.DoesNotContain(read.tbl_hai_res, r => r.h_code == "SSI05");
+        }
+
+        [Fact]
+        public void DoubleClickInTheOperationListShowsTheOperationClicked()
+        {
+            QuareDor.Net.Helpers.Miscellaneous.Init(100, 1f, 1f);
+            // The screen reads the data files of the program's data folder.
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_ssi_screens_" + Guid.NewGuid().ToString("N"))).FullName;
+            foreach (var name in new[] { "QuareDorNetSSI", "ReferenceSSI" })
+            {
+                var connection = ScriptDatabases.Create(name);
+                File.Copy(connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length), Path.Combine(dir, name + ".mdb"));
+            }
+            QuareDor.Net.ApplicationContext.DataDirectory = dir;
+            var ds = new QuareDorNetSSIDataSet();
+            var data = ds.tbl_hosp_data.NewTypedRow();
+            data.h_code = "SSI06"; data.h_dt_st = Start; data.h_protocol = "STD";
+            ds.tbl_hosp_data.AddRow(data);
+            var patient = ds.tbl_pats.NewTypedRow();
+            patient.h_code = "SSI06"; patient.h_dt_st = Start; patient.p_id = "1"; patient.w_code = "W1";
+            ds.tbl_pats.AddRow(patient);
+            foreach (var (op_id, op_code) in new[] { ("OPA", "CHOL"), ("OPB", "HPRO") })
+            {
+                var op = ds.tbl_op.NewTypedRow();
+                op.h_code = "SSI06"; op.h_dt_st = Start; op.p_id = "1"; op.op_id = op_id; op.w_code = "W1"; op.op_code = op_code; op.op_date = Start.AddDays(1);
+                ds.tbl_op.AddRow(op);
+            }
+            new TableAdapterManager { tbl_hosp_dataTableAdapter = new tbl_hosp_dataTableAdapter(), tbl_patsTableAdapter = new tbl_patsTableAdapter(), tbl_opTableAdapter = new tbl_opTableAdapter() }.UpdateAll(ds);
+            // As the login and the hospital and period screens choose them.
+            Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.SSI);
+            Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.SSI));
+            Global.SetSelectedHospitalCode("SSI06");
+            Global.SSI.SetSelectedHospitalSurveillancePeriodStartDate(Start);
+
+            using (var form = new SSI_Form_op { PatientCode = "1" })
+            {
+                form.Show();
+                T Field<T>(string name) => (T)typeof(SSI_Form_op).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                var list = Field<CustomDataGridViewSearchList>("dgvSearchListOperations");
+                Assert.Equal("OPB", list.GetValueAsString("op_id", 1));
+                // The list's double-click, as the grid raises it for a cell of the second row.
+                typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, new object[] { new DataGridViewCellEventArgs(0, 1) });
+
+                Assert.Equal("OPB", Field<CustomTextBox>("txtOperationId").Text);
+            }
         }
     }
 }
