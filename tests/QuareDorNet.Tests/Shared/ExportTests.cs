@@ -47,5 +47,19 @@ namespace QuareDorNet.Tests.Shared
 
             Assert.False(File.Exists(file));
         }
+
+        [Fact]
+        public void FileThatCannotBeWrittenClearsTheFlagWithoutAnException()
+        {
+            var dt = new DataTable("t");
+            dt.Columns.Add("a");
+            dt.Rows.Add("1");
+            var file = Path.Combine(Path.GetTempPath(), "qd_missing_folder_" + System.Guid.NewGuid().ToString("N"), "export.csv");
+            var success = true;
+
+            ExportTableToCSV(ref success, dt, file);
+
+            Assert.False(success);
+        }
     }
 }
