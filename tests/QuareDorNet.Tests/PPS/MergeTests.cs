@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using QuareDor.Net;
 using QuareDor.Net.Merge;
 using QuareDor.Net.Merge.PPS;
@@ -88,6 +91,49 @@ namespace QuareDorNet.Tests.PPS
             var merged = new QuareDorNetPPSDataSet();
             ScriptDatabases.Connect(new tbl_amuTableAdapter(), master).Fill(merged.tbl_amu);
             Assert.Equal("1", merged.tbl_amu.Single()["p_id"]);
+        }
+
+        [Fact]
+        public void StopConfirmedDuringTheFirstDatabaseLeavesTheRunAbortedAndSaveDisabled()
+        {
+            QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
+            Func<string, string> fileOf = connection => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
+            // As the program runs: the data folder holds the master, the module is PPS.
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_pps_merge_" + Guid.NewGuid().ToString("N"))).FullName;
+            File.Copy(fileOf(NewDatabase("M1", "W1", "1")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
+            QuareDor.Net.ApplicationContext.DataDirectory = dir;
+            Global.SetSelectedModuleCode(QuareDor.Net.App.ModulesTypes.PPS);
+            var first = fileOf(NewDatabase("S1", "W1", "1"));
+            var files = new Queue<string>(new[] { first, fileOf(NewDatabase("S2", "W1", "1")) });
+            using (var timer = new Timer { Interval = 100 })
+            using (var form = new Form_merge())
+            {
+                // The file dialog gets the next file; the stop question is answered Yes.
+                timer.Tick += (s, e) =>
+                {
+                    var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
+                    if (dialog?.ActiveControl is ComboBox fileName) { fileName.Text = files.Dequeue(); dialog.AcceptButton.PerformClick(); }
+                    else if (dialog != null) dialog.DialogResult = DialogResult.Yes;
+                };
+                Func<string, Button> button = name => (Button)form.Controls.Find(name, true)[0];
+                var status = (Label)form.Controls.Find("lblStatus", true)[0];
+                // Stop is pressed while the first other database is merged, and confirmed once its merge has ended.
+                status.TextChanged += (s, e) => { if (status.Text.Contains(Path.GetFileName(first)) && status.Text.EndsWith("100%")) button("btnStopProcessing").PerformClick(); };
+                form.SetIMerge(new PPS_IMerge());
+                form.Show();
+                timer.Start();
+                try
+                {
+                    button("btnAddDatabases").PerformClick();
+                    button("btnAddDatabases").PerformClick();
+                    button("btnAnalyzeDatabases").PerformClick();
+                    button("btnMergeDatabases").PerformClick();
+
+                    Assert.Equal(Global.MSG.FORM_MERGE.Merge_was_aborted, status.Text);
+                    Assert.False(button("btnSaveResult").Enabled);
+                }
+                finally { form.Close(); MergeProcessorsTBase.ShouldAbort = false; }
+            }
         }
     }
 }
