@@ -40,5 +40,22 @@ namespace QuareDorNet.Tests.HALT
                 }
             }
         }
+
+        [Fact]
+        public void UtiWithoutCatheterAndVoidedUrineCultureIsConfirmed()
+        {
+            // No catheter, dysuria, and a voided urine culture chosen on that side: confirmed.
+            using (var main = new HALT_Form_hai_decision_main())
+            {
+                HALT_Form_hai_decision_uri form = HALT_Form_hai_decision_uri.Default;
+                form.mainForm = main;
+                form.Show();
+                ((CheckBox)form.Controls.Find("ckDysuria", true)[0]).Checked = true;
+                form.cmbCultureNotDoneLeft.SelectedItem = "N=No";
+                form.cmbUriCultureLeft.SelectedIndex = form.cmbUriCultureLeft.FindStringExact("At least 10⁵ cfu/ml of no more than 2 species of microorganisms in a voided urine sample");
+                ((Button)form.Controls.Find("btnCalculate", true)[0]).PerformClick();
+                Assert.Equal(Constants.HALT.Classification.CONF, main.selectedClassification);
+            }
+        }
     }
 }
