@@ -178,6 +178,21 @@ namespace QuareDorNet.Tests.Core
         }
 
         [Fact]
+        public void DateFieldStillReportsEditsAfterAnOutOfRangeDateIsRefused()
+        {
+            using (var date = new CustomDatePickerNullable())
+            {
+                date.SetMaxDate(new DateTime(2024, 12, 31));
+                int changes = 0;
+                date.Changed += (sender, e) => changes++;
+                Assert.Throws<ArgumentOutOfRangeException>(() => date.ValueNullable = new DateTime(2025, 6, 1));
+
+                date.SetValue(new DateTime(2024, 6, 1));
+                Assert.Equal(1, changes);
+            }
+        }
+
+        [Fact]
         public void BindingSourceFiltersSelectTheExpectedRows()
         {
             var table = new DataTable();
