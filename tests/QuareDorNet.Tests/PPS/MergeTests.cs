@@ -108,12 +108,12 @@ namespace QuareDorNet.Tests.PPS
             using (var timer = new Timer { Interval = 100 })
             using (var form = new Form_merge())
             {
-                // The file dialog gets the next file; the stop question is answered Yes.
+                // The file dialog gets the next file; the stop question, the last dialog, is answered Yes.
                 timer.Tick += (s, e) =>
                 {
                     var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.DialogResult == DialogResult.None);
                     if (dialog?.ActiveControl is ComboBox fileName) { fileName.Text = files.Dequeue(); dialog.AcceptButton.PerformClick(); }
-                    else if (dialog != null) dialog.DialogResult = DialogResult.Yes;
+                    else if (dialog != null) { dialog.DialogResult = DialogResult.Yes; timer.Stop(); }
                 };
                 Func<string, Button> button = name => (Button)form.Controls.Find(name, true)[0];
                 var status = (Label)form.Controls.Find("lblStatus", true)[0];
