@@ -18,8 +18,6 @@ namespace QuareDorNet.Tests.CDI
     {
         static CDIScreenTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         static T Field<T>(object form, string name) => (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
 
         /// <summary>
@@ -27,10 +25,7 @@ namespace QuareDorNet.Tests.CDI
         /// </summary>
         static void UsePatientWithEpisode()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_cdi_screens_" + Guid.NewGuid().ToString("N"))).FullName;
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetCDI")), Path.Combine(dir, "QuareDorNetCDI.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferenceCDI")), Path.Combine(dir, "ReferenceCDI.mdb"));
-            QuareDor.Net.ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("CDI");
             var start = new DateTime(2024, 1, 1);
             var ds = new QuareDorNetCDIDataSet();
             ds.tbl_hosp.Rows.Add("C1", "Hospital C1");

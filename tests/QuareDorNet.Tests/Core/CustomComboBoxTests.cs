@@ -11,8 +11,6 @@ namespace QuareDorNet.Tests.Core
     {
         static CustomComboBoxTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         /// <summary>
         /// The light denominator screen filters its ward list to the hospital after the record is
         /// shown, as the screens with a ward box do: the box still shows the record's ward.
@@ -20,10 +18,7 @@ namespace QuareDorNet.Tests.Core
         [Fact]
         public void BoundComboShowsTheStoredValueAfterItsListIsFiltered()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_combo_" + Guid.NewGuid().ToString("N"))).FullName;
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetSSI")), Path.Combine(dir, "QuareDorNetSSI.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferenceSSI")), Path.Combine(dir, "ReferenceSSI.mdb"));
-            ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("SSI");
             var start = new DateTime(2024, 1, 1);
             var ds = new QuareDorNetSSIDataSet();
             ds.tbl_ward.Rows.Add("W1", "Ward one", "H1");

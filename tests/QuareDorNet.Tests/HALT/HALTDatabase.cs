@@ -10,17 +10,12 @@ namespace QuareDorNet.Tests.HALT
     /// </summary>
     static class HALTDatabase
     {
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         /// <summary>
         /// A new data folder of the program holding the module's files built from their scripts.
         /// </summary>
         public static void UseDataFolder()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_halt_" + Guid.NewGuid().ToString("N"))).FullName;
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetHALT")), Path.Combine(dir, "QuareDorNetHALT.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferenceHALT")), Path.Combine(dir, "ReferenceHALT.mdb"));
-            QuareDor.Net.ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("HALT");
         }
 
         public static QuareDorNetHALTDataSet SurveyWithResident(string h_code, DateTime s_dt_st, string p_id, string w_code = "W1")

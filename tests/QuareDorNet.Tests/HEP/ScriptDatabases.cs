@@ -23,6 +23,21 @@ namespace QuareDorNet.Tests
             return connection;
         }
 
+        /// <summary>
+        /// A new data folder of the program holding the module's data and reference files, built
+        /// from their scripts.
+        /// </summary>
+        public static void UseDataFolder(string module)
+        {
+            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_data_" + Guid.NewGuid().ToString("N"))).FullName;
+            foreach (var name in new[] { "QuareDorNet" + module, "Reference" + module })
+            {
+                var connection = Create(name);
+                File.Copy(connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length), Path.Combine(dir, name + ".mdb"));
+            }
+            ApplicationContext.DataDirectory = dir;
+        }
+
         public static T Connect<T>(T adapter, string connection)
         {
             var property = adapter.GetType().GetProperty("Connection");

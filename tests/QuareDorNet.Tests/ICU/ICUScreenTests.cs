@@ -17,18 +17,13 @@ namespace QuareDorNet.Tests.ICU
 
         static readonly DateTime Start1 = new DateTime(2023, 1, 1), Start2 = new DateTime(2023, 4, 13);
 
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         /// <summary>
         /// ICU1 of hospital H1 in 2023 with the periods 01/01–03/01 and 04/13–06/13 and patient P1
         /// in the first, chosen as the screens before them do.
         /// </summary>
         static void UseWardWithTwoPeriods()
         {
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_icu_screens_" + Guid.NewGuid().ToString("N"))).FullName;
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetICU")), Path.Combine(dir, "QuareDorNetICU.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferenceICU")), Path.Combine(dir, "ReferenceICU.mdb"));
-            ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("ICU");
             var ds = new QuareDorNetICUDataSet();
             ds.tbl_hosp.Rows.Add("H1", "Hospital H1");
             var year = ds.tbl_hosp_data.NewRow();

@@ -16,15 +16,9 @@ namespace QuareDorNet.Tests.PPS
         // The controls take their default font from the screen, as the program sets it up at start.
         static ExportTests() => QuareDor.Net.Helpers.Miscellaneous.Init(0, 1f, 1f);
 
-        static string FileOf(string connection) => connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length);
-
         internal static void UseDataFolder()
         {
-            var dir = Path.Combine(Path.GetTempPath(), "qd_pps_export_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            File.Copy(FileOf(ScriptDatabases.Create("QuareDorNetPPS")), Path.Combine(dir, "QuareDorNetPPS.mdb"));
-            File.Copy(FileOf(ScriptDatabases.Create("ReferencePPS")), Path.Combine(dir, "ReferencePPS.mdb"));
-            ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("PPS");
             // The reference lookups of the export read the module's reference file, as the login sets it.
             Global.ReferenceCache.SetReferenceConnectionString(Utils.GetDatabaseConnectionStringReference(QuareDor.Net.App.ModulesTypes.PPS));
         }

@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -139,13 +138,7 @@ namespace QuareDorNet.Tests.SSI
         {
             QuareDor.Net.Helpers.Miscellaneous.Init(100, 1f, 1f);
             // The screen reads the data files of the program's data folder.
-            var dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "qd_ssi_screens_" + Guid.NewGuid().ToString("N"))).FullName;
-            foreach (var name in new[] { "QuareDorNetSSI", "ReferenceSSI" })
-            {
-                var connection = ScriptDatabases.Create(name);
-                File.Copy(connection.Substring(connection.IndexOf("Data Source=") + "Data Source=".Length), Path.Combine(dir, name + ".mdb"));
-            }
-            QuareDor.Net.ApplicationContext.DataDirectory = dir;
+            ScriptDatabases.UseDataFolder("SSI");
             var ds = new QuareDorNetSSIDataSet();
             var data = ds.tbl_hosp_data.NewTypedRow();
             data.h_code = "SSI06"; data.h_dt_st = Start; data.h_protocol = "STD";
